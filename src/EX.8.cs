@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using System.Media;
+
+namespace CTB3
+{
+    /// <summary>
+    /// Change handlers for the EX option group; each X_CH method rebuilds the option list of the
+    /// key that follows X in the chain.
+    /// </summary>
+    class EX
+    {
+        /// <summary>
+        /// Every element looked up by key here must be present, or the lookup throws
+        /// KeyNotFoundException.
+        /// </summary>
+        public static Dictionary<string, object> Elements;
+
+        public static void EX_BrakeSensor_CH()
+        {
+            ((dynamic)EX.Elements["EX_IPRating"]).Init();
+            ((dynamic)EX.Elements["EX_IPRating"]).AddKey("1" , "Select");
+            ((dynamic)EX.Elements["EX_IPRating"]).SkipTest();
+        }
+
+        public static void EX_IPRating_CH()
+        {
+            ((dynamic)EX.Elements["EX_Keyway"]).Init();
+            ((dynamic)EX.Elements["EX_Keyway"]).AddKey  ("0");
+            ((dynamic)EX.Elements["EX_Keyway"]).AddKey  ("1");
+        }
+
+
+
+
+        public static void EX_Keyway_CH()
+        {
+            // Winding configuration "E" rebuilds the nameplate list with "omit" and "C"; otherwise
+            // "omit" is added without an Init call.
+            if (((dynamic)EX.Elements["EX_WindingCfg"]).selectedKey == "E")
+            {
+                ((dynamic)EX.Elements["EX_Nameplate"]).Init();
+                ((dynamic)EX.Elements["EX_Nameplate"]).AddKey("omit");
+                ((dynamic)EX.Elements["EX_Nameplate"]).AddKey("C");
+            }
+            else
+            {
+                ((dynamic)EX.Elements["EX_Nameplate"]).AddKey("omit", "Select");
+            }
+        }
+
+        public static void EX_Nameplate_CH()
+        {
+            // The last key in the chain only refreshes summary and price.
+            CTB.Create_Part_Summary_And_Price();
+        }
+
+
+    }
+}

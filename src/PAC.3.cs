@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+namespace CTB3
+{
+    internal class PAC
+    {
+
+        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
+        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
+        public static Dictionary<string, object> Elements; // reserved global variable
+
+        public static void Init_Tool()
+        {
+            // Elements and Pricing_Data must be assigned before Init_Tool; CTB receives these same
+            // dictionary references.
+            CTB.Active_Elements = Elements; // reserved global variable , passed by reference
+            CTB.Active_Pricing = Pricing_Data; // reserved function argument, passed by reference
+            // This function loads the given pricing/lpf file.
+            CTB.Load_PriceFile(@"PAC.lpf");
+
+
+
+            CTB.Init_Elements(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, Data_Source);
+            Reset_Tool();
+        }
+
+        public static void Reset_Tool(int index = 0)
+        {
+            int c = 0;
+            // Elements is walked in dictionary order, so "index" means a position in that order,
+            // not a key; every element at or after it is cleared and disabled.
+            foreach (var key in Elements.Keys)
+            {
+                // With index 0 every element is disabled, including PAC_Family, which is then
+                // refilled below.
+                if (index <= c)
+                {
+                    ((dynamic)Elements[key]).Init("?1", "Disabled");
+                }
+                c++;
+            }
+            // Reset If 0  
+            if (index == 0)
+            {
+                ((dynamic)Elements["PAC_Family"]).Init();
+                ((dynamic)Elements["PAC_Family"]).AddAllKeys();
+            }
+        }
+
+    }
+}

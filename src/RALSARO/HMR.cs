@@ -1,0 +1,16 @@
+using Inventor;
+using System.Windows.Forms;
+
+namespace RALSARO
+{
+    partial class HMR
+    {
+        /// <summary>
+        /// Mounting-kit options step; delegates entirely to summary and pricing.
+        /// </summary>
+        public static void HMR_MountingKit_Options_CH()
+        {
+            LORRIRIA.Create_Part_Summary_And_Price();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+
+namespace RALSARO
+{
+    internal partial class MH
+    {
+        /// <summary>
+        /// Reset the keyway list first, then re-add entries, so repeated calls never duplicate
+        /// keys.
+        /// </summary>
+        public static void MH_Shaft_Option_CH() 
+        {
+            // MH Shaft Option Section
+            ((dynamic)Elements["MH_Keyway_Option"]).Init();
+            ((dynamic)Elements["MH_Keyway_Option"]).AddKey("omit");
+            ((dynamic)Elements["MH_Keyway_Option"]).AddKey("S");
+        }
+    }
+}
