@@ -28,7 +28,7 @@ namespace CTB3
 		/// "&amp;" would underline the next character and disappear. Text sent anywhere that does
 		/// not process mnemonics will show both characters.
 		/// </summary>
-		static readonly Dictionary<string, Dictionary<string, string>>  Common_Text = new Dictionary<string, Dictionary<string, string>>() {
+		public static readonly Dictionary<string, Dictionary<string, string>>  Common_Text = new Dictionary<string, Dictionary<string, string>>() {
 			{"Part_Text_String", new Dictionary<string, string> { {"EN", "Part #" }, {"FR", "Réf #"}, {"DE", "Art #"}, {"IT", "Codice #"} } },
 			{"Part_Number_Text_String", new Dictionary<string, string> { {"EN", "Part Number" }, {"FR", "Réference"}, {"DE", "Artikelnummer"}, {"IT", "Codice Ordine"} } },
 			{"ListPrice_Text_String", new Dictionary<string, string> { {"EN", "List Price" }, {"FR", "Prix liste"}, {"DE", "Listenpreis"}, {"IT", "Lista Prezzi"} } },
@@ -75,7 +75,7 @@ namespace CTB3
 		/// still find their own. The doubled apostrophes in the LB and LE entries are two literal
 		/// apostrophe characters, not an escape; they show on screen as written.
 		/// </summary>
-		static readonly Dictionary<string, Dictionary<string, string>>  Menu_Text    = new Dictionary<string, Dictionary<string, string>>() {
+		public static readonly Dictionary<string, Dictionary<string, string>>  Menu_Text    = new Dictionary<string, Dictionary<string, string>>() {
 			{"PRJ_MENU", new Dictionary<string, string> { {"EN", "Project"}, {"FR", "Project"}, {"DE", "Project"}, {"IT", "Project"} } },
 			{"PRJ_VIEW", new Dictionary<string, string> { {"EN", "View Project"}, {"FR", "View Project"}, {"DE", "View Project"}, {"IT", "View Project"} } },
 			{"PRJ_NEW", new Dictionary<string, string> { {"EN", "New Project"}, {"FR", "New Project"}, {"DE", "New Project"}, {"IT", "New Project"} } },
@@ -250,7 +250,7 @@ namespace CTB3
 		/// throws InvalidCastException at run time, not at compile time. The dictionary starts
 		/// empty and is shared by every form through the static field.
 		/// </summary>
-		static public Dictionary<string, object> Active_Elements = new Dictionary<string, object>() ;
+		static public Dictionary<string, dynamic> Active_Elements = new Dictionary<string, dynamic>() ;
 		
 		/// <summary>
 		/// Three string keys deep. A lookup must check, or be sure of, each level in turn, because
@@ -265,7 +265,7 @@ namespace CTB3
 		/// <summary>
 		/// Holds values of any type, like Active_Elements, so readers must cast. It starts empty.
 		/// </summary>
-		static public Dictionary<string, object> Active_Accessories = new Dictionary<string, object>() ;
+		static public Dictionary<string, dynamic> Active_Accessories = new Dictionary<string, dynamic>() ;
 		
 		/// <summary>
 		/// These strings start as "", not null. Code can take Length or concatenate them without a

@@ -12,8 +12,6 @@ namespace CTB3
 {
     partial class CTB
     {
-        public static Dictionary<string, Dictionary<string, string>> Common_Text;
-        public static Dictionary<string, Dictionary<string, string>> Menu_Text;    
         public static string InstallDirectory;
         public static string currentRevision;
         public static string currentVersion;
@@ -26,12 +24,10 @@ namespace CTB3
         public static bool NonCoreMenus_Flag;          
         public static bool CoreProduct_Flag;
         public static bool ShowTabs_Flag;
-        public static bool ShowToolTips_Flag;
         public static string LanguageID;
         public static bool RepairsDisplayed_Flag ;
         public static bool Repairs_UseSerialLookup_Flag;
         public static bool RunOnce_Flag;
-        public static bool Run_Flag;
         public static bool ShowEIC_Flag;
         public static bool ShowIPG_Flag;
         public static string latestVersion;
@@ -47,66 +43,13 @@ namespace CTB3
         public static string pricing_currency_type;
         public static bool pricingflag = false;
         public static bool pricing_indate_flag;
-        public static decimal EUR_ListPrice;
-        public static decimal GBP_ListPrice;
-        public static decimal Custom_ListPrice;
-        public static decimal EUR_AccessoryPrice;
-        public static decimal GBP_AccessoryPrice;
-        public static decimal Custom_AccessoryPrice;
-        public static decimal Custom_Exchange_Rate;
-        public static string Custom_Currency_Symbol;
-        public static int Custom_Currency_Rounding_DPs;
-        public static decimal EUR_RepairServicePrice;
-        public static decimal GBP_RepairServicePrice;
-        public static decimal Custom_RepairServicePrice;
 
-        public static int	UI_Spacing;
-        public static int	UI_FontSize;
-        public static int	UI_Offset;
-        public static bool decodeMode;
-        public static bool ldfMode;
-        public static bool compareMode;
         public static bool decodeSuccess_Flag;
-        public static int decodeStart;
-        public static int decodeEnd;
-        public static Dictionary<string,object>               Active_Elements;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Active_Pricing;
-        public static Dictionary<string, Dictionary<string, string>>  EIC_IPG_Data;
-        public static Dictionary<string, object>              Active_Accessories;
-        public static string Active_OrderCode;
-        public static string Active_DecodeCode;
-        public static string Active_RepairCode;
-        public static string Active_LastRepairDate;
-        public static string Active_ClipText;
-        public static string Active_DecodeText;
-        public static string Active_PriceText;
-        public static string Active_EIC_Code;
-        public static string Active_IPG_Code;
-        public static object Form_Ref;
-        public static object Product_Ref;
-        public static List<System.Windows.Forms.Form> Form;
-        public static List<List<List<string>>> Menu_List;
+        public static dynamic Form_Ref;
+        public static dynamic Product_Ref;
 
         public const bool Enabled = true;
         public const bool Disabled = false;
-        public static string newline = "\r\n";
-        public static string appPath = System.Windows.Forms.Application.StartupPath;
-        public static readonly Color SeldelioGold     = Color.FromArgb(157, 150, 13);
-        public static readonly Color SeldelioLiteGold = Color.FromArgb(199, 190, 16);
-        public static readonly Color SeldelioBlue     = Color.FromArgb( 24,  79,155);
-        public static readonly Color SeldelioLiteBlue = Color.FromArgb(149, 167,199);
-        public static readonly Color SeldelioGray     = Color.FromArgb(112, 112,112);
-        public static readonly Color SeldelioLiteGray = Color.FromArgb(175, 175,175);
-        public static readonly Color DarkGray       = Color.FromArgb( 64,  64, 64);
-        public static readonly Color DCGray         = Color.FromArgb( 50,  50, 50);   // from CTBv2 Formica Color
-        public static readonly Color MidGray        = Color.FromArgb(105, 105,105);
-        public static readonly Color LiteGray       = Color.FromArgb(230, 230,230);
-        public static readonly Color Black          = Color.FromArgb(0, 0, 0);
-        public static readonly Color White          = Color.FromArgb(255, 255, 255);
-        public static readonly Color myBkColor      = Color.FromArgb(50, 50, 50);
-        public static readonly Color myHiColor      = Color.DimGray;
-        public static readonly Color myDsColor      = Color.Silver;
-        public static readonly Color myDsBkColor    = Color.FromArgb(50, 50, 50);
         
         //---------------------------------------------------------------------------------------------
         // Settings read from Windows Registry
@@ -480,6 +423,31 @@ namespace CTB3
             { 
             }
         }
+
+        // Run Function, as called with the type whose namespace holds the class
+        public static void Run(Type namespaceType, string methodClass, string methodName)
+        {
+            Run(methodClass, methodName);
+        }
+
+        //---------------------------------------------------------------------------------------------
+        // The main form's methods, called with the form (Form_Ref)
+        public static void Display_Part_Number(dynamic form) { form.Display_Part_Number(); }
+        public static void Display_List_Price(dynamic form) { form.Display_List_Price(); }
+        public static void Clear_Form(dynamic form) { form.Clear_Form(); }
+        public static void Build_ProductScreen_Form(dynamic form) { form.Build_ProductScreen_Form(); }
+        public static void Display_Decoder_Summary(dynamic form, bool toBeDisplayed) { form.Display_Decoder_Summary(toBeDisplayed); }
+        public static void Decoder_CopyButton(dynamic form, bool enableCopyButton) { form.Decoder_CopyButton(enableCopyButton); }
+
+        //---------------------------------------------------------------------------------------------
+        // The elements' methods, called with the element
+        public static void Init(dynamic element, string initKey = "?1", string UI_Status = "Unlocked") { element.Init(initKey, UI_Status); }
+        public static void AddKey(dynamic element, string keyToAdd, string keyAction = "") { element.AddKey(keyToAdd, keyAction); }
+        public static void AddAllKeys(dynamic element) { element.AddAllKeys(); }
+        public static void RemoveKey(dynamic element, string keyToRemove) { element.RemoveKey(keyToRemove); }
+        public static void Set_Value(dynamic element, string keyToSelect) { element.Set_Value(keyToSelect); }
+        public static void Update_UI_Status(dynamic element, string UI_Status) { element.Update_UI_Status(UI_Status); }
+        public static void SkipTest(dynamic element) { element.SkipTest(); }
 
         //---------------------------------------------------------------------------------------------
         // Read Useful Information from Product Class

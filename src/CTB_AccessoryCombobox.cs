@@ -27,6 +27,18 @@ namespace CTB3
         public Dictionary<string, Dictionary<string, string>> RefData;
         public List<string> validKeys;
 
+        public CTB_AccessoryCombobox(string ID, Dictionary<string, Dictionary<string, string>> RefData, int UI_TopEdge, string initKey)
+        {
+            this.ID = ID;
+            this.RefData = RefData;
+            this.UI_TopEdge = UI_TopEdge;
+            this.initKey = initKey;
+            ParentClass = ID.Substring(0, ID.IndexOf('_'));
+            controlType = "CTB_AccessoryCombobox";
+            validKeys = new List<string>();
+            thisAccComboBox = new ComboBox();
+        }
+
         public void Init()
         {
             copyMode = copyMode;
