@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using static CTB3.CTB;
 
 namespace CTB3
 {

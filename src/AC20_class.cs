@@ -305,7 +305,7 @@ namespace CTB3
         /// declared above this line, so it is already filled in when these constructors run; moving
         /// it below would hand them a null reference.
         /// </summary>
-        public static Dictionary<string, object> Accessories = new Dictionary<string,object>(){
+        public static Dictionary<string, dynamic> Accessories = new Dictionary<string,dynamic>(){
             { @"AC20_Accessories", new CTB_Listbox("AC20_Accessories",AC20_Accessories_Data,400)},
             { @"AC20_CommsOptionAccs", new CTB_AccessoryCombobox("AC20_CommsOptionAccs",AC20_Accessories_Data,340,"?comms")},
             { @"AC20_IO_OptionAccs", new CTB_AccessoryCombobox("AC20_IO_OptionAccs",AC20_Accessories_Data,370,"?IO")},
@@ -714,7 +714,7 @@ namespace CTB3
         /// pattern used by AC20_Current_Rating_Data. Each control's name is also its key in
         /// Data_Source.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>{
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>{
             { "AC20_Family", new CTB_Combobox("AC20_Family") },
             { "AC20_Drive_Type", new CTB_Combobox("AC20_Drive_Type") },
             { "AC20_Voltage_Rating", new CTB_Combobox("AC20_Voltage_Rating") },

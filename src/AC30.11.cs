@@ -2,10 +2,7 @@ using System.IO.Ports;
 using System.Media;
 using System.Timers;
 using System.Windows.Forms;
-using AbstractSystem;
-using CabSim;
 using CTB3;
-using CTBGaugeComponents;
 using Microsoft.CSharp.RuntimeBinder;
 
 namespace CTB3

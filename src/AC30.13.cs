@@ -2,7 +2,6 @@ using Microsoft.VisualBasic;
 using System.Windows;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DynamicTypeDescriptor;
 using static CTB3.CTB;
 
 namespace CTB3

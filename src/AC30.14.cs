@@ -185,7 +185,7 @@ new Dictionary<string, Dictionary<string, string>>{
 /// communication options and "?IO" for the I/O modules. The numbers 340, 370 and 400 are passed
 /// through unchanged as given.
 /// </summary>
-internal static readonly Dictionary<string, object> Accessories = new Dictionary<string, object>{
+internal static readonly Dictionary<string, dynamic> Accessories = new Dictionary<string, dynamic>{
 {"AC30_Accessories", new CTB_Listbox("AC30_Accessories", AC30_Accessories_Data, 400) },
 {"AC30_CommsOptionAccs", new CTB_AccessoryCombobox("AC30_CommsOptionAccs", AC30_Accessories_Data, 340,"?comms") },
 {"AC30_IO_OptionAccs", new CTB_AccessoryCombobox("AC30_IO_OptionAccs", AC30_Accessories_Data, 370,"?IO")}
@@ -485,7 +485,7 @@ new Dictionary<string, Dictionary<string, Dictionary<string, string>>> {
 /// the two dictionaries lets one name find both the control and its data. Adding a field therefore
 /// takes an entry in both places.
 /// </summary>
-internal static readonly Dictionary<string, object> Elements = new Dictionary<string, object>{
+internal static readonly Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>{
 {"AC30_Family", new CTB_Combobox("AC30_Family") },
 {"AC30_IPrating", new CTB_Combobox("AC30_IPrating") },
 {"AC30_Drive_Type", new CTB_Combobox("AC30_Drive_Type") },
@@ -503,14 +503,14 @@ internal static readonly Dictionary<string, object> Elements = new Dictionary<st
 /// Tool title shown for each language, one field per language code used in the tables: EN, FR, DE
 /// and IT.
 /// </summary>
-internal static string thisToolTitle_EN = "AC30 AC Drives";
-internal static string thisToolTitle_FR = "AC30 Variateurs AC";
-internal static string thisToolTitle_DE = "AC30 AC Antriebe";
-internal static string thisToolTitle_IT = "Azionamenti AC30";
+public static string thisToolTitle_EN = "AC30 AC Drives";
+public static string thisToolTitle_FR = "AC30 Variateurs AC";
+public static string thisToolTitle_DE = "AC30 AC Antriebe";
+public static string thisToolTitle_IT = "Azionamenti AC30";
 /// <summary>
 /// Marked as a core product.
 /// </summary>
-internal static bool thisCoreProduct_Flag = true;
+public static bool thisCoreProduct_Flag = true;
 
 }
 

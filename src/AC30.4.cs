@@ -45,7 +45,7 @@ namespace CTB3
                     if (position + keyLength <= CTB.Active_DecodeCode.Length)
                     {
                         string codePart = CTB.Active_DecodeCode.Substring(position, keyLength);
-                        foreach (object key in CTB.Active_Elements[elementKey].validKeys)
+                        foreach (string key in CTB.Active_Elements[elementKey].validKeys)
                         {
                             if (CTB.Active_Elements[elementKey].RefData[key]["OrderCode"] == codePart)
                             {

@@ -1,6 +1,5 @@
 using System.Reflection;
-using CTB;
-using static CTB.CTB;
+using static CTB3.CTB;
 namespace CTB3
 {
     partial class AC30

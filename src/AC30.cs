@@ -1,68 +1,9 @@
 using System.Collections.Generic;
-using CTB3_Ascii_Tool_PowerCLASS_v1;
 
 namespace CTB3;
 
 internal partial class AC30
 {
-	public static Dictionary<string, Dictionary<string, string>> AC30_Accessories_Data;
-
-	/// <summary>
-	/// Values are dynamic, so any object exposing Reset and AddKey can be stored here, and nothing
-	/// checks this at compile time.
-	/// </summary>
-	public static Dictionary<string, dynamic> Accessories;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Base_Pricing;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Filter_Pricing;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Keypad_Pricing;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Coating_Pricing;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Acc_Pricing;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_BrakeSwitch_Pricing;
-
-	public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Family_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_IPrating_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Drive_Type_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Voltage_Rating_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Current_Rating_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Brake_Switch_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Filter_Option_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Keypad_Option_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Coating_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Special_Options_Data;
-
-	public static Dictionary<string, Dictionary<string, string>> AC30_Error_Messages;
-
-	public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-
-	public static Dictionary<string, object> Elements;
-
-	public static string thisToolTitle_EN;
-
-	public static string thisToolTitle_FR;
-
-	public static string thisToolTitle_DE;
-
-	public static string thisToolTitle_IT;
-
-	public static bool thisCoreProduct_Flag;
-
 	public static void Load_AC30_CommsOptionAccs()
 	{
 		// Reset runs first so a repeat call rebuilds the list instead of appending the six part

@@ -8,8 +8,6 @@ namespace CTB3
 {
     internal partial class AC690
     {
-        public static Dictionary<string, dynamic> Accessories;
-
         public static Dictionary<string, dynamic> Elements;
 
         public static void Calc_Price()

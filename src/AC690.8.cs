@@ -78,7 +78,7 @@ namespace CTB3
 
             // The keys here repeat the names passed to each control's constructor. The trailing
             // numbers are the per-control values each constructor takes: 400, 340 and 370.
-            var accessoryElements = new Dictionary<string, object> {
+            var accessoryElements = new Dictionary<string, dynamic> {
     { "AC690_Accessories", new CTB_Listbox("AC690_Accessories", AC690_Accessories_Data, 400) },
     { "AC690_CommsOptionAccs", new CTB_AccessoryCombobox("AC690_CommsOptionAccs", AC690_Accessories_Data, 340, "?comms") },
     { "AC690_FeedbackOptionAccs", new CTB_AccessoryCombobox("AC690_FeedbackOptionAccs", AC690_Accessories_Data, 370, "?feedback") }
@@ -290,7 +290,7 @@ Data_Source = dataSource;
 
             // The keys repeat the segment keys of Data_Source, without "AC690_Error_Messages", and
             // each combobox is built with that same name.
-            var elements = new Dictionary<string, object> {
+            var elements = new Dictionary<string, dynamic> {
     { "AC690_Family", new CTB_Combobox("AC690_Family") },
     { "AC690_Voltage_Rating", new CTB_Combobox("AC690_Voltage_Rating") },
     { "AC690_Power_Rating", new CTB_Combobox("AC690_Power_Rating") },

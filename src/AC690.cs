@@ -10,11 +10,6 @@ namespace CTB3
         /// assigns it, so reads before setup throw on dereference.
         /// </summary>
         public static Dictionary<string, Dictionary<string, string>> AC690_Accessories_Data;
-        /// <summary>
-        /// Values are typed object, so readers must cast each entry to its real type, and a wrong
-        /// cast fails only at run time.
-        /// </summary>
-        public static Dictionary<string, object> Accessories;
         public static Dictionary<string, Dictionary<string, string>> AC690_Base_Pricing;
         public static Dictionary<string, Dictionary<string, string>> AC690_Brake_Pricing;
         public static Dictionary<string, Dictionary<string, string>> AC690_Filter_Pricing;
@@ -23,7 +18,6 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, string>> AC690_Keypad_Pricing;
         public static Dictionary<string, Dictionary<string, string>> AC690_Feedback_Pricing;
         public static Dictionary<string, Dictionary<string, string>> AC690_Comms_Pricing;
-        public static Dictionary<string, Dictionary<string, string>> AC690_Acc_Pricing;
         /// <summary>
         /// Three levels deep, matching the nested shape of the individual AC690_*_Pricing tables
         /// above.
@@ -45,7 +39,6 @@ namespace CTB3
         /// AC690_Error_Messages.
         /// </summary>
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        public static Dictionary<string, object> Elements;
         /// <summary>
         /// One title per display language (English, French, German, Italian); each is set
         /// separately, so a language left unset stays null.

@@ -1,4 +1,3 @@
-using CTB;
 using System;
 using System.Windows.Forms;
 
@@ -8,8 +7,8 @@ namespace CTB3
     {
         static public void Decode()
         {
-            CTB.CTB.Product_Ref = "CTB3.AC890";
-            CTB.CTB.CheckCoreProductStatus();
+            CTB.Product_Ref = "CTB3.AC890";
+            CTB.CheckCoreProductStatus();
 
             Init_Tool();
             int startIndex = 0;
@@ -23,10 +22,10 @@ namespace CTB3
             string tempErrorSuccess = "";
             bool functionStillValid = true;
 
-	        foreach (String key in CTB.CTB.Active_Elements.Keys)
+	        foreach (String key in CTB.Active_Elements.Keys)
 	        {
-		        MaxKeyLength = CTB.CTB.Active_Elements[key].MaxKeyLength;
-		        MinKeyLength = CTB.CTB.Active_Elements[key].MinKeyLength;
+		        MaxKeyLength = CTB.Active_Elements[key].MaxKeyLength;
+		        MinKeyLength = CTB.Active_Elements[key].MinKeyLength;
 				maxElement = maxElement + 1;    // always increment by one each iteration...
 				functionStillValid = true;
 		 
@@ -34,7 +33,7 @@ namespace CTB3
 				{
 					// An element with lengths 0 and -1 takes no characters and is treated as
 					// matched, so its change handler runs and decoding moves on.
-					CTB.CTB.Run(CTB.CTB.Product_Ref.Substring(5), key + "_CH");
+					CTB.Run(CTB.Product_Ref.Substring(5), key + "_CH");
 					functionStillValid = false;
 				}
 		 
@@ -44,19 +43,19 @@ namespace CTB3
 				{
 			        // Lengths that would run past the end of the code are skipped, so the
 			        // substring call never goes out of range.
-			        if ((startIndex + index) <= CTB.CTB.Active_DecodeCode.Length)
+			        if ((startIndex + index) <= CTB.Active_DecodeCode.Length)
 			        {
-				        neededKey = (CTB.CTB.Active_DecodeCode.Substring(startIndex, index));
+				        neededKey = (CTB.Active_DecodeCode.Substring(startIndex, index));
 
-						foreach (var refData in CTB.CTB.Active_Elements[key].validKeys)
+						foreach (var refData in CTB.Active_Elements[key].validKeys)
 				        {
-					        if (CTB.CTB.Active_Elements[key].RefData[refData]["OrderCode"] == neededKey)
+					        if (CTB.Active_Elements[key].RefData[refData]["OrderCode"] == neededKey)
 					        {
-						        CTB.CTB.Active_Elements[key].Set_Value(refData);
+						        CTB.Active_Elements[key].Set_Value(refData);
 
-						        CTB.CTB.Active_DecodeText = CTB.CTB.Active_DecodeText + "\t[" + CTB.CTB.Active_Elements[key].orderCode + "] \t: " +
-								        CTB.CTB.Active_Elements[key].RefData[CTB.CTB.Active_Elements[key].selectedKey][CTB.CTB.LanguageID] + "\n";
-						        CTB.CTB.Run(CTB.CTB.Product_Ref.Substring(5), key + "_CH");
+						        CTB.Active_DecodeText = CTB.Active_DecodeText + "\t[" + CTB.Active_Elements[key].orderCode + "] \t: " +
+								        CTB.Active_Elements[key].RefData[CTB.Active_Elements[key].selectedKey][CTB.LanguageID] + "\n";
+						        CTB.Run(CTB.Product_Ref.Substring(5), key + "_CH");
 								        functionStillValid = false;
 						        break;
 					        }
@@ -67,13 +66,13 @@ namespace CTB3
 				}
 
 				// End for - index iteration
-		        if (maxElement == (CTB.CTB.Active_Elements.Keys.Count - 1))
+		        if (maxElement == (CTB.Active_Elements.Keys.Count - 1))
 		        {
-			        if (CTB.CTB.Active_OrderCode.Length < CTB.CTB.Active_DecodeCode.Length)   // Tool nr.
+			        if (CTB.Active_OrderCode.Length < CTB.Active_DecodeCode.Length)   // Tool nr.
 			        {
 				        // On the last element, any characters beyond the expected order code
 				        // length are counted into the error span.
-				        MaxKeyLength = MaxKeyLength + (CTB.CTB.Active_DecodeCode.Length - CTB.CTB.Active_OrderCode.Length);
+				        MaxKeyLength = MaxKeyLength + (CTB.Active_DecodeCode.Length - CTB.Active_OrderCode.Length);
 				        functionStillValid = true;
 			        }
 				}
@@ -82,8 +81,8 @@ namespace CTB3
 				// at this point, startIndex holds the invalid key position.
 				if ((functionStillValid == true) && (tempError == "?"))
 				{
-					CTB.CTB.decodeStart = startIndex;
-					CTB.CTB.decodeEnd = MaxKeyLength;
+					CTB.decodeStart = startIndex;
+					CTB.decodeEnd = MaxKeyLength;
 					errorIndex = startIndex + 1; // position shown to the user is one-based
 
 					// building
@@ -91,10 +90,10 @@ namespace CTB3
 					else tempErrorSuccess = "AC890E" + maxElement.ToString();
 
 					tempError = "_____________________________________________________________________________\n";
-					tempError = tempError + (CTB.CTB.Active_Elements[key].ErrorMessages[tempErrorSuccess][CTB.CTB.LanguageID]) + "\n";
-					tempError = tempError + "[" + CTB.CTB.Common_Text["ErrorAtOr_Text_String"][CTB.CTB.LanguageID] + ": " + errorIndex.ToString() + "]\n";
+					tempError = tempError + (CTB.Active_Elements[key].ErrorMessages[tempErrorSuccess][CTB.LanguageID]) + "\n";
+					tempError = tempError + "[" + CTB.Common_Text["ErrorAtOr_Text_String"][CTB.LanguageID] + ": " + errorIndex.ToString() + "]\n";
 
-					CTB.CTB.Active_ClipText = (CTB.CTB.Active_DecodeText) + tempError;
+					CTB.Active_ClipText = (CTB.Active_DecodeText) + tempError;
 					break;
 				}
 
@@ -106,7 +105,7 @@ namespace CTB3
 			// On exit the flag is true only when no segment was marked invalid, which is why it is
 			// inverted before being stored.
 			functionStillValid = !functionStillValid;
-			CTB.CTB.decodeSuccess_Flag = functionStillValid;
+			CTB.decodeSuccess_Flag = functionStillValid;
         }
     } // End of class AC890
 } // End of namespace

@@ -5,6 +5,26 @@ namespace CTB3
 {
     partial class AC890
     {
+        //----------------- AC890_Voltage_Rating_CH -----------------//
+        public static void AC890_Voltage_Rating_CH()
+        {
+            // Each power key starts with the voltage OrderCode it is listed under.
+            Elements["AC890_Power_Rating"].Init();
+            foreach (string key in AC890_Power_Rating_Data.Keys)
+            {
+                if (key.Substring(0, 2) == Elements["AC890_Voltage_Rating"].orderCode)
+                {
+                    Elements["AC890_Power_Rating"].AddKey(key);
+                }
+            }
+            Elements["AC890_Power_Rating"].SkipTest();
+        }
+        //----------------- AC890_Power_Rating_CH -----------------//
+        public static void AC890_Power_Rating_CH()
+        {
+            Elements["AC890_Aux_Supply"].Init();
+            Elements["AC890_Aux_Supply"].AddAllKeys();
+        }
         //----------------- AC890_Brake_Switch_CH -----------------//
         public static void AC890_Brake_Switch_CH()
         {

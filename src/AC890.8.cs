@@ -170,7 +170,7 @@ namespace CTB3
             // receive the key of their prompt row, which must exist in the table passed alongside
             // it. The accessory list box takes no prompt key. The numbers 320, 350, 380 and 410
             // are passed straight through to each control's constructor.
-            Accessories = new Dictionary<string, object>
+            Accessories = new Dictionary<string, dynamic>
             {
                 {"AC890_SlotFOptions", new CTB_AccessoryCombobox("AC890_SlotFOptions", AC890_SlotFOptions_Data, 320, "?SlotF")},
                 {"AC890_SlotAOptions", new CTB_AccessoryCombobox("AC890_SlotAOptions", AC890_SlotAOptions_Data, 350, "?SlotA")},
@@ -391,7 +391,7 @@ namespace CTB3
             // One combobox per order-code segment. Each constructor argument repeats its
             // dictionary key and must match a key in Data_Source. The slot modules and accessories
             // are not here; they live in Accessories.
-            Elements = new Dictionary<string, object>
+            Elements = new Dictionary<string, dynamic>
             {
                 {"AC890_Family", new CTB_Combobox("AC890_Family")},
                 {"AC890_Voltage_Rating", new CTB_Combobox("AC890_Voltage_Rating")},

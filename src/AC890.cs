@@ -83,9 +83,9 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
 
         /// <summary>
-        /// Values are typed object, so callers cast each one to its actual type.
+        /// Values are dynamic, like Accessories.
         /// </summary>
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
 
         public static string thisToolTitle_EN;
 

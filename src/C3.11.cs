@@ -13,7 +13,7 @@ namespace CTB3
     /// readonly, and Dictionary has no locking, so any change made after start-up must happen on a
     /// single thread or be synchronised by the caller.
     /// </summary>
-    class C3
+    partial class C3
     {
 
         #region "ACCESSORIES ARRAYS"
@@ -190,7 +190,7 @@ namespace CTB3
         /// box receives null. The string "C3_Accessories" is the key used here and is also the
         /// first constructor argument, so keep both the same when renaming.
         /// </summary>
-        public static Dictionary<string, object> Accessories = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Accessories = new Dictionary<string, dynamic>()
         {
             { "C3_Accessories", new CTB_Listbox("C3_Accessories",C3_Accessories_Data,400)}
         };
@@ -433,7 +433,7 @@ namespace CTB3
         /// in Data_Source one to one. There is no combo box for "C3_Error_Messages". Renaming a key
         /// here without renaming it in Data_Source breaks that match.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             { "C3_Family", new CTB_Combobox("C3_Family")}, { "C3_Current", new CTB_Combobox("C3_Current")}, { "C3_Voltage", new CTB_Combobox("C3_Voltage")},
             { "C3_Feedback", new CTB_Combobox("C3_Feedback")}, { "C3_Interface", new CTB_Combobox("C3_Interface")}, { "C3_Technology", new CTB_Combobox("C3_Technology")},

@@ -48,7 +48,7 @@ namespace CTB3
 
                         foreach (var validKey in CTB.Active_Elements[element].validKeys)
                         {
-                            if (CTB.Active_Elements[element].RefData[validKey].OrderCode == key)
+                            if (CTB.Active_Elements[element].RefData[validKey]["OrderCode"] == key)
                             {
                                 CTB.Active_Elements[element].Set_Value(validKey);
                                 CTB.Active_DecodeText += ("\t[" + CTB.Active_Elements[element].orderCode + "] \t: " + CTB.Active_Elements[element].RefData[CTB.Active_Elements[element].selectedKey][CTB.LanguageID] + "\n");

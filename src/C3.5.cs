@@ -5,10 +5,6 @@ using System.Windows.Forms;
 namespace CTB3 {
     partial class C3 {
 
-        public static Dictionary<string, object> Accessories;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        public static Dictionary<string, dynamic> Elements;
         public static void Init_Tool() {
             // Active references must be set before loading and initializing, since those calls
             // work on the active dictionaries.

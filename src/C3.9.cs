@@ -4,6 +4,19 @@ namespace CTB3
 {
     internal partial class C3
     {
+        public static void C3_Interface_CH()
+        {
+            if (Elements["C3_Family"].selectedKey == "PSU")
+            {
+                Elements["C3_Technology"].Init("", "Disabled");
+            }
+            else
+            {
+                Elements["C3_Technology"].Init();
+                Elements["C3_Technology"].AddAllKeys();
+            }
+        }
+
         public static void C3_Technology_CH()
         {
             if (Elements["C3_Family"].selectedKey == "PSU")

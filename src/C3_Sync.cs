@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using static CTB3.CTB;
 
 namespace CTB3
 {

@@ -433,17 +433,25 @@ namespace CTB3
         //---------------------------------------------------------------------------------------------
         // The main form's methods, called with the form (Form_Ref)
         public static void Display_Part_Number(dynamic form) { form.Display_Part_Number(); }
-        public static void Display_List_Price(dynamic form) { form.Display_List_Price(); }
+        public static void Display_List_Price(dynamic form, bool toBeDisplayed = true) { form.Display_List_Price(toBeDisplayed); }
         public static void Clear_Form(dynamic form) { form.Clear_Form(); }
         public static void Build_ProductScreen_Form(dynamic form) { form.Build_ProductScreen_Form(); }
         public static void Display_Decoder_Summary(dynamic form, bool toBeDisplayed) { form.Display_Decoder_Summary(toBeDisplayed); }
         public static void Decoder_CopyButton(dynamic form, bool enableCopyButton) { form.Decoder_CopyButton(enableCopyButton); }
 
         //---------------------------------------------------------------------------------------------
+        // The repair tool's steps (RepairsCodeTool.Elements)
+        public static CTB_Combobox Repairs_ProductType_dropdown = new CTB_Combobox("Repairs_ProductType");
+        public static CTB_Combobox Repairs_ProductRange_dropdown = new CTB_Combobox("Repairs_ProductRange");
+        public static CTB_Combobox Repairs_ProductModel_dropdown = new CTB_Combobox("Repairs_ProductModel");
+        public static CTB_Combobox Repairs_RepairType_dropdown = new CTB_Combobox("Repairs_RepairType");
+        public static CTB_Combobox Repairs_RepairService_dropdown = new CTB_Combobox("Repairs_RepairService");
+
+        //---------------------------------------------------------------------------------------------
         // The elements' methods, called with the element
         public static void Init(dynamic element, string initKey = "?1", string UI_Status = "Unlocked") { element.Init(initKey, UI_Status); }
         public static void AddKey(dynamic element, string keyToAdd, string keyAction = "") { element.AddKey(keyToAdd, keyAction); }
-        public static void AddAllKeys(dynamic element) { element.AddAllKeys(); }
+        public static void AddAllKeys(dynamic element, string UI_Status = "Unlocked", int fromKey = 1, int toKey = 999) { element.AddAllKeys(UI_Status, fromKey, toKey); }
         public static void RemoveKey(dynamic element, string keyToRemove) { element.RemoveKey(keyToRemove); }
         public static void Set_Value(dynamic element, string keyToSelect) { element.Set_Value(keyToSelect); }
         public static void Update_UI_Status(dynamic element, string UI_Status) { element.Update_UI_Status(UI_Status); }

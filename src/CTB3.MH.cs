@@ -97,11 +97,11 @@ namespace CTB3
 							if ((CTB.Active_Elements[tmpKey].RefData[tmpElement]["OrderCode"] == w))
 							{
 								// For the fifth element, when the code ends in "2" or "4", only
-								// the entry keyed as the segment plus "/" and that last character
-								// is accepted.
+								// an entry whose key ends in "/" and that last character is
+								// accepted.
 								if ((K_Count == 4 && (bStr == "2" || bStr == "4")))
 								{
-									if (tmpElement == w + "/" + bStr)
+									if (tmpElement.EndsWith("/" + bStr))
 									{
 										CTB.Active_Elements[tmpKey].Set_Value(tmpElement);
 										CTB.Active_DecodeText = CTB.Active_DecodeText + ("\t[" + CTB.Active_Elements[tmpKey].orderCode + "] \t: " + CTB.Active_Elements[tmpKey].RefData[CTB.Active_Elements[tmpKey].selectedKey][CTB.LanguageID] + "\n");

@@ -96,7 +96,7 @@ namespace CTB3
                     }
                 }
 
-                if (key_MinLength == 0 && key_MaxLength == -1)  // Skip records when active is not in use.....
+                if (key_MaxLength == 0 && key_MinLength == -1)  // Skip records when active is not in use.....
                 {
                     CTB.Run(CTB.Product_Ref.Substring(5), recordLetter + "_CH");
                     ok = false;

@@ -46,5 +46,11 @@ namespace CTB3
             Elements["Cable_Spec"].Init("?1", "Disabled");
         }
 
+        public static void Cable_Spec_CH()
+        {
+            Elements["Cable_Length"].Init();
+            Elements["Cable_Length"].AddAllKeys();
+        }
+
     }
 }

@@ -98,7 +98,7 @@ namespace CTB3 {
                     // letting Substring throw.
                     if ((capturePosition + i) <= CTB.Active_DecodeCode.Length) {
                         nextKey = CTB.Active_DecodeCode.Substring(capturePosition, i);
-                        foreach (var keyValue in (IEnumerable)CTB.Active_Elements[element].validKeys) {
+                        foreach (string keyValue in (IEnumerable)CTB.Active_Elements[element].validKeys) {
                             // Matching uses each entry's "OrderCode" value, not the dictionary
                             // key. This is why the "?1" prompt rows carry "?" as their code.
                             if ((CTB.Active_Elements[element].RefData[keyValue]["OrderCode"]) == nextKey) {

@@ -46,7 +46,7 @@ namespace CTB3
 		public static void Load_Accessories()
         {
             //  Load and populate accessories
-            Accessories["DC590_Accessories"].ListboxEnabled = true;
+            Accessories["DC590_Accessories"].ListboxEnabled(true);
 
             //  clear list of current accessories
             Accessories["DC590_Accessories"].RemoveAllKeys();

@@ -12,7 +12,6 @@ namespace CTB3
                     // listed here leaves the stroke with no range.
                     switch (((dynamic)Elements["ET_Frame_Size"]).selectedKey)
                     {
-                        // Only this size sets a minimum key length of 2.
                         case "32":
                             ((dynamic)Elements["ET_Stroke"]).Set_Text("50-750");
                             ((dynamic)Elements["ET_Stroke"]).Set_MinMaxDef(50, 750, 50);
@@ -21,12 +20,14 @@ namespace CTB3
                         case "50":
                             ((dynamic)Elements["ET_Stroke"]).Set_Text("50-1000");
                             ((dynamic)Elements["ET_Stroke"]).Set_MinMaxDef(50, 1000, 50);
+                            ((dynamic)Elements["ET_Stroke"]).MinKeyLength = 2;
                             break;
                         // Sizes 80 and 100 share one range: 100 to 1500, default 100.
                         case "80":
                         case "100":
                             ((dynamic)Elements["ET_Stroke"]).Set_Text("100-1500");
                             ((dynamic)Elements["ET_Stroke"]).Set_MinMaxDef(100, 1500, 100);
+                            ((dynamic)Elements["ET_Stroke"]).MinKeyLength = 3;
                             break;
                     }
       

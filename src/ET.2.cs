@@ -23,10 +23,10 @@ namespace CTB3
 				// Frame size 100 is the only size whose table also depends on the series; with
 				// another series no table is chosen here.
 				if (Elements["ET_Frame_Size"].selectedKey == "100" &&
-					Elements["ET_Series"].selectedKey == "B")
+					Elements["ET_Series"].selectedKey == "ETB")
 					ET_Pricing = ET100_Pricing;
 				if (Elements["ET_Frame_Size"].selectedKey == "100" &&
-					Elements["ET_Series"].selectedKey == "V")
+					Elements["ET_Series"].selectedKey == "ETV")
 					ET_Pricing = ETV100_Pricing;
 				if (Elements["ET_Frame_Size"].selectedKey == "125")
 					ET_Pricing = ET125_Pricing;

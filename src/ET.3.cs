@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace CTB3
 {
-    class ET
+    partial class ET
     {
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;

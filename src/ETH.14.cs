@@ -14,7 +14,7 @@ namespace CTB3
             }
             else
             {
-                Elements["ETH_ATEX_Option"].Init("000", "Disabled");
+                Elements["ETH_ATEX_Option"].Init("", "Disabled");
             }
         }
 

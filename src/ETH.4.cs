@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Reflection;
 using System.Xml.XPath;
-using STL;
-using Static;
 using static CTB3.CTB;
 
 namespace CTB3

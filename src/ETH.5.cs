@@ -2,10 +2,8 @@ using System.Collections.Generic;
 
 namespace CTB3
 {
-    internal class ETH
+    internal partial class ETH
     {
-        public static Dictionary<string, object> Elements;
-
         /// <summary>
         /// Rebuilds the screw-type choices after a frame-size change. The list is cleared first, so
         /// the old options never linger; an unlisted or null frame size leaves it empty.

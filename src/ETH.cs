@@ -10,7 +10,7 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, string>> ETH_Accessories_Data;
 
         // The Calculated Pricing
-        public static Dictionary<string, object> Accessories = new Dictionary<string, object>();
+        public static Dictionary<string, dynamic> Accessories = new Dictionary<string, dynamic>();
 
         // The Pricing Data from the Web
         public static Dictionary<string, Dictionary<string, string>> ETH_Pricing;
@@ -65,9 +65,6 @@ namespace CTB3
         /// Pricing_Data.
         /// </summary>
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-
-        // All the Default Data from the Tool Web Pages
-        public static Dictionary<string, object> Elements;
 
         // The Basic Tool Data
         public static string thisToolTitle_EN = "ETH Catalog Config Tool";

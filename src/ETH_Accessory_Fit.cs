@@ -49,6 +49,14 @@ namespace CTB3
             ((dynamic)Accessories["ETH_Accessories"]).Reset();
         }
 
+        public static void Load_Accessories()
+        {
+            ((dynamic)Accessories["ETH_Accessories"]).ListboxEnabled(true);
+            ((dynamic)Accessories["ETH_Accessories"]).RemoveAllKeys();
+            foreach (string key in ETH_Accessories_Data.Keys)
+                if (!key.EndsWith("_Desc")) ((dynamic)Accessories["ETH_Accessories"]).AddKey(key);
+        }
+
     }
 
 

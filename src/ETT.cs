@@ -38,7 +38,7 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
 
         // element declaration
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
 
 
         // Tool Title

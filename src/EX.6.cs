@@ -1,4 +1,3 @@
-using DevComponents.DotNetBar;
 using System.Windows.Forms;
 
 namespace CTB3

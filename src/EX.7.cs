@@ -6,10 +6,8 @@ namespace CTB3
   /// Each handler clears the next dependent list and refills it from the current choice, so changes
   /// cascade down the chain from winding to brake sensor.
   /// </summary>
-  internal class EX
+  internal partial class EX
   {
-    public static Dictionary<string, Dictionary<string, string>> EX_Winding_Data;
-
     public static Dictionary<string, dynamic> Elements;
 
     public static void EX_Feedback_CH()

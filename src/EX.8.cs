@@ -9,14 +9,8 @@ namespace CTB3
     /// Change handlers for the EX option group; each X_CH method rebuilds the option list of the
     /// key that follows X in the chain.
     /// </summary>
-    class EX
+    partial class EX
     {
-        /// <summary>
-        /// Every element looked up by key here must be present, or the lookup throws
-        /// KeyNotFoundException.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
-
         public static void EX_BrakeSensor_CH()
         {
             ((dynamic)EX.Elements["EX_IPRating"]).Init();

@@ -265,7 +265,7 @@ namespace CTB3
             // must keep matching names when an option list is added or renamed. Values are typed
             // as object, so callers must cast them to CTB_Combobox. Like the tables, these
             // selectors are created once here and shared by every EX instance.
-            Elements = new Dictionary<string, object>()
+            Elements = new Dictionary<string, dynamic>()
             {
                  {"EX_Family", new CTB_Combobox("EX_Family") },
                 {"EX_Frame", new CTB_Combobox("EX_Frame") },

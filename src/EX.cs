@@ -50,11 +50,6 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
 
         /// <summary>
-        /// Values are typed as object, so readers must cast each entry to its real type.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
-
-        /// <summary>
         /// One title per language: English, French, German and Italian.
         /// </summary>
         public static string thisToolTitle_EN;

@@ -29,7 +29,7 @@ namespace CTB3
         // advancing, since the loop below runs only from 0 down to -1.
         if (maxKeyLength == 0 & minKeyLength == -1)
         {
-          CTB.Run(CTB.Product_Ref.Substring(0, 5), key + "_CH");
+          CTB.Run(CTB.Product_Ref.Substring(5), key + "_CH");
           success_flag = false;
         }
         int CurrentFiguresToMatch;
@@ -57,7 +57,7 @@ namespace CTB3
                       CTB.LanguageID
                     ]
                     + "\n");
-                CTB.Run(CTB.Product_Ref.Substring(0, 5), key + "_CH");
+                CTB.Run(CTB.Product_Ref.Substring(5), key + "_CH");
                 success_flag = false;
                 break;
               }

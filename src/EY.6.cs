@@ -1,7 +1,5 @@
 using Microsoft.CSharp.RuntimeBinder;
 using System.Windows.Forms;
-using SolidEdgeConstants;
-using SolidEdgePart;
 
 namespace CTB3
 {

@@ -32,10 +32,7 @@ namespace CTB3
         /// This has the same three-level shape as Pricing_Data.
         /// </summary>
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        /// <summary>
-        /// Values are typed as object, so every read needs a cast.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
         public static string thisToolTitle_EN;
         public static string thisToolTitle_FR;
         public static string thisToolTitle_DE;

@@ -6,10 +6,8 @@ namespace CTB3
 	/// Configurator steps in order: series, frame, ratio, backlash, mounting kit. Each _CH handler
 	/// refills only the next step.
 	/// </summary>
-	internal class GEN2
+	internal partial class GEN2
 	{
-		public static System.Collections.Generic.Dictionary<string, dynamic> Elements;
-
 
 		public static void Reset_Tool(int index = 0)
 		{

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using static CTB3.CTB;
-using static CTB3.GEN1;
 
 namespace CTB3 {
     internal partial class GEN2 {

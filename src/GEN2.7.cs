@@ -471,7 +471,7 @@ namespace CTB3
         /// order, so if this field came first it would hand null to CTB_Listbox instead of the kit
         /// table.
         /// </summary>
-        public static Dictionary<string, object> Accessories = new Dictionary<string, object>
+        public static Dictionary<string, dynamic> Accessories = new Dictionary<string, dynamic>
         {
 
             { "GEN2_Accessories", new CTB_Listbox("GEN2_Accessories", GEN2_Accessories_Data, 400) },
@@ -1245,7 +1245,7 @@ namespace CTB3
         /// Each combobox name passed here matches a key in Data_Source. Every key here has a table
         /// there, so renaming a key in one dictionary means renaming it in the other.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
         {
 
             { "GEN2_Series", new CTB_Combobox("GEN2_Series") },

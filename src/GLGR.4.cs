@@ -4,8 +4,6 @@ using System.IO.Compression;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using ctb;
-using lib;
 
 namespace CTB3
 {

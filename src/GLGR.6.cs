@@ -1,16 +1,11 @@
 using System.Collections.Generic;
-using CSScriptLibrary;
-using EPDR_Misc;
-using EPDR_Global;
 using System.Windows.Forms;
 using static CTB3.GLGR;
 
 namespace CTB3
 {
-    class GLGR
+    partial class GLGR
     {
-
-        public static Dictionary<string, dynamic> Elements;
 
         public static void GLGR_StrokeZ_CH()
         {

@@ -10,7 +10,6 @@ using Microsoft.Win32;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using CTB3;
-using AssemblyWrapper;
 #endregion
 
 namespace CTB3
@@ -931,7 +930,7 @@ namespace CTB3
         };
 
         // Define ComboBoxes..
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             // GLGR Elements
             {"GLGR_Type",new CTB_Combobox("GLGR_Type")},

@@ -1,11 +1,7 @@
 using System.Data.Common;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
-using Outlook = Microsoft.Office.Interop.Outlook;
 using System.Net.Mail;
-using DocumentFormat.OpenXml.Packaging;
-using DocumentFormat.OpenXml.Spreadsheet;
 using CTB3;
 
 

@@ -679,7 +679,7 @@ namespace CTB3
                 // counts as decoded.
                 if (sLength == 0 && minLength == -1)
                 {
-                    CTB.Active_Elements[tKey].Run(typeof(CTB), CTB.Product_Ref.Substring(5), tKey + "_CH");
+                    CTB.Run(typeof(CTB), CTB.Product_Ref.Substring(5), tKey + "_CH");
                     DecodeError_Flag = false;
                 }
 
@@ -726,7 +726,7 @@ namespace CTB3
                                 // Running the change handler here fills the next menu's valid keys
                                 // before the next chunk is read. This is why decoding must follow
                                 // the same order as the menus.
-                                CTB.Active_Elements[tKey].Run(typeof(CTB), CTB.Product_Ref.Substring(5), tKey + "_CH");
+                                CTB.Run(typeof(CTB), CTB.Product_Ref.Substring(5), tKey + "_CH");
 
                                 DecodeError_Flag = false;
                                 break;

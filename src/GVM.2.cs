@@ -49,7 +49,7 @@ namespace CTB3
                     if (!(Option_StartPoint + i > CTB.Active_DecodeCode.Length))
                     {
                         string decodeKey = CTB.Active_DecodeCode.Substring(Option_StartPoint, i);
-                        foreach (object validKey in CTB.Active_Elements[key].validKeys)
+                        foreach (string validKey in CTB.Active_Elements[key].validKeys)
                         {
                             if (CTB.Active_Elements[key].RefData[validKey]["OrderCode"] == decodeKey)
                             {

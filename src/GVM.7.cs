@@ -9,10 +9,8 @@ using System.Windows.Forms;
 
 namespace CTB3
 {
-    class GVM
+    partial class GVM
     {
-        public static Dictionary<string, object> Elements;
-
         /// <summary>
         /// Fills GVM_Connection_Option from the selected frame size and motor type. Frame size 310
         /// gets its own option set; every other size offers key "1" for GVM or "2" for GVK. The

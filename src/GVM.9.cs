@@ -1007,7 +1007,7 @@ namespace CTB3
             // GVM_Error_Messages is in Data_Source but has no control. Data_Source is assigned
             // above this line, so it is already filled when these controls are constructed. A new
             // selector needs an entry both here and in Data_Source under the same name.
-            Elements = new Dictionary<string, object>()
+            Elements = new Dictionary<string, dynamic>()
             {
                 { "GVM_Motor_Type", new CTB_Combobox("GVM_Motor_Type") },
                 { "GVM_Frame_Size", new CTB_Combobox("GVM_Frame_Size") },

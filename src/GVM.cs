@@ -29,10 +29,7 @@ namespace CTB3 {
                               GVM_Error_Messages;
 
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        /// <summary>
-        /// Values are typed as object, so every read needs a cast.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
 
         public static String thisToolTitle_EN,
                              thisToolTitle_FR,

@@ -3,11 +3,8 @@ using System.Windows.Forms;
 
 namespace CTB3
 {
-    class HID
+    partial class HID
     {
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        public static Dictionary<string, object> Elements;
 
 
         public static void Init_Tool()

@@ -1,4 +1,3 @@
-using CTB3.handler;
 using System.Windows.Forms;
 
 namespace CTB3

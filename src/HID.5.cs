@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using NetEti.ApplicationControl;
-using NetEti.FileTools;
-using CTB3.src;
 
 namespace CTB3
 {

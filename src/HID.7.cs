@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace CTB3
 {
-    class HID
+    partial class HID
     {
         // CORE Datasets: HID
         public static Dictionary<string, Dictionary<string, string>> HID_Base_Pricing = new Dictionary<string, Dictionary<string, string>>() { };
@@ -206,7 +206,7 @@ namespace CTB3
         /// is touched. They are shared by every user of the class. The set of keys mirrors
         /// Data_Source without HID_Error_Messages, because error texts are not a selection list.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
             {
                 {"HID_Family", new CTB_Combobox("HID_Family")},
                 {"HID_Version", new CTB_Combobox("HID_Version")},

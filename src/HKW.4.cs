@@ -1,4 +1,3 @@
-using ctrlWin;
 
 namespace CTB3
 {

@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using AutoCAD_NET;
-using CommonLib;
-using NetDrawing;
-using PDF;
-using RASLib;
 
 namespace CTB3
 {

@@ -6,6 +6,24 @@ namespace CTB3
 {
     internal partial class HKW
     {
+        public static Dictionary<string, Dictionary<string, string>> HKW_Base_Pricing;
+        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
+        public static Dictionary<string, Dictionary<string, string>> HKW_Family_Data;
+        public static Dictionary<string, Dictionary<string, string>> HKW_Cooling_Data;
+        public static Dictionary<string, Dictionary<string, string>> HKW_Frame_Data;
+        public static Dictionary<string, Dictionary<string, string>> HKW_Element_Data;
+        public static Dictionary<string, Dictionary<string, string>> HKW_Torque_Data;
+        public static Dictionary<string, Dictionary<string, string>> HKW_Design_Data;
+        public static Dictionary<string, Dictionary<string, string>> HKW_MechChar_Data;
+        public static Dictionary<string, Dictionary<string, string>> HKW_Error_Messages;
+        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
+        public static Dictionary<string, dynamic> Elements;
+        public static string thisToolTitle_EN;
+        public static string thisToolTitle_FR;
+        public static string thisToolTitle_DE;
+        public static string thisToolTitle_IT;
+        public static bool thisCoreProduct_Flag;
+
         /// <summary>
         /// Runs once, before HKW is first used, and fills every static table the configurator
         /// reads. All the tables are built with collection initializers, which call Add for each
@@ -240,9 +258,8 @@ Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, strin
 };
 // One CTB_Combobox per selection step, each built with the same name string that keys its entry in
 // Data_Source. The two key sets must stay in step, or a box will have no data table. Error
-// messages have no box, so Data_Source has one more entry than this map. The map holds values as
-// object, so callers must cast them back to CTB_Combobox.
-Elements = new Dictionary<string, object>
+// messages have no box, so Data_Source has one more entry than this map.
+Elements = new Dictionary<string, dynamic>
 {
     { "HKW_Family", new CTB_Combobox("HKW_Family") },
     { "HKW_Cooling", new CTB_Combobox("HKW_Cooling") },

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using static CTB3.CTB;
 
 namespace CTB3
 {
@@ -48,31 +49,31 @@ namespace CTB3
         }
         public static void HLR_Series_CH()
         {
-            HLR.Init(HLR.Elements["HLR_Profile"]);
-            HLR.AddAllKeys(HLR.Elements["HLR_Profile"]);
+            CTB.Init(HLR.Elements["HLR_Profile"]);
+            CTB.AddAllKeys(HLR.Elements["HLR_Profile"]);
         }
         public static void HLR_Profile_CH()
         {
-            HLR.Init(HLR.Elements["HLR_Carriage"]);
+            CTB.Init(HLR.Elements["HLR_Carriage"]);
             // Carriage keys are built from the chosen profile, e.g. profile "070" gives "A_070"
             // and "B_070".
-            HLR.AddKey(HLR.Elements["HLR_Carriage"], "A_" + HLR.Elements["HLR_Profile"].selectedKey);
-            HLR.AddKey(HLR.Elements["HLR_Carriage"], "B_" + HLR.Elements["HLR_Profile"].selectedKey);
+            CTB.AddKey(HLR.Elements["HLR_Carriage"], "A_" + HLR.Elements["HLR_Profile"].selectedKey);
+            CTB.AddKey(HLR.Elements["HLR_Carriage"], "B_" + HLR.Elements["HLR_Profile"].selectedKey);
 
         }
         public static void HLR_Carriage_CH()
         {
-            HLR.Init(HLR.Elements["HLR_Stroke"]);
+            CTB.Init(HLR.Elements["HLR_Stroke"]);
             // Only profiles "070" and "080" get stroke values; any other profile leaves the stroke
             // list empty.
             switch (HLR.Elements["HLR_Profile"].selectedKey)
             {
                 case "070":
                     // For "070" only a range of the stroke keys is added (bounds 1 and 47).
-                    HLR.AddAllKeys(HLR.Elements["HLR_Stroke"],"Unlocked",1,47);
+                    CTB.AddAllKeys(HLR.Elements["HLR_Stroke"],"Unlocked",1,47);
                     break;
                 case "080":
-                    HLR.AddAllKeys(HLR.Elements["HLR_Stroke"], "Unlocked");
+                    CTB.AddAllKeys(HLR.Elements["HLR_Stroke"], "Unlocked");
                     break;
                 default:
                     break;
@@ -82,27 +83,27 @@ namespace CTB3
         
         public static void HLR_Stroke_CH()
         {
-            HLR.Init(HLR.Elements["HLR_DriveTrain"]);
-            HLR.AddAllKeys(HLR.Elements["HLR_DriveTrain"]);
+            CTB.Init(HLR.Elements["HLR_DriveTrain"]);
+            CTB.AddAllKeys(HLR.Elements["HLR_DriveTrain"]);
 
         }
         public static void HLR_DriveTrain_CH()
         {
-            HLR.Init(HLR.Elements["HLR_Option1"]);
-            HLR.AddKey(HLR.Elements["HLR_Option1"], "N","Select");
+            CTB.Init(HLR.Elements["HLR_Option1"]);
+            CTB.AddKey(HLR.Elements["HLR_Option1"], "N","Select");
 
         }
         public static void HLR_Option1_CH()
         {
-            HLR.Init(HLR.Elements["HLR_Option2"]);
+            CTB.Init(HLR.Elements["HLR_Option2"]);
 
-            HLR.AddKey(HLR.Elements["HLR_Option2"], "N", "Select");
+            CTB.AddKey(HLR.Elements["HLR_Option2"], "N", "Select");
 
         }
         public static void HLR_Option2_CH()
         {
-            HLR.Init(HLR.Elements["HLR_Design"]);
-            HLR.AddKey(HLR.Elements["HLR_Design"], "A", "Select");
+            CTB.Init(HLR.Elements["HLR_Design"]);
+            CTB.AddKey(HLR.Elements["HLR_Design"], "A", "Select");
         }
         
         public static void HLR_Design_CH()

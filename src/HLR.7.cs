@@ -18,7 +18,7 @@ namespace CTB3
         /// 450mm double axis distance, and "0242.910-0450" is the HLR080 shaft for the same
         /// distance.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Accessories_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Accessories_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Toe Clamps - Short, 30mm (x4 pcs)
             {"0232.901-01", new Dictionary<string, string>(){
@@ -608,7 +608,7 @@ namespace CTB3
         /// initialization order across different files is not defined, so keep this field in the
         /// same file as the data and below it.
         /// </summary>
-        private static Dictionary<string, object> Accessories = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Accessories = new Dictionary<string, dynamic>()
         {
             { "HLR_Accessories", new CTB_Listbox("HLR_Accessories", HLR_Accessories_Data, 400)}
         };
@@ -618,26 +618,26 @@ namespace CTB3
         /// same instance, so entries added here later also appear through Pricing_Data under
         /// "HLR070_Pricing".
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR070_Pricing = new Dictionary<string, Dictionary<string, string>>();
+        public static Dictionary<string, Dictionary<string, string>> HLR070_Pricing = new Dictionary<string, Dictionary<string, string>>();
 
         /// <summary>
         /// Empty, and shared by reference with Pricing_Data under "HLR080_Pricing", in the same way
         /// as HLR070_Pricing.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR080_Pricing = new Dictionary<string, Dictionary<string, string>>();
+        public static Dictionary<string, Dictionary<string, string>> HLR080_Pricing = new Dictionary<string, Dictionary<string, string>>();
 
         /// <summary>
         /// Empty, and shared by reference with Pricing_Data under "HLR_Acc_Pricing". It must stay
         /// declared above Pricing_Data, or that dictionary would capture null.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Acc_Pricing = new Dictionary<string, Dictionary<string, string>>();
+        public static Dictionary<string, Dictionary<string, string>> HLR_Acc_Pricing = new Dictionary<string, Dictionary<string, string>>();
 
         /// <summary>
         /// Groups the three pricing tables by name. It stores references, not copies, so it must be
         /// declared after the three tables it refers to. Reassigning one of those fields later
         /// would not update the entry held here.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>()
+        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>()
         {
             { "HLR070_Pricing", HLR070_Pricing},
             { "HLR080_Pricing", HLR080_Pricing},
@@ -653,7 +653,7 @@ namespace CTB3
         /// Option keys must be unique within each list, but the same key can appear in different
         /// lists.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Series_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Series_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Undefined Series
             {"?1",new Dictionary<string, string>(){
@@ -681,7 +681,7 @@ namespace CTB3
         /// and that string is also used as a suffix in the carriage keys. The width given in the
         /// label is display text and does not equal the number in the code.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Profile_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Profile_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Undefined Profile
             {"?1", new Dictionary<string, string>(){
@@ -718,7 +718,7 @@ namespace CTB3
         /// on the second "A". The suffix matches the keys in HLR_Profile_Data exactly. When adding
         /// a carriage, give it an existing profile suffix and keep the OrderCode to one letter.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Carriage_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Carriage_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Undefined Carriage
             {"?1", new Dictionary<string, string>(){
@@ -772,7 +772,7 @@ namespace CTB3
         /// follow the same four-digit form, for example "0530" for 530mm, and its key and OrderCode
         /// must match.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Stroke_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Stroke_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Undefined Stroke
             {"?1", new Dictionary<string, string>(){
@@ -1184,7 +1184,7 @@ namespace CTB3
         /// Drive train choice. The one-letter key equals the OrderCode: "D" for a driven axis and
         /// "I" for an idler axis.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_DriveTrain_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_DriveTrain_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Undefined DriveTrain
             {"?1", new Dictionary<string, string>(){
@@ -1219,7 +1219,7 @@ namespace CTB3
         /// list and HLR_Option2_Data are separate dictionary instances with the same content, so
         /// changing one does not change the other.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Option1_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Option1_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Undefined OPTION1
             {"?1", new Dictionary<string, string>(){
@@ -1246,7 +1246,7 @@ namespace CTB3
         /// Second option slot. It has the same content as HLR_Option1_Data but is a separate
         /// instance, so each list has to be edited on its own.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Option2_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Option2_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Undefined OPTION2
             {"?1", new Dictionary<string, string>(){
@@ -1272,7 +1272,7 @@ namespace CTB3
         /// <summary>
         /// Design choice. Besides the prompt it has only "A", and the key equals the OrderCode.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Design_Data = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Design_Data = new Dictionary<string, Dictionary<string, string>>()
         {
             #region Undefined DESIGN
             {"?1", new Dictionary<string, string>(){
@@ -1302,7 +1302,7 @@ namespace CTB3
         /// an error entry apart from both a real code and an unselected prompt. The list is stored
         /// in Data_Source next to the option lists but has no matching control in Elements.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, string>> HLR_Error_Messages = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> HLR_Error_Messages = new Dictionary<string, Dictionary<string, string>>()
         {
             {"HLRE01", new Dictionary<string, string>(){
                 {"EN", "Error: Actuator Profile Code Not Recognised"},
@@ -1362,7 +1362,7 @@ namespace CTB3
         /// selection list, use the identical string in both places. All referenced fields are
         /// declared above this one, so none of them is null when it is built.
         /// </summary>
-        private static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>()
+        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>()
         {
             {"HLR_Series", HLR_Series_Data },
             {"HLR_Profile", HLR_Profile_Data },
@@ -1384,7 +1384,7 @@ namespace CTB3
         /// without renaming it in Data_Source and in the constructor argument breaks the match by
         /// name.
         /// </summary>
-        private static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             {"HLR_Series", new CTB_Combobox("HLR_Series")},
             {"HLR_Profile", new CTB_Combobox("HLR_Profile")},
@@ -1401,10 +1401,10 @@ namespace CTB3
         /// Tool title in each of the four languages, using the same language codes as the data
         /// tables: EN here, then FR, DE and IT below.
         /// </summary>
-        private static string thisToolTitle_EN = "HLR Actuators";
-        private static string thisToolTitle_FR = "Actionneurs HLR";
-        private static string thisToolTitle_DE = "HLR Achsen";
-        private static string thisToolTitle_IT = "HLR Attuatori";
-        private static bool thisCoreProduct_Flag = true;
+        public static string thisToolTitle_EN = "HLR Actuators";
+        public static string thisToolTitle_FR = "Actionneurs HLR";
+        public static string thisToolTitle_DE = "HLR Achsen";
+        public static string thisToolTitle_IT = "HLR Attuatori";
+        public static bool thisCoreProduct_Flag = true;
     }
 }

@@ -1138,7 +1138,7 @@ namespace CTB3
             };
 
             //  Create Dictionary mapping HMR 'Page Element' gui tool-names to 'Data Source' dictionary keys.  
-            Elements = new Dictionary<string, object>()
+            Elements = new Dictionary<string, dynamic>()
             {   //  CTB_Groupbox_Tool_Name,               CTB_Combobox(Dictionary_Key_Name)
                 { "HMR_Series",                new CTB_Combobox("HMR_Series") },
                 { "HMR_Drive_Option",          new CTB_Combobox("HMR_Drive_Option") },

@@ -7,10 +7,8 @@ using System.Drawing.Printing;
 
 namespace CTB3
 {
-    internal class HMR
+    internal partial class HMR
     {
-        public static Dictionary<string, Dictionary<string,Dictionary<string,string>>>  Pricing_Data = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>();
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>();
         public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>();
 
         public static void Init_Tool()

@@ -7,6 +7,7 @@ using System.Threading;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using Timer = System.Windows.Forms.Timer;
+using static CTB3.CTB;
 
 namespace CTB3
 {

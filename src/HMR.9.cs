@@ -1,5 +1,3 @@
-using IRaceControl;
-using RaceControlHID;
 using System.Windows.Forms;
 
 namespace CTB3

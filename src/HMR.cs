@@ -36,11 +36,6 @@ namespace CTB3
         /// </summary>
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>();
         /// <summary>
-        /// Values are typed as object, so each reader must cast to the control type it expects; a
-        /// wrong cast throws InvalidCastException.
-        /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>();
-        /// <summary>
         /// All four titles hold the same text; changing one language leaves the others unchanged.
         /// </summary>
         public static string thisToolTitle_EN = "Linear Axis High Precision";

@@ -222,7 +222,7 @@ namespace CTB3 {
 
             };    // LB_Accessories_Data
             // Accessories 
-            Accessories = new Dictionary<string, object>
+            Accessories = new Dictionary<string, dynamic>
                 {
                     { "LB_Accessories", new CTB_Listbox("LB_Accessories", LB_Accessories_Data, 400) }
                 };
@@ -487,7 +487,7 @@ namespace CTB3 {
             // ties a control to its option table and must be spelled identically in both places.
             // Stroke and centre distance use numeric inputs, and every other option uses a combo
             // box.
-            Elements = new Dictionary<string, object>
+            Elements = new Dictionary<string, dynamic>
             {
                 { "LB_Series", new CTB_Combobox("LB_Series") },
                 { "LB_Profile_Size", new CTB_Combobox("LB_Profile_Size") },

@@ -4,11 +4,9 @@ using System.Dynamic;
 
 namespace CTB3
 {
-    class LB
+    partial class LB
     {
         public static Dictionary<string, dynamic> Accessories;
-
-        public static Dictionary<string, Dictionary<string, string>> LBB_Acc_Pricing;
 
 
         public static void Get_Accessory_Price(string AccToPrice)

@@ -12,11 +12,6 @@ namespace CTB3
         /// them.
         /// </summary>
         public static Dictionary<string, Dictionary<string, string>> LB_Accessories_Data = new Dictionary<string, Dictionary<string, string>>();
-        /// <summary>
-        /// Unlike the tables around it, this field has no initializer and stays null until code
-        /// assigns it, so any read before then throws.
-        /// </summary>
-        public static Dictionary<string, object> Accessories;
         public static Dictionary<string, Dictionary<string, string>> LBB080P_Pricing = new Dictionary<string, Dictionary<string, string>>();
         public static Dictionary<string, Dictionary<string, string>> LBB080H_Pricing = new Dictionary<string, Dictionary<string, string>>();
         public static Dictionary<string, Dictionary<string, string>> LBB080V_Pricing = new Dictionary<string, Dictionary<string, string>>();
@@ -68,7 +63,7 @@ namespace CTB3
         /// <summary>
         /// This has no initializer and stays null until assigned.
         /// </summary>
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
 
         /// <summary>
         /// These titles are plain static fields, not readonly, so any code can overwrite them at

@@ -1,4 +1,3 @@
-using Ctb_Tools_V3;
 using System;
 using System.Collections.Generic;
 using System.Linq;

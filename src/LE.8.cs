@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using MyCode;
 using System.CodeDom;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
@@ -14,10 +13,8 @@ namespace CTB3
     /// Change handlers for the linear unit options, called in chain order: centre distance, steel
     /// strip, material, encoder, then summary and price.
     /// </summary>
-    class LE
+    partial class LE
     {
-        public static Dictionary<string, dynamic> Elements;
-
         // Center Distance
         public static void LE_CenDist_CH()
         {

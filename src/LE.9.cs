@@ -10,7 +10,7 @@ namespace CTB3
     /// HLE LE Series
     ///   
     /// </summary>
-    class LE
+    partial class LE
     {
         /// <summary>
         /// Pricing 
@@ -763,7 +763,7 @@ namespace CTB3
         /// from a list. Their tables therefore hold prompt, label and summary text instead of
         /// selectable codes. LE_Error_Messages has no control of its own.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             {"LE_Series",new CTB_Combobox("LE_Series")},
             {"LE_Profile_Size",new CTB_Combobox("LE_Profile_Size")},

@@ -253,15 +253,13 @@ namespace CTB3
                 {"OrderCode", "11"}
             };
             
-            // The OrderCode "11" here is the same as in Winding_4, while its key in
-            // MB_Motor_Winding_Data is "12/2".
             var Winding_5 = new Dictionary<string, string>()
             {
                 {"EN", "1150 RPM / 230V Winding"},
                 {"FR", "Enroulement 230V/1150TMN"},
                 {"DE", "1150 1/min bei 230V"},
                 {"IT", "Avvolgimento 1150 RPM / 230V "},
-                {"OrderCode", "11"}
+                {"OrderCode", "12"}
             };
             
             var Winding_6 = new Dictionary<string, string>()
@@ -2398,7 +2396,7 @@ namespace CTB3
 
             // One CTB_Combobox per option field. Each takes the same string as its Data_Source
             // key. No element is made for MB_Error_Messages.
-            Elements = new Dictionary<string, object>
+            Elements = new Dictionary<string, dynamic>
             { 
                 {"MB_Motor_Type", new CTB_Combobox("MB_Motor_Type")},
                 {"MB_Brake_Option", new CTB_Combobox("MB_Brake_Option")},

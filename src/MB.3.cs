@@ -1,4 +1,3 @@
-using CalcTools;
 using System.Reflection;
 using System.Windows.Forms;
 

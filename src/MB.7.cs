@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Altair_Panel_SDK;
-using ExpressionEvaluator;
 
 
 namespace CTB3

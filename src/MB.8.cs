@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using static CTB3.Frm_Main;
-using static CTB3.Frm_Gen_CTB_list;
 using Microsoft.CSharp.RuntimeBinder;
 
 namespace CTB3

@@ -31,7 +31,7 @@ namespace CTB3
         /// The only field given an initial value here; every other dictionary stays null until
         /// something assigns it, so code reading those tables first gets a NullReferenceException.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>();
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>();
         
     }
 }

@@ -13,7 +13,7 @@ namespace CTB3
         /// Per-option prices are keyed like the option tables: table name first, then option key.
         /// The dictionary is empty here, so any lookup into it finds no entry.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Pricing = new Dictionary<string, Dictionary<string, string>>()
+        public static Dictionary<string, Dictionary<string, string>> MDC_Pricing = new Dictionary<string, Dictionary<string, string>>()
         {
         };
         /// <summary>
@@ -21,7 +21,7 @@ namespace CTB3
         /// file. Static field initialisers run in textual order, and if the order were swapped this
         /// entry would capture null.
         /// </summary>
-        static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>
+        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>
         {
             { "MDC_Pricing", MDC_Pricing }
         };
@@ -33,7 +33,7 @@ namespace CTB3
         /// starting with "?" are prompt rows whose fragment is "?", so a fragment of "?" marks a
         /// selection not yet made.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Family_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Family_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Motornet DC Component"}, {"FR", "Veuillez sélectionner le type de MotorNet DC"}, {"DE", "Bitte wählen Sie die Motornet DC Komponente"}, {"IT", "Selezionare il componente per Motornet DC "}, {"OrderCode", "?"}} },
             {"MDC", new Dictionary<string, string>{ {"EN", "MotorNet DC - Integrated Brushless Servo Motor/Drive Package"}, {"FR", "MotorNet DC - Servomoteur Brushless avec variateur intégré"}, {"DE", "MotorNet DC - Bürstenloser Servomotor mit integrierter Elektronik"}, {"IT", "Motornet DC - Servomotore Brushless con Elettronica Integrata"}, {"OrderCode", "MDC"}} },
@@ -51,7 +51,7 @@ namespace CTB3
         /// four digits in centimetres: "0030" is 30 cm, or 0.3 m, and "1500" is 1500 cm, or 15 m.
         /// The key and the fragment are identical, so the zero padding is part of the order code.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Feedback_System_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Feedback_System_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Feedback System"}, {"FR", "Veuillez sélectionner le type de rétroaction"}, {"DE", "Bitte Gebersystem auswählen"}, {"IT", "Selezionare sistema di feedback"}, {"OrderCode", "?"}} },
             {"omit", new Dictionary<string, string>{ {"EN", "Resolver Feedback"}, {"FR", "Rétroaction résolveur"}, {"DE", "Resolver Feedback"}, {"IT", "Resolver"}, {"OrderCode", ""}} },
@@ -90,7 +90,7 @@ namespace CTB3
         /// in the feedback table. "PSI" and "MDC" here are also keys in MDC_Family_Data, which is
         /// allowed because each table is its own dictionary.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Brake_Option_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Brake_Option_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Brake Option"}, {"FR", "Veuillez sélectionner option frein"}, {"DE", "Bitte Bremsoption auswählen"}, {"IT", "Selezionare l'opzione freno"}, {"OrderCode", "?"}} },
             {"omit", new Dictionary<string, string>{ {"EN", "No Brake Option"}, {"FR", "Pas d´option frein"}, {"DE", "Keine Bremse möglich"}, {"IT", "No opzione freno"}, {"OrderCode", ""}} },
@@ -108,7 +108,7 @@ namespace CTB3
         /// fragment, while the 4.0mm² row emits "4". An empty fragment means that choice adds
         /// nothing to the order code.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Frame_Size_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Frame_Size_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Motor Frame Size"}, {"FR", "Veuillez sélectionner taille carcasse moteur"}, {"DE", "Bitte Motorgehäuse auswählen"}, {"IT", "Selezionare la taglia motore"}, {"OrderCode", "?"}} },
             {"pre60", new Dictionary<string, string>{ {"EN", "60mm Frame Motor (0.9 > 1.0Nm)"}, {"FR", "Moteur carcasse 60mm (0,9 > 1,0Nm)"}, {"DE", "60mm Motorgehäuse (0,9 > 1,0Nm)"}, {"IT", "Taglia motore 60mm (0,9 > 1,0Nm)"}, {"OrderCode", "60"}} },
@@ -130,7 +130,7 @@ namespace CTB3
         /// combination: only the 100mm frame has a 52 (5200 RPM) row, and it has no 230V variant.
         /// "M00" is the one row here that is not a winding.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Winding_Option_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Winding_Option_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Winding Option"}, {"FR", "Veuillez sélectionner option enroulement"}, {"DE", "Bitte Windung auswählen"}, {"IT", "Selezionare l'avvolgimento"}, {"OrderCode", "?"}} },
             {"60_30/2", new Dictionary<string, string>{ {"EN", "3000 RPM / 230V Winding - 1.0Nm Continuous Stall Torque"}, {"FR", "Enroulement 230V/3000TMN - 1,0 Nm Couple permanent rotation lente"}, {"DE", "3000 1/min  bei 230V - 1,0Nm Stillstandsdrehmoment"}, {"IT", "Avvolgimento 3000 RPM / 230V - 1,0Nm Coppia di stallo"}, {"OrderCode", "30"}} },
@@ -151,7 +151,7 @@ namespace CTB3
         /// "60_5" and "100_5" both emit "5" but describe different pilot and PCD sizes, so the key
         /// must keep the frame prefix or the rows would collide.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Flange_Option_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Flange_Option_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Flange Option"}, {"FR", "Veuillez sélection l´option bride"}, {"DE", "Bitte Flanschtyp auswählen"}, {"IT", "Selezionare la flangia"}, {"OrderCode", "?"}} },
             {"60_5", new Dictionary<string, string>{ {"EN", "Flange 5 - Pilot Ø60mm, PCD 75mm"}, {"FR", "Bride 5 - centrage Ø60mm, fix. Ø75mm"}, {"DE", "Flansch 5 - Zentrierbund Ø60mm, Lochkreis Ø75mm"}, {"IT", "Flangia 5 - Centraggio Ø60mm, Interasse Fori Ø75mm"}, {"OrderCode", "5"}} },
@@ -165,7 +165,7 @@ namespace CTB3
         /// Each key equals its fragment and is the shaft diameter in mm. The texts pair each
         /// diameter with a fixed length; for example, "19" is 19mm by 40mm.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Shaft_Size_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Shaft_Size_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Shaft Option"}, {"FR", "Veuillez sélectionner l´option diamètre arbre"}, {"DE", "Bitte Wellendurchmesser auswählen"}, {"IT", "Seleziona tipo albero motore"}, {"OrderCode", "?"}} },
             {"9", new Dictionary<string, string>{ {"EN", "Shaft  9mm Diameter x 20mm Length"}, {"FR", "Arbre diam.9mm x 20mm long"}, {"DE", "Welle 9mm Durchmesser x 20mm Länge"}, {"IT", "Albero  9mm Diametro x 20mm Lunghezza"}, {"OrderCode", "9"}} },
@@ -179,7 +179,7 @@ namespace CTB3
         /// texts describe xx as the internal diameter in mm. "omit" (solid shaft with keyway) emits
         /// an empty fragment.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Shaft_Cfg_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Shaft_Cfg_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Shaft Configuration"}, {"FR", "Veuillez sélectionner le type d'arbre"}, {"DE", "Bitte wählen Sie die Wellenkonfiguration aus"}, {"IT", "Selezionare la tipologia di albero"}, {"OrderCode", "?"}} },
             {"omit", new Dictionary<string, string>{ {"EN", "Solid Shaft with Keyway"}, {"FR", "Arbre plein avec clavette"}, {"DE", "Standardwelle mit Passfeder"}, {"IT", "Albero standard con chiavetta"}, {"OrderCode", ""}} },
@@ -191,7 +191,7 @@ namespace CTB3
         /// This table has a single selectable row after its prompt, so the only valid fragment it
         /// can yield is "F4".
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Feedback_Device_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Feedback_Device_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Feedback Device"}, {"FR", "Veuillez sélectionner type de rétroaction"}, {"DE", "Bitte Gebersystem auswählen"}, {"IT", "Selezionare il dispositivo di retro azione"}, {"OrderCode", "?"}} },
             {"F4", new Dictionary<string, string>{ {"EN", "16spr x 4096rev Multiturn EnDat Encoder Feedback (±480'' precision)"}, {"FR", "Codeur absolu EnDat multitour, 16 positions/t x 4096 tours (précision ±480'')"}, {"DE", "16 Positionen/g x 4096 Multiturn EnDat Encoder Feedback (Präzision ±480'')"}, {"IT", "Encoder Assoluto EnDat, multigiro 16 posizioni/g x 4096 giri (precisione ±480'')"}, {"OrderCode", "F4"}} }
@@ -200,7 +200,7 @@ namespace CTB3
         /// "omit" (standard inertia) emits an empty fragment, and "M" emits "M". The error texts
         /// MDCE08 to MDCE10 name the selections that cannot be combined with "M".
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Inertia_Option_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Inertia_Option_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Inertia Option"}, {"FR", "Veuillez sélectionner option inertie"}, {"DE", "Bitte erhöhtes Trägheitsmoment auswählen"}, {"IT", "Selezionare le opzioni d'inerzia"}, {"OrderCode", "?"}} },
             {"omit", new Dictionary<string, string>{ {"EN", "Standard Inertia"}, {"FR", "Inertie standard"}, {"DE", "Standard Trägheitsmoment"}, {"IT", "Inerzia standard"}, {"OrderCode", ""}} },
@@ -210,7 +210,7 @@ namespace CTB3
         /// "omit" emits an empty fragment and "R" emits "R". Because of the empty fragment, an
         /// order code with no safety letter reads as "without safety option".
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Safety_Option_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Safety_Option_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Safety Option"}, {"FR", "Veuillez sélectionner l´option de sécurité"}, {"DE", "Bitte Sicherheitsoption auswählen"}, {"IT", "Selezionare le opzioni di sicurezza"}, {"OrderCode", "?"}} },
             {"omit", new Dictionary<string, string>{ {"EN", "Without Safety Option"}, {"FR", "Sans option sécurité"}, {"DE", "Ohne Sicherheitsoption"}, {"IT", "Senza opzioni di sicurezza"}, {"OrderCode", ""}} },
@@ -220,7 +220,7 @@ namespace CTB3
         /// The two rows use "E" and "D". "E" is also a key in MDC_Feedback_System_Data, but the
         /// tables are separate dictionaries, so the keys do not clash.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Comms_Option_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Comms_Option_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Interface Type"}, {"FR", "Veuillez sélectionner le type d´interface"}, {"DE", "Bitte Schnittstellentyp auswählen"}, {"IT", "Selezionare il tipo di interfaccia"}, {"OrderCode", "?"}} },
             {"E", new Dictionary<string, string>{ {"EN", "EtherCat Interface"}, {"FR", "Interface EtherCat"}, {"DE", "EtherCat Schnittstelle"}, {"IT", "Interfaccia EtherCat"}, {"OrderCode", "E"}} },
@@ -230,7 +230,7 @@ namespace CTB3
         /// Both the keys and the fragments are the bare IP numbers, "64" and "65", without the "IP"
         /// prefix.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_IP_Option_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_IP_Option_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select IP Rating Option"}, {"FR", "Veuillez sélectionner option IP"}, {"DE", "Bitte Schutzart auswählen"}, {"IT", "Selezionare la classe IP"}, {"OrderCode", "?"}} },
             {"64", new Dictionary<string, string>{ {"EN", "IP64 Protection Class"}, {"FR", "Protection IP 64"}, {"DE", "IP64 Schutzart"}, {"IT", "Classe di protezione IP64"}, {"OrderCode", "64"}} },
@@ -240,7 +240,7 @@ namespace CTB3
         /// "2" stands for 230VAC and "4" for 400VAC, matching the /2 and /4 suffixes of the winding
         /// keys. The error text MDCE14 describes a mismatch between this choice and the winding.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Voltage_Data = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Voltage_Data = new Dictionary<string, Dictionary<string, string>>
         {
             {"?1", new Dictionary<string, string>{ {"EN", "Please Select Supply Voltage"}, {"FR", "Veuillez sélectionner tension"}, {"DE", "Bitte Spannungsversorgung auswählen"}, {"IT", "Selezionare la tensione di alimentazione"}, {"OrderCode", "?"}} },
             {"2", new Dictionary<string, string>{ {"EN", "PSU Supply Voltage - 230VAC"}, {"FR", "Tension d'alimentation PSU - 230V AC"}, {"DE", "PSU Versorgungsspannung - 230VAC"}, {"IT", "PSU Tensione di alimentazione - 230VCA"}, {"OrderCode", "2"}} },
@@ -254,7 +254,7 @@ namespace CTB3
         /// and MDCE10 state the combination rules: brake with increased inertia, increased inertia
         /// on some frame sizes, and increased inertia with encoder feedback.
         /// </summary>
-        static Dictionary<string, Dictionary<string, string>> MDC_Error_Messages = new Dictionary<string, Dictionary<string, string>>
+        public static Dictionary<string, Dictionary<string, string>> MDC_Error_Messages = new Dictionary<string, Dictionary<string, string>>
         {
             {"MDCE00", new Dictionary<string, string>{ {"EN", "Error: Feedback Device Code Not Recognised, or Incompatible"}, {"FR", "Erreur: Code type rétroaction non reconnu, ou incompatible"}, {"DE", "Fehler: Feedback-Options-Code wurde nicht erkannt"}, {"IT", "Errore: Codice dispositivo di retroazione non riconosciuto o incompatibile"}, {"OrderCode", "!"}} },
             {"MDCE01", new Dictionary<string, string>{ {"EN", "Error: Brake Option Code Incompatible for Motor Type, or Not Recognised"}, {"FR", "Erreur: Option frein incompatible avec type moteur , ou non reconnu"}, {"DE", "Fehler: Die Bremse ist mit dem Motortyp nicht kompatibel oder wurde nicht erkannt"}, {"IT", "Errore: Opzione freno incompatibile con il motore, o non ricosciuta"}, {"OrderCode", "!"}} },
@@ -283,7 +283,7 @@ namespace CTB3
         /// declared lower would still be null when this dictionary captures it. MDC_Error_Messages
         /// is listed here but has no box in Elements.
         /// </summary>
-        static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>()
+        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>()
         {
             {"MDC_Family", MDC_Family_Data },
             {"MDC_Feedback_System", MDC_Feedback_System_Data },
@@ -308,7 +308,7 @@ namespace CTB3
         /// MDC_Error_Messages, which has no box. Adding an option table therefore needs an entry
         /// both here and in Data_Source, under the same name.
         /// </summary>
-        static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             {"MDC_Family", new CTB_Combobox("MDC_Family") },
             {"MDC_Feedback_System", new CTB_Combobox("MDC_Feedback_System") },
@@ -330,11 +330,11 @@ namespace CTB3
         /// There is one title per language key used in the option tables (EN, FR, DE, IT). A new
         /// language needs a title here as well as a text in every row.
         /// </summary>
-        static string thisToolTitle_EN = "MOTORNET DC Motor with Integrated Drive";
-        static string thisToolTitle_FR = "Moteur avec variateur intégré MotorNet DC";
-        static string thisToolTitle_DE = "Motornet DC Motor mit integriertem Antrieb";
-        static string thisToolTitle_IT = "Servo Motore con Elettronica Integrata Motornet DC";
+        public static string thisToolTitle_EN = "MOTORNET DC Motor with Integrated Drive";
+        public static string thisToolTitle_FR = "Moteur avec variateur intégré MotorNet DC";
+        public static string thisToolTitle_DE = "Motornet DC Motor mit integriertem Antrieb";
+        public static string thisToolTitle_IT = "Servo Motore con Elettronica Integrata Motornet DC";
 
-        static bool thisCoreProduct_Flag = false;
+        public static bool thisCoreProduct_Flag = false;
     }
 }

@@ -51,7 +51,10 @@ namespace CTB3
 
 						foreach (dynamic valid_KEY in CTB.Active_Elements[elem].validKeys)
 						{
-							if (CTB.Active_Elements[elem].RefData[valid_KEY]["OrderCode"] == sub_Key)
+							// A winding's code is the same for its 230V and 400V keys; the last character
+							// of the code, the voltage, tells which one it is.
+							if (CTB.Active_Elements[elem].RefData[valid_KEY]["OrderCode"] == sub_Key
+								&& (elem != "MDC_Winding_Option" || valid_KEY.EndsWith("/" + CTB.Active_DecodeCode.Substring(CTB.Active_DecodeCode.Length - 1))))
 							{
 								CTB.Active_Elements[elem].Set_Value(valid_KEY);
 

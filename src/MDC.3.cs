@@ -5,12 +5,8 @@ using System.Reflection.Emit;
 
 namespace CTB3
 {
-    class MDC
+    partial class MDC
     {
-        public static Dictionary<string, Dictionary<string, string>> MDC_Pricing;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        public static Dictionary<string, dynamic> Elements;
 
         public static void Calc_Price()
         {

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 #nullable disable
 namespace CTB3
 {
-  internal class MDC
+  internal partial class MDC
   {
-    public static Dictionary<string, object> Elements;
 
     public static void MDC_Brake_Option_CH()
     {

@@ -2,13 +2,8 @@ using System.Collections.Generic;
 
 namespace CTB3
 {
-    class MDC
+    partial class MDC
     {
-        /// <summary>
-        /// Looked up by fixed keys below, so it must already hold "MDC_Family", "MDC_Frame_Size"
-        /// and "MDC_Flange_Option" when the handler runs.
-        /// </summary>
-        public static Dictionary<string, dynamic> Elements;
         public static void MDC_Winding_Option_CH()
         {
             if (Elements["MDC_Family"].selectedKey == "MDC")

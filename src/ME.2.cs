@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace CTB3
 {
-    internal class ME
+    internal partial class ME
     {
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data = null;
 

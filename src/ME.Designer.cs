@@ -76,7 +76,7 @@ namespace CTB3
                             {
                                 if (i == 4 && (printerType == "2" || printerType == "4"))
                                 {
-                                    if (val == subString + "/" + printerType)
+                                    if (val.EndsWith("/" + printerType))
                                     {
                                         CTB.Active_Elements[key].Set_Value(val);
 

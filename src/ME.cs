@@ -29,19 +29,7 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, string>> ME_Winding_Voltage_Data;
         public static Dictionary<string, Dictionary<string, string>> ME_Error_Messages;
 
-        /// <summary>
-        /// One more level of nesting than the option tables, so a single outer key can select a
-        /// whole table of the same shape as those above.
-        /// </summary>
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        /// <summary>
-        /// Values are stored as object, so every read needs a cast to the stored type, and a wrong
-        /// cast fails only at run time.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
-
         public static Dictionary<string, Dictionary<string, string>> ServoMotor_Pricing;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
 
         /// <summary>
         /// One title per language, kept as separate fields rather than a keyed table, so adding a

@@ -1,7 +1,6 @@
 using Microsoft.Win32;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using IwObj;
 
 namespace CTB3
 {

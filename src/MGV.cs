@@ -72,7 +72,7 @@ namespace CTB3
                         // Only keys already added by the previous element's change handler are
                         // compared. Because of this, a code that exists in the table but is
                         // incompatible with the earlier choices counts as not found.
-                        foreach (object validKey in CTB.Active_Elements[key].validKeys)
+                        foreach (string validKey in CTB.Active_Elements[key].validKeys)
                         {
                             // Several keys can share one OrderCode, for example "430_L" and
                             // "635_L" both use "L". The validKeys filter decides which of them can

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Deployment.Application;
 
 namespace CTB3
 {
@@ -1715,7 +1714,7 @@ namespace CTB3
         /// constructor. A mismatch between the two strings, or between this table and Data_Source,
         /// breaks the pairing of a box with its options.
         /// </summary>
-        static Dictionary<string, object> Elements = new Dictionary<string, object>
+        static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
         {
             {"MH_Motor_Type", new CTB_Combobox("MH_Motor_Type")},
             {"MH_Brake_Option", new CTB_Combobox("MH_Brake_Option")},

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
+using static CTB3.CTB;
 
 namespace CTB3
 {

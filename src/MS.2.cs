@@ -41,7 +41,7 @@ namespace CTB3
                         {
                             tmpSubst = CTB.Active_DecodeCode.Substring(tmpi, i);
 
-                            foreach (object tmpKey in CTB.Active_Elements[key].validKeys)
+                            foreach (string tmpKey in CTB.Active_Elements[key].validKeys)
                                 if (CTB.Active_Elements[key].RefData[tmpKey]["OrderCode"] == tmpSubst)
                                 {
                                     CTB.Active_Elements[key].Set_Value(tmpKey);

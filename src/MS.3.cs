@@ -3,13 +3,13 @@ using System.Windows.Forms;
 
 namespace CTB3
 {
-    class MS
+    partial class MS
     {
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
 
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
 
-        public static Dictionary<string, object> Elements; // Some elements["Name"] need to be global
+        public static Dictionary<string, dynamic> Elements; // Some elements["Name"] need to be global
 
         public static void Init_Tool()
         {

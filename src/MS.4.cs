@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using MainFlow;
-using TP;
-using static CTB3.Mounting;
 
 namespace CTB3
 {
@@ -20,7 +17,7 @@ namespace CTB3
             }
 
             // This frame with this rating allows brakeless only, so the brake list is reset again.
-            if (Elements["MS_Frame"].selectedKey.Substring(0, 3) == "100" && Elements["MS_IPRating_Voltage"].selectedKeySubstring(0, 1) == "2")
+            if (Elements["MS_Frame"].selectedKey.Substring(0, 3) == "100" && Elements["MS_IPRating_Voltage"].selectedKey.Substring(0, 1) == "2")
             {
                 Elements["MS_Brake"].Init();
                 Elements["MS_Brake"].AddKey("0-");

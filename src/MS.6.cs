@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
+using static CTB3.CTB;
 
 namespace CTB3
 {

@@ -12,7 +12,7 @@ namespace CTB3
     /// language has to supply all five keys, because each row is a plain string dictionary and a
     /// missing key only shows up when it is looked up.
     /// </summary>
-    internal class MX80L
+    internal partial class MX80L
     {
         // MX80L Specific Pricing Data
         public static Dictionary<string, Dictionary<string, string>> MX80L_Pricing = new Dictionary<string, Dictionary<string, string>>();
@@ -216,7 +216,7 @@ namespace CTB3
         /// this class is first used, and the same instances are shared by everything that reads
         /// this field.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
         {
             { "MX80L_Series", new CTB_Combobox("MX80L_Series") },
             { "MX80L_Travel", new CTB_Combobox("MX80L_Travel") },

@@ -178,11 +178,11 @@ public static Dictionary<string, Dictionary<string, Dictionary<string,string>>> 
 };
 
 /// <summary>
-/// Comboboxes are stored as object and reached through dynamic casts in the change handlers below.
+/// Comboboxes are reached dynamically in the change handlers below.
 /// A misspelled key throws KeyNotFoundException, and a missing member such as Init or AddKey fails
 /// only at run time.
 /// </summary>
-public static Dictionary<string, object> Elements = new Dictionary<string, object>
+public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
 {
 //// MX80M
 ["MX80M_Series"] = new CTB_Combobox("MX80M_Series"),

@@ -11,7 +11,7 @@ namespace CTB3
     /// four languages. Nothing here is per-instance. All state is built once when the type is
     /// initialized, and a duplicate key in any initializer stops that from completing.
     /// </summary>
-    class MX80S
+    partial class MX80S
     {
         /// <summary>
         /// The four pricing tables are declared empty, so Count is zero and every lookup by indexer
@@ -928,11 +928,11 @@ namespace CTB3
         /// every option table, because it comes later in the file. Moving it above them changes
         /// which statics are already set while the constructors run. The boxes are created once,
         /// when the type is initialized, and the same instances are shared through this static
-        /// field. The values are typed as Object, so callers cast them back before use. Fourteen
+        /// field. Fourteen
         /// entries go in here, one per option table, with none for the error messages. Adding a
         /// selection needs a matching key here, in Data_Source, and a new error entry.
         /// </summary>
-        public static Dictionary<string, Object> Elements = new Dictionary<string, Object>
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
         {
            {"MX80S_Series", new CTB_Combobox("MX80S_Series")}, /* End of entry */
            {"MX80S_Travel", new CTB_Combobox("MX80S_Travel")}, /* End of entry */

@@ -1,4 +1,3 @@
-using LPFLib;
 using System.Reflection;
 using System.Security.Cryptography;
 

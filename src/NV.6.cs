@@ -15,7 +15,7 @@ namespace CTB3
     /// torque key and the winding's order code, so "310E_W" belongs to torque "310E" with code "W".
     /// Renaming a torque key therefore means renaming its winding keys too.
     /// </summary>
-    internal class NV
+    internal partial class NV
     {
 
     // ================================================================================== //
@@ -911,7 +911,7 @@ namespace CTB3
     /* CTB_Combobox replication - Data Sourced from:
         CTB3.ToolDefinition - Elements_Definition.xlsm */
 
-    public static Dictionary<string, object> Elements = new Dictionary<string, object>
+    public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
     {
         { "NV_Family", new CTB_Combobox("NV_Family") },
         { "NV_Frame", new CTB_Combobox("NV_Frame") },

@@ -44,7 +44,7 @@ namespace CTB3
                     if (num + i <= CTB.Active_DecodeCode.Length)
                     {
                         string keyValue = CTB.Active_DecodeCode.Substring(num, i);
-                        foreach (object item in CTB.Active_Elements[key].validKeys)
+                        foreach (string item in CTB.Active_Elements[key].validKeys)
                         {
                             if (CTB.Active_Elements[key].RefData[item]["OrderCode"] == keyValue)
                             {

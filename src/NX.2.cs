@@ -65,7 +65,7 @@ namespace CTB3
                     {
                         vs = CTB.Active_DecodeCode.Substring(_decodeStart, l);
 
-                        foreach ( object vx in CTB.Active_Elements[key].validKeys)
+                        foreach ( string vx in CTB.Active_Elements[key].validKeys)
                         { if ( CTB.Active_Elements[key].RefData[vx]["OrderCode"] == vs )
                             {
                                 CTB.Active_Elements[key].Set_Value(vx);

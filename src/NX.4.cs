@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace CTB3
 {
-    class NX
+    partial class NX
     {
         public static Dictionary<string, dynamic> Elements;
 

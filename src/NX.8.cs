@@ -4,6 +4,17 @@ namespace CTB3
 {
     partial class NX
     {
+        public static void NX_Connection_CH()
+        {
+            Elements["NX_BrakeSensor"].Init();
+            // Keys a frame does not have are skipped by AddKey.
+            foreach (string option in new string[] { "0", "1", "2", "3", "4", "5", "6", "7", "A", "B", "C", "D", "E", "F" })
+            {
+                Elements["NX_BrakeSensor"].AddKey("NX" + Elements["NX_Frame"].selectedKey + "____R_" + option + "__");
+            }
+            Elements["NX_BrakeSensor"].SkipTest();
+        }
+
         public static void NX_BrakeSensor_CH()
         {
             Elements["NX_IPRating"].Init();

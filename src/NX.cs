@@ -41,11 +41,6 @@ namespace CTB3
         /// then row key, then column key.
         /// </summary>
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        /// <summary>
-        /// Values are typed as object, so each lookup must be cast to its real control type, and a
-        /// wrong cast fails only at run time.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
 
         //**********************************************
         //  THIS TOOL

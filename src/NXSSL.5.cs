@@ -3,13 +3,9 @@ using System.Windows.Forms;
 
 namespace CTB3
 {
-    internal class NXSSL
+    internal partial class NXSSL
     {
 
-        /// <summary>
-        /// Keys must exist before either handler runs; a missing key throws KeyNotFoundException.
-        /// </summary>
-        public static Dictionary<string, dynamic> Elements;
         public static void NXSSL_Feedback_CH()
         {
             // The winding list is cleared before refilling, so windings left over from an earlier

@@ -1059,7 +1059,7 @@ namespace CTB3
         //###################################################################
 
         //List all the comboboxes here
-        public static Dictionary<string, Object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             { "NXSSL_Family", new CTB_Combobox("NXSSL_Family") },
             { "NXSSL_Frame", new CTB_Combobox("NXSSL_Frame") },

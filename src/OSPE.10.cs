@@ -1303,7 +1303,7 @@ namespace CTB3
 			
 			// One control per table, keyed and named with the same string as its Data_Source
 			// entry. Only OSPE_Stroke gets a numeric control; all other entries get a combobox.
-			Dictionary<string, Object> elements = new Dictionary<string, Object> ();		
+			Dictionary<string, dynamic> elements = new Dictionary<string, dynamic> ();		
 			elements.Add("OSPE_Series",new CTB_Combobox("OSPE_Series"));
 			elements.Add("OSPE_Frame_Size",new CTB_Combobox("OSPE_Frame_Size"));
 			elements.Add("OSPE_Drive_Option",new CTB_Combobox("OSPE_Drive_Option"));

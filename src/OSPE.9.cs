@@ -9,7 +9,7 @@ namespace CTB3
         public static void OSPE_EndCap_Mounting_CH()
         {
             // S10089 - Mounting Configuration
-            OSPE.Init(Elements["OSPE_Profile_Mounting"]);
+            CTB.Init(Elements["OSPE_Profile_Mounting"]);
             // The checks are independent ifs on distinct keys, so at most one branch adds keys;
             // any other drive key leaves the list holding only what Init leaves.
             if (Elements["OSPE_Drive_Option"].selectedKey == "B")

@@ -39,7 +39,7 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
 
         // Dictionary to hold elements by name
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
 
         // Tool title in different languages
         public static string thisToolTitle_EN;

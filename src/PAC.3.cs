@@ -2,12 +2,9 @@ using System.Collections.Generic;
 
 namespace CTB3
 {
-    internal class PAC
+    internal partial class PAC
     {
 
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        public static Dictionary<string, object> Elements; // reserved global variable
 
         public static void Init_Tool()
         {

@@ -1,4 +1,3 @@
-using CTB3.Forms;
 namespace CTB3
 {
 	partial class PAC

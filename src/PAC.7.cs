@@ -7,7 +7,7 @@ namespace CTB3
   /// FR, DE and IT text plus an "OrderCode" fragment. All members are static and initialised once,
   /// when the type is first touched.
   /// </summary>
-  internal class PAC
+  internal partial class PAC
   {
     /// <summary>
     /// Starts empty. Entries are only added after type initialisation, and always into this
@@ -202,7 +202,7 @@ namespace CTB3
     /// any of these collection initialisers throw ArgumentException during type initialisation.
     /// That makes every member of PAC unusable.
     /// </summary>
-    public static Dictionary<string, object> Elements = new Dictionary<string, object>
+    public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
     {
       {"PAC_Family", new CTB_Combobox("PAC_Family")},
       {"PAC_Software", new CTB_Combobox("PAC_Software")},

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 
 namespace CTB3
 {
-    class PSD
+    partial class PSD
     {
-
-        public static Dictionary<string, dynamic> Elements;
 
         /// <summary>
         /// Runs when option 2 changes.

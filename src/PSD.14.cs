@@ -10,7 +10,7 @@ namespace CTB3
     /// key inside any initializer throws an ArgumentException while the type is being initialised,
     /// so the whole class then fails to load.
     /// </summary>
-    class PSD
+    partial class PSD
     {
         //
         // Pricing Data Dictionaries for RS
@@ -371,7 +371,7 @@ namespace CTB3
         /// static fields are initialised in the order they appear in the text, so moving this field
         /// above them changes what the constructors run against.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
         {
             {"PSD_Family", new CTB_Combobox("PSD_Family")},
             {"PSD_Mounting", new CTB_Combobox("PSD_Mounting")},

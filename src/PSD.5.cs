@@ -5,9 +5,8 @@ using System.Xml.XPath;
 
 namespace CTB3
 {
-	class PSD
+	partial class PSD
 	{
-		public static Dictionary<string, dynamic> Elements;
 
 		/// <summary>
 		/// Refills or preselects PSD_Series from the key currently selected in PSD_Family; any

@@ -1,7 +1,7 @@
 using static CTB3.Program;
 namespace CTB3
 {
-    internal class PSD
+    internal partial class PSD
     {
         /// <summary>
         /// Rebuilds the PSD_Current1 list from the selected PSD_Family and PSD_Series, so it must

@@ -40,7 +40,7 @@ namespace CTB3
 				// it is still run and counted as matched.
 				if (maxKeyLength == 0 && minKeyLength == -1)
 				{
-					CTB.Run(CTB.Product_Ref.Substring(0, 5), key + "_CH");
+					CTB.Run(CTB.Product_Ref.Substring(5), key + "_CH");
 					flag = false;
 				}
 				int i;
@@ -57,7 +57,7 @@ namespace CTB3
 							{
 								CTB.Active_Elements[key].Set_Value(obj);
 								CTB.Active_DecodeText = CTB.Active_DecodeText + ("\t[" + CTB.Active_Elements[key].orderCode + "] \t: " + CTB.Active_Elements[key].RefData[CTB.Active_Elements[key].selectedKey][CTB.LanguageID] + "\n");
-								CTB.Run(CTB.Product_Ref.Substring(0, 5), key + "_CH");
+								CTB.Run(CTB.Product_Ref.Substring(5), key + "_CH");
 								flag = false;
 								break;
 							}

@@ -222,7 +222,7 @@ namespace CTB3
         /// This holds one combobox per option list, keyed and named like Data_Source. Values are
         /// stored as object, which is why callers such as PTF_Design_CH cast to dynamic.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             { "PTF_Series",               new CTB_Combobox("PTF_Series")  },
 

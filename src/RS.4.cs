@@ -6,12 +6,6 @@ using System.Xml.Schema;
 
 using System.Media;
     
-using Ini;
-using KeyboardSnd;
-using GetKeyboardSnd;
-using PSniff;
-using IPHelper;
-using GetLanguage;
 
 namespace CTB3
 {   //******1*********2*********3*********4*********5*********6*********7  

@@ -10,7 +10,7 @@ namespace CTB3
     /// "EN", "FR", "DE" and "IT", plus an "OrderCode" fragment. All members are static, so the
     /// tables are built once, on first use of the class.
     /// </summary>
-    class RS
+    partial class RS
     {
 
         #region "MOTOR PRICING DATA"
@@ -1088,7 +1088,7 @@ namespace CTB3
         /// Data_Source. RS_Error_Messages has no box. The dictionary is typed as object, so callers
         /// must cast each value back to CTB_Combobox.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             { "RS_Family", new CTB_Combobox("RS_Family") },
             { "RS_Frame", new CTB_Combobox("RS_Frame") },

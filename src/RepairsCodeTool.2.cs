@@ -1,10 +1,7 @@
-using System.Speech.Synthesis;
 using System.Windows.Forms;
 using System.Numerics;
 using System.Security.Cryptography;
-using Service.Equipment.Model;
 using System.Drawing.Drawing2D;
-using NationalInstruments.NI4882;
 
 namespace CTB3
 {
@@ -219,6 +216,20 @@ namespace CTB3
             // This runs after every branch, and also when no branch matched, so the range step is
             // skipped even if the list was not refilled.
             Elements["Repairs_ProductRange"].SkipTest();
+        }
+
+        /// <summary>
+        /// Runs when the product range changes: the model list is refilled with the models of
+        /// that range.
+        /// </summary>
+        public static void Repairs_ProductRange_CH()
+        {
+            Elements["Repairs_ProductModel"].Init();
+            foreach (string key in Repairs_ProductModel_Data.Keys)
+            {
+                if (Repairs_ProductModel_Data[key]["Range"] == Elements["Repairs_ProductRange"].selectedKey) Elements["Repairs_ProductModel"].AddKey(key);
+            }
+            Elements["Repairs_ProductModel"].SkipTest();
         }
     }
 }

@@ -5,19 +5,8 @@ using System.Windows.Forms;
 
 namespace CTB3
 {
-    internal class RepairsCodeTool
+    internal partial class RepairsCodeTool
     {
-        public static string Repair_Model;
-        public static string Repair_Type;
-        public static string Repair_Service;
-        public static string Repair_Location;
-
-        // data needed for Repairs Form
-        public static Dictionary<string, Dictionary<string, string>> Repairs_Text_Data;
-        public static Dictionary<string, Dictionary<string, string>> Repairs_ProductModel_Data;
-        public static Dictionary<string, dynamic> Elements; // All of the text object on the Repairs Form
-        public static Dictionary<string, Dictionary<string, string>> Repairs_TypeAndService;
-
         public static void Repairs_ProductModel_CH()
         {
             // Any failed lookup (no selected key, model missing from either table, or a missing

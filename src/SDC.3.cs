@@ -2,7 +2,7 @@ using System;
 
 namespace CTB3
 {
-    class SDC
+    partial class SDC
     {
         public static void Calc_Price()
         {
@@ -22,16 +22,16 @@ namespace CTB3
 
                     // Hybrid base key joins a fixed prefix with both current codes; the "/m" key
                     // below is the per-step rate for the same pair.
-                    CTB.EUR_ListPrice = Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"]["HYBCA0100" + CTB.Elements["SDC_Current1"].orderCode + CTB.Elements["SDC_Current2"].orderCode]["EUR"]);
-                    CTB.GBP_ListPrice = Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"]["HYBCA0100" + CTB.Elements["SDC_Current1"].orderCode + CTB.Elements["SDC_Current2"].orderCode]["GBP"]);
+                    CTB.EUR_ListPrice = Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"]["HYBCA0100" + Elements["SDC_Current1"].orderCode + Elements["SDC_Current2"].orderCode]["EUR"]);
+                    CTB.GBP_ListPrice = Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"]["HYBCA0100" + Elements["SDC_Current1"].orderCode + Elements["SDC_Current2"].orderCode]["GBP"]);
 
                     // Length surcharge counts each full 100 beyond the first, e.g. "0350" gives
                     // 350/100 - 1 = 2 steps; below 100 this yields -1, clamped to 0 next.
-                    m = Int16.Parse(CTB.Elements["SDC_Configuration"].orderCode) / 100 - 1;
+                    m = Int16.Parse(Elements["SDC_Configuration"].orderCode) / 100 - 1;
                     if (m < 0) { m = 0; }
 
-                    CTB.EUR_ListPrice += m * Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"]["HYBCA0100" + CTB.Elements["SDC_Current1"].orderCode + CTB.Elements["SDC_Current2"].orderCode + "/m"]["EUR"]);
-                    CTB.GBP_ListPrice += m * Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"]["HYBCA0100" + CTB.Elements["SDC_Current1"].orderCode + CTB.Elements["SDC_Current2"].orderCode + "/m"]["GBP"]);
+                    CTB.EUR_ListPrice += m * Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"]["HYBCA0100" + Elements["SDC_Current1"].orderCode + Elements["SDC_Current2"].orderCode + "/m"]["EUR"]);
+                    CTB.GBP_ListPrice += m * Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"]["HYBCA0100" + Elements["SDC_Current1"].orderCode + Elements["SDC_Current2"].orderCode + "/m"]["GBP"]);
                 }
                 else if (CTB.Active_OrderCode.Substring(0, 2) == "CB")
                 {
@@ -42,7 +42,7 @@ namespace CTB3
                     // Surcharge steps come from the first four characters of the safety option,
                     // e.g. "0050" gives 50/10 - 3 = 2; values under 30 give a negative step and
                     // reduce the price.
-                    m = Int16.Parse(CTB.Elements["SDC_Safety_Option"].orderCode.Substring(0, 4)) / 10 - 3;
+                    m = Int16.Parse(Elements["SDC_Safety_Option"].orderCode.Substring(0, 4)) / 10 - 3;
 
                     CTB.EUR_ListPrice += m * Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"][CTB.Active_OrderCode.Substring(0, 16) + "/m"]["EUR"]);
                     CTB.GBP_ListPrice += m * Convert.ToDecimal(CTB.Active_Pricing["SDC_Pricing"][CTB.Active_OrderCode.Substring(0, 16) + "/m"]["GBP"]);

@@ -4,13 +4,8 @@ using System.Reflection;
 namespace CTB3
 {
     
-    internal class SDC
+    internal partial class SDC
     {
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-
-        public static Dictionary<string, dynamic> Elements;
-
         public static void Init_Tool () {
 
             // The shared engine must point at this tool's tables before the price file loads and

@@ -39,7 +39,7 @@ namespace CTB3{
 
 			if(Elements["SDC_Family"].selectedKey == "HYBCA"){
 				Elements["SDC_Current2"].Init("?2");
-				Elements["SDC_Current2"].AddKey("");
+				Elements["SDC_Current2"].AddKey("omit");
 				Elements["SDC_Current2"].AddKey("4");
 			}
 
@@ -56,6 +56,31 @@ namespace CTB3{
 			// previous state.
 			Elements["SDC_Current2"].SkipTest();
 
+		}
+
+		public static void SDC_Current2_CH(){
+			if(Elements["SDC_Family"].selectedKey == "SDC"){
+				Elements["SDC_Feedback_System"].Init("?1");
+				Elements["SDC_Feedback_System"].AddKey("N");
+			}
+
+			if(Elements["SDC_Family"].selectedKey == "PSUP"){
+				Elements["SDC_Feedback_System"].Init("?1");
+				Elements["SDC_Feedback_System"].AddKey("M00");
+			}
+
+			if(Elements["SDC_Family"].selectedKey == "PSI" || Elements["SDC_Family"].selectedKey == "PSC" || Elements["SDC_Family"].selectedKey == "NFI" || Elements["SDC_Family"].selectedKey == "BRM" || Elements["SDC_Family"].selectedKey == "HYBCA"){
+				Elements["SDC_Feedback_System"].Init("", "Disabled");
+			}
+
+			if(Elements["SDC_Family"].selectedKey == "CBM" || Elements["SDC_Family"].selectedKey == "CBF"){
+				Elements["SDC_Feedback_System"].Init("?2");
+				Elements["SDC_Feedback_System"].AddKey("M15-");
+				Elements["SDC_Feedback_System"].AddKey("M23-");
+				Elements["SDC_Feedback_System"].AddKey("TBX-");
+			}
+
+			Elements["SDC_Feedback_System"].SkipTest();
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace CTB3
     /// will fail any lookup by that key. All fields are public, static and mutable, so every user
     /// of the class shares and can change the same instances.
     /// </summary>
-    class SDC
+    partial class SDC
     {
         /// <summary>
         /// Starts empty. Nothing in this class fills it, so any entries are added from elsewhere at
@@ -123,10 +123,9 @@ namespace CTB3
             { "H0-", new Dictionary<string, string>(){ {"EN", "Highflex Feedback Cable"}, {"FR", "Câble de rétroaction High flex"}, {"DE", "Hochflexibles Feedback-Kabel"}, {"IT", "Cavo High flex"}, {"OrderCode", "H0-" }}}
         };
         /// <summary>
-        /// The key "omit" has an OrderCode of two spaces, not its key. Anything that builds a code
-        /// from OrderCode gets those two spaces in that position, while a lookup must still use
-        /// "omit". The "05" and "10" keys repeat those of SDC_Current1 but are in a separate
-        /// dictionary, so they do not clash.
+        /// The key "omit" has an empty OrderCode, so it adds nothing to the code, while a lookup
+        /// must still use "omit". The "05" and "10" keys repeat those of SDC_Current1 but are in a
+        /// separate dictionary, so they do not clash.
         /// </summary>
         public static Dictionary<string, Dictionary<string, string>> SDC_Current2_Data = new Dictionary<string, Dictionary<string, string>>()
         {
@@ -135,7 +134,7 @@ namespace CTB3
             { "10", new Dictionary<string, string>(){ {"EN", "Axis 2 = 10A cont / 20A peak"}, {"FR", "Axe 2 = 10A Cont. / 20A Pointe"}, {"DE", "Achse 2 = 10A Dauer / 20A Spitze"}, {"IT", "Asse 2 = 10A Cont / 20A Picco"}, {"OrderCode", "10" }}},
             { "USB", new Dictionary<string, string>(){ {"EN", "USB Connection"}, {"FR", "Connexion USB"}, {"DE", "USB-Anschluss"}, {"IT", "Connessione USB"}, {"OrderCode", "USB" }}}, 
             { "?2", new Dictionary<string, string>(){ {"EN", "Please Select Cable Cross-Section"}, {"FR", "Veuillez sélectionner la section du câble"}, {"DE", "Bitte Kabelquerschnitt auswählen"}, {"IT", "Selezionare opzione sezione cavo"}, {"OrderCode", "?" }}},
-            { "omit", new Dictionary<string, string>(){ {"EN", "2.5mm² Cable Cross-Section"}, {"FR", "Câble 2.5mm² "}, {"DE", "2,5mm² Kabelquerschnitt"}, {"IT", "Sezione cavo 2,5mm²"}, {"OrderCode", "  " }}}, 
+            { "omit", new Dictionary<string, string>(){ {"EN", "2.5mm² Cable Cross-Section"}, {"FR", "Câble 2.5mm² "}, {"DE", "2,5mm² Kabelquerschnitt"}, {"IT", "Sezione cavo 2,5mm²"}, {"OrderCode", "" }}}, 
             { "4", new Dictionary<string, string>(){ {"EN", "4.0mm² Cable Cross-Section"}, {"FR", "Câble 4.0mm²"}, {"DE", "4,0mm² Kabelquerschnitt"}, {"IT", "Sezione cavo 4,0mm²"}, {"OrderCode", "4" }}},
             { "?3", new Dictionary<string, string>(){ {"EN", "Please Select Cable Option"}, {"FR", "Veuillez sélectionner l'option câble"}, {"DE", "Bitte Kabeloption auswählen"}, {"IT", "Selezionare opzione cavo"}, {"OrderCode", "?" }}},
             { "0-", new Dictionary<string, string>(){ {"EN", "Power Cable, No Brake Connections"}, {"FR", "Câble puissance, pas de connexion frein"}, {"DE", "Versorgungskabel ohne Bremsleitungen"}, {"IT", "Cavo motore senza connessioni freno"}, {"OrderCode", "0-" }}},
@@ -252,7 +251,7 @@ namespace CTB3
         /// match the keys in Data_Source. Renaming a table means changing all three places
         /// together. The error-message table has no entry here.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object> {
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic> {
             { "SDC_Family"          , new CTB_Combobox("SDC_Family"        ) } ,
             { "SDC_Configuration"   , new CTB_Combobox("SDC_Configuration" ) } ,
             { "SDC_Current1"        , new CTB_Combobox("SDC_Current1"      ) } ,

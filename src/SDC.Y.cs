@@ -73,5 +73,17 @@ namespace CTB3 {
             // branch, so the skip state follows the new contents.
             Elements["SDC_Safety_Option"].SkipTest();
         }
+
+        public static void SDC_Safety_Option_CH()
+        {
+            if (Elements["SDC_Family"].selectedKey == "SDC") {
+                Elements["SDC_User_Option"].Init("?1");
+                Elements["SDC_User_Option"].AddKey("00");
+            }
+            else {
+                Elements["SDC_User_Option"].Init("", "Disabled");
+            }
+            Elements["SDC_User_Option"].SkipTest();
+        }
     }
 }

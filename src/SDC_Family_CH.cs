@@ -104,5 +104,42 @@ namespace CTB3
             // step is always skipped once this method returns.
             Elements["SDC_Configuration"].SkipTest();
         }
+
+        public static void SDC_Configuration_CH()
+        {
+            if (Elements["SDC_Family"].selectedKey == "SDC")
+            {
+                Elements["SDC_Current1"].Init("?1");
+                Elements["SDC_Current1"].AddKey("05");
+                Elements["SDC_Current1"].AddKey("10");
+            }
+            if (Elements["SDC_Family"].selectedKey == "PSUP")
+            {
+                Elements["SDC_Current1"].Init("?1");
+                Elements["SDC_Current1"].AddKey("D6");
+            }
+            if (Elements["SDC_Family"].selectedKey == "PSI" || Elements["SDC_Family"].selectedKey == "PSC" || Elements["SDC_Family"].selectedKey == "NFI" || Elements["SDC_Family"].selectedKey == "BRM")
+            {
+                Elements["SDC_Current1"].Init("", "Disabled");
+            }
+            if (Elements["SDC_Family"].selectedKey == "HYBCA")
+            {
+                Elements["SDC_Current1"].Init("?2");
+                Elements["SDC_Current1"].AddKey("PSI");
+                Elements["SDC_Current1"].AddKey("MDC");
+            }
+            if (Elements["SDC_Family"].selectedKey == "CBM")
+            {
+                Elements["SDC_Current1"].Init("?3");
+                Elements["SDC_Current1"].AddKey("S");
+                Elements["SDC_Current1"].AddKey("H");
+            }
+            if (Elements["SDC_Family"].selectedKey == "CBF")
+            {
+                Elements["SDC_Current1"].Init("?4");
+                Elements["SDC_Current1"].AddKey("H0-");
+            }
+            Elements["SDC_Current1"].SkipTest();
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace CTB3 {
   /// the text for "EN", "FR", "DE" and "IT" plus an "OrderCode" entry. Static fields initialise in
   /// the order they are written, so any field that refers to another must stay below it.
   /// </summary>
-  class SLVDN {
+  partial class SLVDN {
     public static Dictionary<string, Dictionary<string, string>> SLVDN_Accessories_Data = new Dictionary<string, Dictionary<string, string>>() {
       {"CAB24",                 new Dictionary<string, string> { { "EN", "Power Supply" }, { "FR", "Alimentation" }, { "DE", "Spannungsversorgung" }, { "IT", "Alimentatore" }, { "OrderCode", "CAB24" } } },
       {"CAB24_Desc",          new Dictionary<string, string> { { "EN", "24VDC Power Supply" }, { "FR", "Alimentation 24VDC" }, { "DE", "24VDC Spannungsversorgung" }, { "IT", "24V DC Alimentatore" }, { "OrderCode", "CAB24" } } },
@@ -66,7 +66,7 @@ namespace CTB3 {
     /// moved below this line, the list box would receive null. The value 400 is passed through to
     /// CTB_Listbox unchanged.
     /// </summary>
-    public static Dictionary<string, object> Accessories = new Dictionary<string, object> {
+    public static Dictionary<string, dynamic> Accessories = new Dictionary<string, dynamic> {
       { "SLVDN_Accessories", new CTB_Listbox("SLVDN_Accessories", SLVDN_Accessories_Data, 400) }
     };
 
@@ -227,7 +227,7 @@ namespace CTB3 {
     /// initialiser in this class throws while the type initialises, which makes every member of
     /// SLVDN unusable.
     /// </summary>
-    public static Dictionary<string, object> Elements = new Dictionary<string, object> {
+    public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic> {
       { "SLVDN_Family", new CTB_Combobox("SLVDN_Family") },
       { "SLVDN_Current", new CTB_Combobox("SLVDN_Current") },
       { "SLVDN_Version", new CTB_Combobox("SLVDN_Version") },

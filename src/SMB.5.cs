@@ -24,7 +24,7 @@ namespace CTB3
                     break;
                 case "82":
                     // With flange "7" only "14" is offered; any other flange also offers "19".
-                    if (Elements["SMB_Flange_Option"].selectedKey == "7")
+                    if (Elements["SMB_Flange_Option"].selectedKey == "82_7")
                     {
                         Elements["SMB_Shaft_Option"].AddKey("14");
                     }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace CTB3
 {
-    internal class SMB
+    internal partial class SMB
     {
         public static Dictionary<string, dynamic> Elements;
 

@@ -411,7 +411,7 @@ namespace CTB3
 			// an option means changing the key in Data_Source, the key here and the constructor
 			// argument together. Values are stored as object, so callers have to cast back to
 			// CTB_Combobox.
-			Elements = new Dictionary<string, object>
+			Elements = new Dictionary<string, dynamic>
 			{
 				{ "SMB_Motor_Type", new CTB_Combobox("SMB_Motor_Type") },
 				{ "SMB_Brake_Option", new CTB_Combobox("SMB_Brake_Option") },

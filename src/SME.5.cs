@@ -5,6 +5,20 @@ namespace CTB3
     partial class SME
     {
         /// <summary>
+        /// Rebuilds the flange option list from the selected motor frame: the flange keys are the
+        /// frame size followed by the flange number, for example "82_7".
+        /// </summary>
+        public static void SME_Torque_Option_CH()
+        {
+            Elements["SME_Flange_Option"].Init();
+            foreach (string key in SME_Flange_Option_Data.Keys)
+            {
+                if (key.StartsWith(Elements["SME_Motor_Frame"].selectedKey + "_")) Elements["SME_Flange_Option"].AddKey(key);
+            }
+            Elements["SME_Flange_Option"].SkipTest();
+        }
+
+        /// <summary>
         /// Rebuilds the shaft option list from the selected motor frame; on frame 82 the flange
         /// choice also narrows it, which is why this runs when the flange changes.
         /// </summary>
@@ -27,7 +41,7 @@ namespace CTB3
             else if (Elements["SME_Motor_Frame"].selectedKey == "82")
             {
                 // Flange 7 on frame 82 allows only shaft 14; any other flange also allows 19.
-                if (Elements["SME_Flange_Option"].selectedKey == "7")
+                if (Elements["SME_Flange_Option"].selectedKey == "82_7")
                 {
                     Elements["SME_Shaft_Option"].AddKey("14");
                 }

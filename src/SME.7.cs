@@ -1,11 +1,8 @@
 using CTB3;
-using static Selenium_WebDriver.Base;
-using static Selenium_WebDriver.Tables;
-using static Selenium_WebDriver.Config;
 
 namespace CTB3
 {
-    class SME
+    partial class SME
     {
 
         public static void SME_IP_Option_CH()

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace CTB3
 {
-    class SME
+    partial class SME
     {
         //********************************************************************************************************************************
         //  1.1 - Servo Motor Pricing
@@ -394,7 +394,7 @@ namespace CTB3
         //********************************************************************************************************************************
         //  3.2 - Elements
         //********************************************************************************************************************************
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>
         {
             { "SME_Motor_Type", new CTB_Combobox("SME_Motor_Type") },
             { "SME_Brake_Option", new CTB_Combobox("SME_Brake_Option") },

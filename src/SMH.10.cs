@@ -1,5 +1,3 @@
-using STARTUP;
-using USERCONTROLS;
 
 namespace CTB3
 {

@@ -1420,7 +1420,7 @@ namespace CTB3
 
             // One combobox per option field, each built with the same string as its key. There is
             // no entry for the error messages because they are not selectable.
-            Elements = new Dictionary<string, object> {
+            Elements = new Dictionary<string, dynamic> {
                 {"SMH_Motor_Type" ,  new CTB_Combobox("SMH_Motor_Type") },
                 {"SMH_Brake_Option" ,  new CTB_Combobox("SMH_Brake_Option") },
                 {"SMH_Cooling_Option" ,  new CTB_Combobox("SMH_Cooling_Option") },

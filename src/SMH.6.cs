@@ -42,7 +42,7 @@ namespace CTB3
 							if (text == "82")
 							{
 								// Flange option "7" on frame "82" allows only shaft "14".
-								if (Elements["SMH_Flange_Option"].selectedKey == "7")
+								if (Elements["SMH_Flange_Option"].selectedKey == "82_7")
 								{
 									Elements["SMH_Shaft_Option"].AddKey("14");
 								}

@@ -6,7 +6,7 @@ namespace CTB3
     /// Handlers for the SMH configurator; every element is fetched from Elements by key and called
     /// through dynamic, so a missing key throws and member names are only checked at run time.
     /// </summary>
-    class SMH
+    partial class SMH
     {
 
         #region SMH_Connector_Option_CH
@@ -18,7 +18,6 @@ namespace CTB3
             ((dynamic)Elements["SMH_Form_Option"]).Init("", "Select");
         }
         #endregion
-        public static Dictionary<string, object> Elements;
 
 
         #region SMH_Form_Option_CH

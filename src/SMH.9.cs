@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using IDEX;
 using System.Runtime;
-using SaveImage;
 using System.Runtime.Remoting;
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp;

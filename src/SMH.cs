@@ -47,11 +47,7 @@ namespace CTB3
         /// Has the same three-level string shape as Pricing_Data.
         /// </summary>
         public static Dictionary<string, Dictionary<string, System.Collections.Generic.Dictionary<string, string>>> Data_Source;
-        /// <summary>
-        /// Values are typed as object, so callers must cast them. A wrong cast throws
-        /// InvalidCastException.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
         /// <summary>
         /// Each title is null until it is set.
         /// </summary>

@@ -1,7 +1,6 @@
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using static CTB3.Program;
-using static CTB3.Ralrolor_IOProg;
 
 namespace CTB3
 {

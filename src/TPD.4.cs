@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Emulation;
-using MMS;
 using System.CodeDom;
 using CTB3.Properties;
 using System.Media;

@@ -671,7 +671,7 @@ namespace CTB3
         /// the two maps fall out of step. Elements has no entry for the error table, because that
         /// table supplies messages rather than choices.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             {
                 "TPD_Family",

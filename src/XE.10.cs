@@ -606,10 +606,9 @@ namespace CTB3
         #region Define Combo Boxes
 
         /// <summary>
-        /// The values are typed object, so callers must cast each one to CTB_Combobox before using
-        /// it. Every key is also passed as that box's name.
+        /// Every key is also passed as that box's name.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>()
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
             {"XE_Series", new CTB_Combobox("XE_Series")}, {"XE_Travel", new CTB_Combobox("XE_Travel")}, {"XE_Grade", new CTB_Combobox("XE_Grade")}, {"XE_Carriage", new CTB_Combobox("XE_Carriage")}, {"XE_Drive_Screw", new CTB_Combobox("XE_Drive_Screw")},
             {"XE_Home_Sensor", new CTB_Combobox("XE_Home_Sensor")}, {"XE_Limits_Sensor", new CTB_Combobox("XE_Limits_Sensor")}, {"XE_Coupling", new CTB_Combobox("XE_Coupling")}, {"XE_Motor_Mount", new CTB_Combobox("XE_Motor_Mount")},

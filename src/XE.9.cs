@@ -1,7 +1,3 @@
-using Align_Function;
-using Materials_;
-using Mnet_;
-using Motion_;
 
 namespace CTB3
 {

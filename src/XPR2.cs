@@ -277,8 +277,8 @@ namespace CTB3
                 // Looks the accessory up in the active accessory pricing table; an accessory with
                 // no price entry, or a price that does not parse, falls through to a zero price
                 // instead of an error.
-                CTB.EUR_AccessoryPrice = Convert.ToDecimal(CTB.Active_Pricing["This_Acc_Pricing"][AccToPrice]["EUR"]);
-                CTB.GBP_AccessoryPrice = Convert.ToDecimal(CTB.Active_Pricing["This_Acc_Pricing"][AccToPrice]["GBP"]);
+                CTB.EUR_AccessoryPrice = Convert.ToDecimal(CTB.Active_Pricing["XPR2_ACC_Pricing"][AccToPrice]["EUR"]);
+                CTB.GBP_AccessoryPrice = Convert.ToDecimal(CTB.Active_Pricing["XPR2_ACC_Pricing"][AccToPrice]["GBP"]);
             }
             catch
             {

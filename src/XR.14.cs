@@ -367,7 +367,7 @@ namespace CTB3
             // string as its key here and in Data_Source, and the boxes are created in the order of
             // the order string. A new group needs a matching entry in both maps, with the same key
             // in each.
-            Elements = new Dictionary<string, object>()
+            Elements = new Dictionary<string, dynamic>()
             {
 
                 {"XR_Series", new CTB_Combobox("XR_Series")},

@@ -4,7 +4,7 @@ using static CTB3.CTB;
 
 namespace CTB3
 {
-    class XR
+    partial class XR
     {
        
 

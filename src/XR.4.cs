@@ -4,12 +4,8 @@ using System.Windows.Forms;
 
 namespace CTB3
 {
-    class XR
+    partial class XR
     {
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        public static Dictionary<string, dynamic> Elements;
-
         public static void Init_Tool()
         {
             

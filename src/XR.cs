@@ -39,11 +39,7 @@ namespace CTB3
         /// </summary>
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
 
-        /// <summary>
-        /// Values are typed as object, so readers must cast to the actual type when they retrieve
-        /// an entry.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
 
         public static string thisToolTitle_EN;
         public static string thisToolTitle_FR;

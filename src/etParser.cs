@@ -16,11 +16,6 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, string>> ETV100_Pricing;
         public static Dictionary<string, Dictionary<string, string>> ET125_Pricing;
         public static Dictionary<string, Dictionary<string, string>> ET_Acc_Pricing;
-        /// <summary>
-        /// Holds pricing tables one level deeper than the per-size fields, so its inner values are
-        /// whole tables keyed by an outer string.
-        /// </summary>
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Pricing_Data;
 
         public static Dictionary<string, Dictionary<string, string>> ET_Series_Data;
         public static Dictionary<string, Dictionary<string, string>> ET_Frame_Size_Data;
@@ -35,15 +30,6 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, string>> ET_Design_Option_Data;
 
         public static Dictionary<string, Dictionary<string, string>> ET_Error_Messages;
-        /// <summary>
-        /// Same three-level shape as Pricing_Data, for option tables rather than prices.
-        /// </summary>
-        public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-
-        /// <summary>
-        /// Values are typed as object, so each read needs a cast to the element's real type.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
 
         public static string thisToolTitle_EN;
         public static string thisToolTitle_FR;

@@ -478,7 +478,7 @@ namespace CTB3
                     {
                         string orderCodeSub = CTB.Active_DecodeCode.Substring(orderCodeIndex, keyLength);
 
-                        foreach (object element_object in CTB.Active_Elements[element].validKeys)
+                        foreach (string element_object in CTB.Active_Elements[element].validKeys)
                         {
                             // Matching is on the "OrderCode" value, not on the dictionary key. A
                             // "?1" placeholder can only match a literal "?" in the entered code.

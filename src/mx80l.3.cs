@@ -1,3 +1,5 @@
+using static CTB3.CTB;
+
 namespace CTB3
 {
     partial class MX80L

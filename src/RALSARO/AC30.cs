@@ -1,4 +1,4 @@
-namespace RALSARO
+namespace CTB3
 {
     partial class AC30
     {

@@ -3,7 +3,7 @@ using System.Xml.XPath;
 using System.Net.Sockets;
 using Microsoft.CSharp.RuntimeBinder;
 
-namespace RALSARO
+namespace CTB3
 {
 	internal partial class AC690
 	{

@@ -1,4 +1,4 @@
-namespace RALSARO
+namespace CTB3
 {
   internal partial class AC890
   {

@@ -1,7 +1,6 @@
-using Inventor;
 using System.Windows.Forms;
 
-namespace RALSARO
+namespace CTB3
 {
     partial class HMR
     {
@@ -10,7 +9,7 @@ namespace RALSARO
         /// </summary>
         public static void HMR_MountingKit_Options_CH()
         {
-            LORRIRIA.Create_Part_Summary_And_Price();
+            CTB.Create_Part_Summary_And_Price();
         }
     }
 }

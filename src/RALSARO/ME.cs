@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace RALSARO
+namespace CTB3
 {
     partial class ME
     {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Microsoft.CSharp.RuntimeBinder;
 using Binder = Microsoft.CSharp.RuntimeBinder.Binder;
 
-namespace RALSARO
+namespace CTB3
 {
 	internal partial class MH
 	{

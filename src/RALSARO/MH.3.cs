@@ -1,4 +1,4 @@
-namespace RALSARO {
+namespace CTB3 {
     internal partial class MH {
         /// <summary>
         /// Rebuilds the winding choices from the selected motor frame. Keys have the form

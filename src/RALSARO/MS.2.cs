@@ -1,12 +1,17 @@
 using System.Net.Sockets;
 using System.Windows.Forms;
-using RALSARO;
-using RALSARO.My;
 using Dyn = System.Runtime.CompilerServices.DynamicAttribute;
-namespace RALSARO
+namespace CTB3
 {
 	internal partial class MS
 	{
+		public static void MS_Frame_CH()
+		{
+			Elements["MS_Winding"].Init();
+			Elements["MS_Winding"].AddAllKeys();
+			Elements["MS_Winding"].SkipTest();
+		}
+
 		public static void MS_Winding_CH()
 		{
 			// Init runs first so earlier mounting keys are cleared before the allowed set is

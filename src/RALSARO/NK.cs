@@ -1,4 +1,4 @@
-namespace RALSARO
+namespace CTB3
 {
     partial class NK
     {
@@ -46,7 +46,7 @@ namespace RALSARO
                     public static void   NK_MechChar_CH()              //Чекбоксы механ. хар-к
     {
         // 1............ Создание сводки и расчёт цены
-     LORRIRIA.Create_Part_Summary_And_Price();
+     CTB.Create_Part_Summary_And_Price();
     }
 
     //==========================================================

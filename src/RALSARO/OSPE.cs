@@ -1,7 +1,6 @@
 using System.Windows.Forms;
-using Key_Man;
 
-namespace RALSARO
+namespace CTB3
 {
     internal partial class OSPE
     {

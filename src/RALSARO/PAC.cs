@@ -1,8 +1,7 @@
-using RALSARO;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-namespace RALSARO
+namespace CTB3
 {
     partial class PAC
     {

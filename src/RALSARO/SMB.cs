@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace RALSARO
+namespace CTB3
 {
     partial class SMB
     {
@@ -40,10 +40,6 @@ namespace RALSARO
         /// Same three-level shape as Pricing_Data and likewise null until assigned.
         /// </summary>
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        /// <summary>
-        /// Values are typed as object, so readers must cast each element to its real type.
-        /// </summary>
-        public static Dictionary<string, object> Elements;
 
         /// <summary>
         /// One title per language; these fields are mutable statics, not constants.
