@@ -161,6 +161,7 @@ namespace CTB3
             DecodeCopyButton.Click -= new EventHandler(this.DecodeCopy_Clicked);
             DecodeCopyButton.Click += new EventHandler(this.DecodeCopy_Clicked);
             DecodeCopyButton.BackColor = System.Drawing.Color.FromArgb(255, 255, 255, 200);
+            DecodeCopyButton.Enabled = enableCopyButton;
             this.Controls.Add(DecodeCopyButton);
             DecodeCopyButton.BringToFront();
         }

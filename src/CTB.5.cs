@@ -246,9 +246,9 @@ namespace CTB3
 		static public int   decodeEnd   = 0 ;
 	    
 		/// <summary>
-		/// Values are typed object, so every reader must cast to the stored type. A wrong cast
-		/// throws InvalidCastException at run time, not at compile time. The dictionary starts
-		/// empty and is shared by every form through the static field.
+		/// Values are dynamic, so a member that the stored element lacks fails at run time, not at
+		/// compile time. The dictionary starts empty and is shared by every form through the
+		/// static field.
 		/// </summary>
 		static public Dictionary<string, dynamic> Active_Elements = new Dictionary<string, dynamic>() ;
 		
@@ -263,7 +263,7 @@ namespace CTB3
 		static public Dictionary<string, Dictionary<string, string>> EIC_IPG_Data = new Dictionary<string, Dictionary<string, string>>() ;
 		
 		/// <summary>
-		/// Holds values of any type, like Active_Elements, so readers must cast. It starts empty.
+		/// Holds values of any type, like Active_Elements, read as dynamic. It starts empty.
 		/// </summary>
 		static public Dictionary<string, dynamic> Active_Accessories = new Dictionary<string, dynamic>() ;
 		

@@ -24,8 +24,6 @@ namespace CTB3
         public string orderCode;
         public List<string> validKeys;
 
-        // The first key stands for the header row that Reset puts at the top of the list, and is
-        // not in RefData, so that keys and list rows share indexes.
         public CTB_Listbox(string ID, Dictionary<string, Dictionary<string, string>> RefData, int UI_TopEdge)
         {
             this.ID = ID;
@@ -33,7 +31,7 @@ namespace CTB3
             this.UI_TopEdge = UI_TopEdge;
             ParentClass = ID.Substring(0, ID.IndexOf('_'));
             controlType = "CTB_Listbox";
-            validKeys = new List<string>() { "" };
+            validKeys = new List<string>();
             thisListbox = new MyListBox();
         }
 
@@ -72,7 +70,8 @@ namespace CTB3
             {
                 try
                 {
-                    // Keys and list rows share indexes: the first key stands for the header row.
+                    // Keys and list rows share indexes only while the header row is absent. Reset
+                    // adds that header, so the indexes then shift by one.
                     selectedKey = validKeys[thisListbox.SelectedIndex];
                     orderCode = RefData[selectedKey]["OrderCode"];
                     // The parent fills CTB.EUR_AccessoryPrice and the related prices for this

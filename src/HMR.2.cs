@@ -59,7 +59,7 @@ namespace CTB3 {
                                 break;
                             }
                         } else {
-                            foreach (object elm in CTB.Active_Elements[key].validKeys) {
+                            foreach (var elm in CTB.Active_Elements[key].validKeys) {
                                 if (CTB.Active_Elements[key].RefData[elm]["OrderCode"] == KeyTest) {
                                     CTB.Active_Elements[key].Set_Value(elm);
                                     CTB.Active_DecodeText += "\t[" + CTB.Active_Elements[key].orderCode + "] \t: " + CTB.Active_Elements[key].RefData[CTB.Active_Elements[key].selectedKey][CTB.LanguageID] + "\n";

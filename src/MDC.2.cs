@@ -51,10 +51,10 @@ namespace CTB3
 
 						foreach (dynamic valid_KEY in CTB.Active_Elements[elem].validKeys)
 						{
-							// A winding's code is the same for its 230V and 400V keys; the last character
-							// of the code, the voltage, tells which one it is.
+							// A winding's code is the same for its 230V and 400V keys; a code ending in the
+							// 400V voltage "4" takes the "/4" key.
 							if (CTB.Active_Elements[elem].RefData[valid_KEY]["OrderCode"] == sub_Key
-								&& (elem != "MDC_Winding_Option" || valid_KEY.EndsWith("/" + CTB.Active_DecodeCode.Substring(CTB.Active_DecodeCode.Length - 1))))
+								&& (elem != "MDC_Winding_Option" || !CTB.Active_DecodeCode.EndsWith("4") || valid_KEY.EndsWith("/4")))
 							{
 								CTB.Active_Elements[elem].Set_Value(valid_KEY);
 

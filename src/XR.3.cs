@@ -291,7 +291,7 @@ namespace CTB3
                     GBP_ListPrice += Convert.ToDecimal(Active_Pricing[XR_pricing_ref]["B2"]["GBP"]);
                 }
                 //CLASS
-                if (Elements["XR_Class"].selectedKey == "R2")
+                if (Elements["XR_Class"].orderCode == "R2")
                 {
                     // Only R2 carries a cleanroom class adder.
                     EUR_ListPrice += Convert.ToDecimal(Active_Pricing[XR_pricing_ref]["R2"]["EUR"]);

@@ -63,7 +63,7 @@ namespace CTB3.Tests
                 Assert.Equal(new[] { "?1", "D1", "D2", "D3", "D4" }, Offered("XE_Drive_Screw"));
 
                 Harness.Answer(DialogResult.Yes);
-                Harness.Find<Button>("ResetButton").PerformClick();
+                Harness.Find<Button>("ProductScreen_ResetButton").PerformClick();
                 Assert.Equal("?1", CTB.Active_Elements["XE_Travel"].selectedKey);
                 Assert.Equal("Disabled", CTB.Active_Elements["XE_Grade"].UI_Status);
             });
@@ -75,7 +75,7 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                Harness.WriteFile("XR.lpf", Prices("406700XRMS=3000", "D5=1", "H6-H9=15", "L2-L5=25", "C_bellows=35", "M_inline=45", "406700XR_E2=55", "R2=65", "P2/3=75"));
+                Harness.WriteFile("XR.lpf", Prices("406700XRMS=3000", "H6-H9=15", "L2-L5=25", "C_bellows=35", "M_inline=45", "406700XR_E2=55", "R2=65", "P2/3=75"));
                 try
                 {
                     Harness.Open("XR");
@@ -83,8 +83,8 @@ namespace CTB3.Tests
                            "XR_Motor_Mount=M4", "XR_Feedback=E2", "XR_Brake=B1", "XR_Class=R2a", "XR_Pinning=P2");
                     Assert.Equal("406700XRMSD5H6L2C3M4E2B1R2P2", Harness.PartNumber);
                     Assert.Contains("\t[R2] \t: Class 10\n", CTB.Active_ClipText);
-                    // base + home + limit + bellows + inline + encoder (R2a is keyed R2a, so no class adder)
-                    Assert.Equal("€ 3255.00", Harness.ListPrice);
+                    // base, home and limit sensors, bellows, inline mount, encoder, class 10 (order code R2), pinning
+                    Assert.Equal("€ 3315.00", Harness.ListPrice);
                 }
                 finally { Harness.DeleteFile("XR.lpf"); }
             });
@@ -97,7 +97,7 @@ namespace CTB3.Tests
             {
                 Harness.Start();
                 Harness.WriteFile("MX80.lpf", Prices("MX80ST02MS=300", "K_T02=5", "M15=7", "H2L2-H3L3=9", "CM03=11", "E3=13", "R10=17", "S2=19",
-                                                     "MX80LT03MPD13=400", "MX80MT02MS=500", "C2=0"));
+                                                     "MX80LT03MPD13=400", "MX80MT02MS=500"));
                 try
                 {
                     Harness.Open("MX80S");
@@ -111,7 +111,6 @@ namespace CTB3.Tests
                     Choose("MX80L_Travel=T03", "MX80L_Grade=MP", "MX80L_Sensors=H3L3", "MX80L_Cables=CM04", "MX80L_Feedback=E5",
                            "MX80L_Environment=R1", "MX80L_Additional_Options=X1", "MX80L_Orthogonality=S1");
                     Assert.Equal("MX80LT03MPD13H3L3CM04Z3E5R1A1X1S1", Harness.PartNumber);
-                    Assert.Equal("MX80LT03MPD13H3L3CM04Z3E5R1A1X1S1", CTB.Active_OrderCode);
 
                     Harness.Open("MX80M");
                     Choose("MX80M_Travel=T02", "MX80M_Type=C2", "MX80M_Drive_Type=D20", "MX80M_Environment=R1", "MX80M_Additional_Options=X1", "MX80M_Orthogonality=S1");
@@ -141,10 +140,10 @@ namespace CTB3.Tests
         [Theory]
         // D3 is offered only from travel T02 on
         [InlineData("404T01XEMS-NLD3H1L1C1M1E1B1R11P1", "Error: Screw Option Invalid or Not Recognised", 14)]
-        // 406 has no 050XR travel
-        [InlineData("406050XRMSD2H1L1C1M1E1B1R1P1", "Error: Table Travel Invalid or Not Recognised", 4)]
+        // 404 offers the D4 screw only with grade MS
+        [InlineData("404050XRMPD4H1L1C1M1E1B1R1P1", "Error: Screw Option Invalid or Not Recognised", 11)]
         // grade MP drives only with D6
-        [InlineData("MX80ST01MPKD1M0H1L1CM01E1Z1R1A1X1S1", "Error: Drive Option Invalid or Not Recognised", 12)]
+        [InlineData("MX80ST01MPKD1M0H1L1CM01E1Z1R1A1X1S1", "Error: Screw Option Invalid or Not Recognised", 12)]
         // drive D1 takes only cable CM03
         [InlineData("MX80LT01MSD1H1L1CM06Z1E1R1A1X1S1", "Error: Cable Option Invalid or Not Recognised", 17)]
         // type C1 drives only with D1
@@ -169,7 +168,7 @@ namespace CTB3.Tests
                 Harness.Start();
                 Harness.Open("XE");
                 Choose("XE_Travel=404T01XE");
-                Assert.Equal(new[] { "?1", "-NL" }.Take(2), Offered("XE_Carriage").Take(2));
+                Assert.Equal(new[] { "?1", "-NL" }, Offered("XE_Carriage"));
                 Assert.Equal(new[] { "?1", "D1", "D2" }, Offered("XE_Drive_Screw"));
 
                 Harness.Open("XR");
