@@ -35,7 +35,7 @@ namespace CTB3 {
                 // below still runs with Idx1 = 0 and -1 but never reaches Substring, so the
                 // position does not move.
                 if (MaxKeyLength == 0 && MinKeyLength == -1) {
-                    CTB.Run("ErrorFound", CTB.Product_Ref.Substring(5), decodeType + "_CH");
+                    CTB.Run(CTB.Product_Ref.Substring(5), decodeType + "_CH");
                     decodeError_Flag = false;  // No decoding, all data is in OrderCode
                 }
 
@@ -48,7 +48,7 @@ namespace CTB3 {
                             if (CTB.Active_Elements[decodeType].RefData[validKeys]["OrderCode"] == matchString) {
                                 CTB.Active_Elements[decodeType].Set_Value(validKeys);  // Value Matches, mark Checkbox on
                                 CTB.Active_DecodeText += "\t[" + CTB.Active_Elements[decodeType].orderCode + "] \t: " + CTB.Active_Elements[decodeType].RefData[CTB.Active_Elements[decodeType].selectedKey][CTB.LanguageID] + "\n";
-                                CTB.Run("ErrorFound", CTB.Product_Ref.Substring(5), decodeType + "_CH");
+                                CTB.Run(CTB.Product_Ref.Substring(5), decodeType + "_CH");
                                 decodeError_Flag = false;
                                 break;
                             }

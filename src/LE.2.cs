@@ -88,7 +88,7 @@ namespace CTB3
                             foreach (var validKey in CTB.Active_Elements[OrderSegment_Key].validKeys)
                             {
                                 if ((CTB.Active_Elements[OrderSegment_Key].RefData[validKey]["OrderCode"] == chMessageCode) ||
-                                    ((chMessageCode == "Single") && (validKey == "Single")) ||
+                                    ((chMessageCode == "Single") && (validKey == "Single" || validKey == "Single_Summary")) ||
                                     ((chMessageCode == "Dual") && (validKey == "Dual"))
                                     )
                                 {

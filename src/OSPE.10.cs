@@ -1274,8 +1274,8 @@ namespace CTB3
 					{"OrderCode","!"}
 				});
 				
-				// Error texts are kept apart from Data_Source below and are not registered with
-				// the option tables.
+				// Error texts are registered in Data_Source below with the option tables, so each
+				// element's ErrorMessages gets them.
 				OSPE_Error_Messages = Error_Messages;				
 
 			// Registry of every option table by name. Each name here is also a key in Elements
@@ -1298,6 +1298,7 @@ namespace CTB3
 			// Registered from OSPE_Magnetic_Sensors directly, since that field holds the sensor
 			// table.
 			dataSource.Add("OSPE_Magnetic_Sensors",OSPE_Magnetic_Sensors);
+			dataSource.Add("OSPE_Error_Messages",OSPE_Error_Messages);
 			
 			Data_Source = dataSource;
 			

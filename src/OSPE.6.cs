@@ -187,7 +187,7 @@ namespace CTB3
                 // 00 plus one A and one C key that move with frame size: A7/C1, A8/C2, A9/C3.
                 if (Elements["OSPE_Frame_Size"].selectedKey == "25")
                 {
-                    dynamic modelCode = Elements["OSPE_MountingKit_MMDS"].selectedKey;
+                    dynamic modelCode = Elements["OSPE_MountingKit_MMDS"].orderCode;
                     switch (modelCode)
                     {
                         case "0A":
@@ -229,7 +229,7 @@ namespace CTB3
                 // Only the block whose size matches adds keys.
                 if (Elements["OSPE_Frame_Size"].selectedKey == "32")
                 {
-                    dynamic modelCode = Elements["OSPE_MountingKit_MMDS"].selectedKey;
+                    dynamic modelCode = Elements["OSPE_MountingKit_MMDS"].orderCode;
                     switch (modelCode)
                     {
                         case "0A":
@@ -264,7 +264,7 @@ namespace CTB3
                 }
                 if (Elements["OSPE_Frame_Size"].selectedKey == "50")
                 {
-                    dynamic modelCode = Elements["OSPE_MountingKit_MMDS"].selectedKey;
+                    dynamic modelCode = Elements["OSPE_MountingKit_MMDS"].orderCode;
                     switch (modelCode)
                     {
                         case "0A":

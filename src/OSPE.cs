@@ -56,7 +56,7 @@ namespace CTB3
 
                         //Exceptionally Added for CH
                         /////////////////////////////////////
-                        if (attempt_Count == 6 ){
+                        if (attempt_Count == 7 ){
                             if (short.Parse (code_Fragment) >= CTB.Active_Elements[key_Item].MinValue && short.Parse(code_Fragment)<= CTB.Active_Elements[key_Item].MaxValue){
                                 CTB.Active_Elements[key_Item].Set_Value(code_Fragment);
                                 CTB.Active_DecodeText += (string)(     ('\t' + "["+code_Fragment +"] " + '\t' + ": ") + CTB.Active_Elements[key_Item].RefData["Summary"][CTB.LanguageID] + " = " + (short.Parse(code_Fragment)) + "\n");
@@ -109,11 +109,17 @@ namespace CTB3
                     // Error keys are zero-padded to two digits, e.g. element 3 gives "OSPEE03".
                     if (attempt_Count < 10)        errorCode_Text = "OSPEE0"+ attempt_Count.ToString();
                     else                        errorCode_Text = "OSPEE"+ attempt_Count.ToString();
-                    // Element 4's message depends on whether the code starts with "HMRS";
-                    // Substring(0,4) throws on codes shorter than four characters.
+                    // Elements 4, 6 and 9 hold one group per drive option, each with its own
+                    // message: 4 a/b/c for mount (B), screw (SB, ST) and direction (BHD); 6 and 9
+                    // a for B, SB and ST, b for BHD.
                     if (attempt_Count==4){
-                        if (CTB.Active_DecodeCode.Substring(0,4) == "HMRS")     errorCode_Text += "a";
-                        else                                                errorCode_Text += "b";                                                             
+                        if (CTB.Active_Elements["OSPE_Drive_Option"].selectedKey == "B")        errorCode_Text += "a";
+                        else if (CTB.Active_Elements["OSPE_Drive_Option"].selectedKey == "BHD") errorCode_Text += "c";
+                        else                                                                    errorCode_Text += "b";
+                    }
+                    if (attempt_Count==6 || attempt_Count==9){
+                        if (CTB.Active_Elements["OSPE_Drive_Option"].selectedKey == "BHD") errorCode_Text += "b";
+                        else                                                            errorCode_Text += "a";
                     }
                     
                     check_FailString = "_____________________________________________________________________________\n";

@@ -17,7 +17,8 @@ namespace CTB3.Tests
     public class CtbCollection { }
 
     /// <summary>
-    /// Drives the program as its user does: starts it as Program.Main does, clicks menu items,
+    /// Drives the program as its user does: starts it as Program.Main does (the main form is built
+    /// once; a later Start sets it up again as its constructor does), clicks menu items,
     /// commits combobox choices through their own handlers, answers message boxes. Everything
     /// runs on one UI thread, so each test wraps its body in Harness.Run.
     /// </summary>
@@ -65,13 +66,24 @@ namespace CTB3.Tests
             CTB.Read_Registry_Keys();
             CTB.Create_Menu_List();
             CTB.Setup();
-            if (Form != null) Form.Hide();
-            CTB.Form.Clear();
             Dialogs.Clear();
             answer = DialogResult.OK;
-            dialogTimer.Start();
-            Form = new Blank_Form("Code Toolbox v3.08", CTB.MenuTokens);
-            Form.Show();
+            OnDialog = null;
+            if (Form == null)
+            {
+                // One main form per process, as in the program: its static controls keep the
+                // handlers of the form that built them.
+                dialogTimer.Start();
+                Form = new Blank_Form("Code Toolbox v3.08", CTB.MenuTokens);
+                Form.Show();
+            }
+            else
+            {
+                // What the form's constructor does after building itself.
+                Form.Update_Menu();
+                Form.UpdateLanguageMenu("set", CTB.LanguageID);
+                Form.Build_HomeScreen_Form();
+            }
             Application.DoEvents();
             return Form;
         }
@@ -130,13 +142,16 @@ namespace CTB3.Tests
         /// <summary>Each message box shown from now on is answered with this result.</summary>
         public static void Answer(DialogResult result) { answer = result; }
 
+        /// <summary>Where set, answers each dialog itself (a file dialog, say) in place of Answer.</summary>
+        public static Action<Form> OnDialog;
+
         static void CloseDialogs()
         {
             foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is Blank_Form)).ToList())
             {
                 var textField = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 Dialogs.Add(new[] { form.Text, textField == null ? "" : (string)textField.GetValue(form) });
-                form.DialogResult = answer;
+                if (OnDialog != null) OnDialog(form); else form.DialogResult = answer;
             }
         }
 

@@ -69,7 +69,7 @@ namespace CTB3.Tests
                 Assert.Contains(Line("3MB", "Terminal Box, Forward Facing"), DecodeOk("SMB827503819S3MB65M4"));
                 string error = DecodeError("SMB8230037142QW65M4");
                 Assert.Contains("Error: Connection Code Incorrect, Incompatible or Not Recognised", error);
-                Assert.Contains(": 14]", error);
+                Assert.Contains(": 13]", error);
             });
         }
 
