@@ -10,7 +10,7 @@ namespace CTB3
     {
 		public static void Load_Accessories()
 		{
-			Accessories["AC15_Accessories"].ListboxEnabled = true;
+			Accessories["AC15_Accessories"].ListboxEnabled(true);
 			// Clears the earlier list first, so a new selection never adds duplicate or stale
 			// brackets.
 			Accessories["AC15_Accessories"].RemoveAllKeys();

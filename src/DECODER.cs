@@ -831,6 +831,10 @@ namespace CTB3
                             HMR.Decode();
                             break;
 
+                        case "OSPE":
+                            OSPE.Decode();
+                            break;
+
                         case "PS60":
                         case "PS90":
                         case "PS11":

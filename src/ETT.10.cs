@@ -382,9 +382,8 @@ namespace CTB3 {
 
         #region Elements
         // One CTB_Combobox per order-code position, each built with the same name used as its key
-        // here and in Data_Source. The values are typed as object, so a reader must cast each one
-        // back to CTB_Combobox. "ETT_Error_Messages" has a data table but no element here.
-        Elements = new Dictionary<string, object>()
+        // here and in Data_Source. "ETT_Error_Messages" has a data table but no element here.
+        Elements = new Dictionary<string, dynamic>()
         {
                 { "ETT_Family", new CTB_Combobox("ETT_Family")},
                 { "ETT_BoreSize", new CTB_Combobox("ETT_BoreSize")},

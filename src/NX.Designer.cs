@@ -16,7 +16,7 @@ namespace CTB3
 		public static void Reset_Tool (int index=0)
 		{
 			int c = 0;
-			foreach(var key in Elements.Keys){if(index<=c){((dynamic)Elements[key]).Init("", "Disabled");} c++;}
+			foreach(var key in Elements.Keys){if(index<=c){((dynamic)Elements[key]).Init("?1", "Disabled");} c++;}
 			if(index==0){((dynamic)Elements["NX_Family"]).Init("NX", "Select"); }
 		}
         public static void NX_Family_CH()

@@ -409,8 +409,7 @@ namespace CTB3
 			// One control per option table, in the same order as Data_Source. The error table has
 			// no control. Each name given to CTB_Combobox repeats its dictionary key, so renaming
 			// an option means changing the key in Data_Source, the key here and the constructor
-			// argument together. Values are stored as object, so callers have to cast back to
-			// CTB_Combobox.
+			// argument together.
 			Elements = new Dictionary<string, dynamic>
 			{
 				{ "SMB_Motor_Type", new CTB_Combobox("SMB_Motor_Type") },

@@ -54,7 +54,11 @@ namespace CTB3.Tests
             {
                 Harness.Run(() =>
                 {
-                    Build("NX", "NX_Frame=4pre", "NX_Torque=430E", "NX_Feedback=P");
+                    Build("NX");
+                    // A fresh screen: the steps after the frame wait with their prompts, and no part number shows.
+                    Assert.Equal("Please Select Torque Option", Harness.Find<TextBox>("NX_Torque_ComboBoxMask").Text);
+                    Assert.Equal("", Blank_Form.Part_Number_Text.Text);
+                    Choose("NX_Frame=4pre", "NX_Torque=430E", "NX_Feedback=P");
                     // The windings offered are those of the chosen torque; the brake and sensor options those of the frame.
                     Assert.Equal(new[] { "?1", "430E_L", "430E_F" }, Offered("NX_Winding"));
                     Choose("NX_Winding=430E_F", "NX_Design=B");

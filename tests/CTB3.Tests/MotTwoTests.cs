@@ -76,22 +76,22 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("MH", "MH_Brake_Option=omit", "MH_Cooling_Option=V", "MH_Motor_Frame=145", "MH_Motor_Winding=16/2",
-                      "MH_Torque_Option=28", "MH_Shaft_Option=24", "MH_Keyway_Option=omit");
-                // A 230V winding with torque 28 withholds 2I, and the passive fan withholds IZ: 3I is chosen by itself.
-                Assert.Equal(new[] { "?1", "3I" }, Offered("MH_Connector_Option"));
-                Choose("MH_Form_Option=omit", "MH_IP_Option=64");
-                // The passive fan leaves the resolver only; torque 28 on frame 145 withholds ML.
-                Assert.Equal(new[] { "?1", "omit" }, Offered("MH_Feedback_Option"));
-                Assert.Equal(new[] { "?1", "omit", "M" }, Offered("MH_Inertia_Option"));
-                Choose("MH_Inertia_Option=M");
-                Assert.Equal("MHV14516285243I64M2", Harness.PartNumber);
+                Build("MH", "MH_Brake_Option=omit", "MH_Cooling_Option=V", "MH_Motor_Frame=205", "MH_Motor_Winding=12/2",
+                      "MH_Torque_Option=28", "MH_Shaft_Option=38", "MH_Keyway_Option=omit");
+                // The passive fan withholds the IZ connector.
+                Assert.Equal(new[] { "?1", "3I", "6I" }, Offered("MH_Connector_Option"));
+                Choose("MH_Connector_Option=6I", "MH_Form_Option=3", "MH_IP_Option=65");
+                // The passive fan leaves the resolver only, chosen by itself; frame 205 below torque 90 offers both inertias.
+                Assert.Equal("omit", CTB.Active_Elements["MH_Feedback_Option"].selectedKey);
+                Assert.Equal(new[] { "?1", "omit", "M", "ML" }, Offered("MH_Inertia_Option"));
+                Choose("MH_Inertia_Option=ML");
+                Assert.Equal("MHV20511285386I365ML2", Harness.PartNumber);
                 Assert.Contains(Line("V", "Fan Cooled, Passive (Self-Ventilated)") + "\n", CTB.Active_ClipText);
 
-                Assert.Contains(Line("3I", CTB.Active_Elements["MH_Connector_Option"].RefData["3I"]["EN"]), DecodeOk("MHV14516285243I64M2"));
-                string error = DecodeError("MHV14516285243I66M2");
+                Assert.Contains(Line("11", "1150 RPM / 230V Winding"), DecodeOk("MHV20511285386I365ML2"));
+                string error = DecodeError("MHV20511285386I366ML2");
                 Assert.Contains("Error: IP Option Code Not Recognised", error);
-                Assert.Contains(": 16]", error);
+                Assert.Contains(": 17]", error);
             });
         }
     }

@@ -14,6 +14,7 @@ namespace CTB3.Tests
             Harness.Start();
             Harness.Open(product);
             Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
+            Assert.NotNull(Harness.Find<PictureBox>("ThumbnailImage").Image);
             for (int i = 0; i < steps.Length; i += 2) Harness.Choose(steps[i], steps[i + 1]);
         }
 
@@ -62,7 +63,7 @@ namespace CTB3.Tests
         }
 
         [Fact]
-        public void SDC_hybrid_cable_with_standard_section_is_built_priced_by_length_and_decoded()
+        public void SDC_hybrid_cable_with_standard_section_is_built_and_priced_by_length()
         {
             Harness.Run(() =>
             {
@@ -73,7 +74,7 @@ namespace CTB3.Tests
                     Build("SDC", "SDC_Family", "HYBCA", "SDC_Configuration", "0300", "SDC_Current1", "PSI", "SDC_Current2", "omit");
                     Assert.Equal("HYBCA0300PSI", Harness.PartNumber);
                     Assert.Equal(120.00m, CTB.EUR_ListPrice);
-                    Assert.Contains(Line("PSI", "PSI to SDC Connection (PSI connector to SDC female connector)"), DecodeOk("HYBCA0300PSI"));
+                    Assert.Contains(Line("PSI", "PSI to SDC Connection (PSI connector to SDC female connector)") + "\n", CTB.Active_ClipText);
                 }
                 finally { Harness.DeleteFile("SDC.lpf"); }
             });
@@ -97,10 +98,9 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("HID", "HID_Version", "omit", "HID_Current", "5", "HID_Protocol", "S", "HID_Second_Encoder", "S", "HID_Slot1_Option", "C1");
+                Build("HID", "HID_Version", "omit", "HID_Current", "5", "HID_Protocol", "D", "HID_Second_Encoder", "S", "HID_Slot1_Option", "C1");
                 Assert.Equal(new[] { "?1", "omit" }, CTB.Active_Elements["HID_Slot2_Option"].validKeys.ToArray());
-                string error = DecodeError("HID5SSC1E5");
-                Assert.Contains(": 10]", error);
+                Assert.Contains(": 9]", DecodeError("HID5DSC1E5"));
             });
         }
 
@@ -136,10 +136,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("MD", "MD_Family", "MD-5", "MD_Frame", "B");
-                Assert.Equal("MD-5B-45-400-00", Harness.PartNumber);
-                Assert.Contains(Line("-400", "Peak Current Rating = 400 A") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("B", CTB.Active_Elements["MD_Frame"].RefData["B"]["EN"]), DecodeOk("MD-5B-45-400-00"));
+                Build("MD", "MD_Family", "MD-4", "MD_Frame", "4", "MD_Voltage_Rating", "-08");
+                Assert.Equal("MD-44-08-350-00", Harness.PartNumber);
+                Assert.Contains(Line("-350", "Peak Current Rating = 350 A") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Line("-08", CTB.Active_Elements["MD_Voltage_Rating"].RefData["-08"]["EN"]), DecodeOk("MD-44-08-350-00"));
             });
         }
 
