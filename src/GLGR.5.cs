@@ -40,6 +40,7 @@ namespace CTB3
             else
             {
                 Elements["GLGR_StrokeY"].Init("N/A", "Blank", "0000/", "0000/");
+                Elements["GLGR_StrokeY"].Set_MinMaxDef(0, 0, 0);
             }
         }
 

@@ -51,7 +51,7 @@ namespace CTB3
 					if (num + i <= CTB.Active_DecodeCode.Length)
 					{
 						string text2 = CTB.Active_DecodeCode.Substring(num, i);
-						foreach (object obj in CTB.Active_Elements[key].validKeys)
+						foreach (string obj in CTB.Active_Elements[key].validKeys)
 						{
 							if (CTB.Active_Elements[key].RefData[obj]["OrderCode"] == text2)
 							{

@@ -180,7 +180,7 @@ namespace CTB3
                     {
                         elementToCheck = CTB.Active_DecodeCode.Substring(startIndex, j);
 
-                        foreach (object validElement in CTB.Active_Elements[element].validKeys)
+                        foreach (string validElement in CTB.Active_Elements[element].validKeys)
                         {
                             // Input is compared with the "OrderCode" field, not with the
                             // dictionary key. The "?1" placeholder has OrderCode "?", so it only

@@ -22,11 +22,11 @@ namespace CTB3
             try
             {
                 _name = "M3";  //Revised, 20200119
-                // Any exception here leaves the later fields empty; a code shorter than 10
-                // characters keeps the values read before the failure.
-                type = CTB.Active_DecodeCode.Substring(4, 2);  //Camera type
-                d16 = CTB.Active_DecodeCode.Substring(6, 2);
-                d17 = CTB.Active_DecodeCode.Substring(8, 2);
+                // The code is padded with two spaces, so a one-character field at the end (e.g. the
+                // protocol "D" of "TPDM05D") is still read; a field past the end stays empty.
+                type = (CTB.Active_DecodeCode + "  ").Substring(4, 2);  //Camera type
+                d16 = (CTB.Active_DecodeCode + "  ").Substring(6, 2);
+                d17 = (CTB.Active_DecodeCode + "  ").Substring(8, 2);
             }
             catch { }
             // A non-digit first character at position 6 means the code is too short for a

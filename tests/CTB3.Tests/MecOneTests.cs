@@ -58,7 +58,7 @@ namespace CTB3.Tests
                 Assert.Equal("ETB32M05LA20FM100A", Harness.PartNumber);
                 Assert.Contains("\t[100] : Cylinder Stroke (mm) = 100\n", CTB.Active_ClipText);
                 Assert.Contains(Line("M05", "5mm Pitch Ballscrew") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("100", "Cylinder Stroke (mm) = 100"), DecodeOk("ETB32M05LA20FM100A"));
+                Assert.Contains("\t[100] : Cylinder Stroke (mm) = 100", DecodeOk("ETB32M05LA20FM100A"));
             });
         }
 
@@ -77,7 +77,7 @@ namespace CTB3.Tests
                     Choose("ET_Design_Option", "A");
                     Assert.Equal("ETB100M10LA77FM200A", Harness.PartNumber);
                     Assert.Equal(1220.00m, CTB.EUR_ListPrice);
-                    Assert.Contains(Line("200", "Cylinder Stroke (mm) = 200"), DecodeOk("ETB100M10LA77FM200A"));
+                    Assert.Contains("\t[200] : Cylinder Stroke (mm) = 200", DecodeOk("ETB100M10LA77FM200A"));
                     DecodeOk("ETB50M10PB57DSB500A");
                 }
                 finally { Harness.DeleteFile("ET.lpf"); }
@@ -140,7 +140,7 @@ namespace CTB3.Tests
                 Harness.Type("ETH_Stroke", 270);
                 Choose("ETH_IP_Material", "B");
                 Assert.Equal("ETH050M10C1K1CBMN0270B", Harness.PartNumber);
-                Assert.Contains(Line("0270", "Cylinder Stroke (mm) = 270"), DecodeOk("ETH050M10C1K1CBMN0270B"));
+                Assert.Contains("\t[0270] : Cylinder Stroke (mm) = 270", DecodeOk("ETH050M10C1K1CBMN0270B"));
                 Assert.Contains(Line("000", CTB.Active_Elements["ETH_ATEX_Option"].RefData["000"]["EN"]), DecodeOk("ETH032M05A1K1BGMA0100A000"));
                 string error = DecodeError("ETH050M10C1K1CBMN0250Z");
                 Assert.Contains("Error: IP/Material Option Incompatible", error);
