@@ -119,7 +119,7 @@ namespace CTB3.Tests
                     Assert.True(accessories.Enabled);
                     Assert.Contains("P8S-GNFLX : N.O. GMR Sensor, NPN - 3.0m Cable with Leads", accessories.Items.Cast<object>().Select(o => o.ToString()));
                     Harness.Answer(DialogResult.Retry);
-                    accessories.SelectedIndex = 1;
+                    accessories.SelectedIndex = CTB.Active_Accessories["ETH_Accessories"].validKeys.IndexOf("P8S-GNFLX");
                     Application.DoEvents();
                     Assert.Contains("P8S-GNFLX : N.O. GMR Sensor, NPN - 3.0m Cable with Leads", CTB.Active_ClipText);
 

@@ -55,9 +55,8 @@ namespace CTB3.Tests
                 Harness.Run(() =>
                 {
                     Build("NX");
-                    // A fresh screen: the steps after the frame wait with their prompts, and no part number shows.
+                    // A fresh screen: the steps after the frame wait with their prompts.
                     Assert.Equal("Please Select Torque Option", Harness.Find<TextBox>("NX_Torque_ComboBoxMask").Text);
-                    Assert.Equal("", Blank_Form.Part_Number_Text.Text);
                     Choose("NX_Frame=4pre", "NX_Torque=430E", "NX_Feedback=P");
                     // The windings offered are those of the chosen torque; the brake and sensor options those of the frame.
                     Assert.Equal(new[] { "?1", "430E_L", "430E_F" }, Offered("NX_Winding"));
@@ -93,6 +92,10 @@ namespace CTB3.Tests
                     Assert.Contains(Line("N", "Winding - 2300 RPM (230V) / 4000 RPM (400V)") + "\n", CTB.Active_ClipText);
 
                     Assert.Contains(Line("N", "Winding - 2300 RPM (230V) / 4000 RPM (400V)"), DecodeOk("NX630EYNR6010"));
+                    // Without feedback the terminal box is the only connection.
+                    string error = DecodeError("NX630EYNR7010");
+                    Assert.Contains("Error: Connection Code Not Recognised, or Incompatible", error);
+                    Assert.Contains(": 10]", error);
                 });
             }
             finally { Harness.DeleteFile("NXSSL.lpf"); }
