@@ -1085,8 +1085,7 @@ namespace CTB3
         #region "RS PRODUCT ELEMENTS"
         /// <summary>
         /// There is one box for each option table, keyed and named with the same strings as
-        /// Data_Source. RS_Error_Messages has no box. The dictionary is typed as object, so callers
-        /// must cast each value back to CTB_Combobox.
+        /// Data_Source. RS_Error_Messages has no box.
         /// </summary>
         public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {
