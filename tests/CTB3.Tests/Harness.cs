@@ -105,6 +105,58 @@ namespace CTB3.Tests
             throw new ArgumentException("no menu item " + key);
         }
 
+        /// <summary>
+        /// Starts the program, opens the product from its menu, checks that its screen shows its
+        /// title, then commits the steps: "ID=key" chooses an option, "ID#value" types a number.
+        /// </summary>
+        public static void Build(string product, params string[] steps)
+        {
+            Start();
+            Open(product);
+            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Find<Label>("ProductScreen_ToolTitle").Text);
+            Choose(steps);
+        }
+
+        public static void Choose(params string[] steps)
+        {
+            foreach (var step in steps)
+                if (step.Contains("#")) Type(step.Split('#')[0], decimal.Parse(step.Split('#')[1], CultureInfo.InvariantCulture));
+                else Choose(step.Split('=')[0], step.Split('=')[1]);
+        }
+
+        /// <summary>The keys that step ID offers now.</summary>
+        public static List<string> Offered(string ID) => ((List<string>)CTB.Active_Elements[ID].validKeys).ToList();
+
+        /// <summary>A summary line as the product screen and the decoder list it.</summary>
+        public static string Line(string code, string text) => "\t[" + code + "] \t: " + text;
+
+        /// <summary>Decodes a code that must decode whole; returns the listed lines.</summary>
+        public static List<string> DecodeOk(string code)
+        {
+            var lines = Decode(code);
+            Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
+            Assert.Equal(code, CTB.Active_OrderCode);
+            return lines;
+        }
+
+        /// <summary>Decodes a code that must fail; returns the listed lines as one text.</summary>
+        public static string DecodeError(string code)
+        {
+            var lines = Decode(code);
+            Assert.False(CTB.decodeSuccess_Flag);
+            return string.Join("\n", lines);
+        }
+
+        /// <summary>A price file valid from 2020 to 2099 in currency type "e": parts (flat layout) or groups.</summary>
+        public static string PriceFile(params string[] body) =>
+            "<pricelist><dates datefrom=\"010120\" dateto=\"010199\"/><currency type=\"e\"/>" + string.Concat(body) + "</pricelist>";
+
+        public static string Part(string code, string eur, string gbp = null) =>
+            "<part code=\"" + code + "\" EUR=\"" + eur + "\" GBP=\"" + (gbp ?? eur) + "\"/>";
+
+        /// <summary>One group of a grouped price file, for one pricing table.</summary>
+        public static string Group(params string[] parts) => "<group>" + string.Concat(parts) + "</group>";
+
         public static T Find<T>(string name) where T : Control
         {
             return (T)CTB.Form[0].Controls.Find(name, true).First();
