@@ -262,9 +262,8 @@ namespace CTB3
 
             // There is one selector for each Data_Source key except "EX_Error_Messages", which has
             // none. Each selector is given the same string as its Data_Source key, so the two maps
-            // must keep matching names when an option list is added or renamed. Values are typed
-            // as object, so callers must cast them to CTB_Combobox. Like the tables, these
-            // selectors are created once here and shared by every EX instance.
+            // must keep matching names when an option list is added or renamed. Like the tables,
+            // these selectors are created once here and shared by every EX instance.
             Elements = new Dictionary<string, dynamic>()
             {
                  {"EX_Family", new CTB_Combobox("EX_Family") },

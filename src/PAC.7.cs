@@ -198,7 +198,7 @@ namespace CTB3
 
     /// <summary>
     /// One CTB_Combobox per selectable option group, keyed and named by the same string as in
-    /// Data_Source. The value type is object, so callers must cast before use. Duplicate keys in
+    /// Data_Source. Duplicate keys in
     /// any of these collection initialisers throw ArgumentException during type initialisation.
     /// That makes every member of PAC unusable.
     /// </summary>

@@ -220,7 +220,7 @@ namespace CTB3
 
         /// <summary>
         /// This holds one combobox per option list, keyed and named like Data_Source. Values are
-        /// stored as object, which is why callers such as PTF_Design_CH cast to dynamic.
+        /// dynamic.
         /// </summary>
         public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>()
         {

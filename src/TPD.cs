@@ -23,7 +23,7 @@ namespace CTB3
             {
                 _name = "M3";  //Revised, 20200119
                 // The code is padded with two spaces, so a one-character field at the end (e.g. the
-                // protocol "D" of "TPDM05D") is still read; a field past the end stays empty.
+                // protocol "D" of "TPDM05D") is still read; a field past the end reads as spaces.
                 type = (CTB.Active_DecodeCode + "  ").Substring(4, 2);  //Camera type
                 d16 = (CTB.Active_DecodeCode + "  ").Substring(6, 2);
                 d17 = (CTB.Active_DecodeCode + "  ").Substring(8, 2);

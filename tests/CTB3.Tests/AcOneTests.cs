@@ -8,33 +8,6 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class AcOneTests
     {
-        /// <summary>Opens the product from its menu and commits the given steps (ID, key, ID, key, ...).</summary>
-        static void Build(string product, params string[] steps)
-        {
-            Harness.Start();
-            Harness.Open(product);
-            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
-            Assert.NotNull(Harness.Find<PictureBox>("ThumbnailImage").Image);
-            for (int i = 0; i < steps.Length; i += 2) Harness.Choose(steps[i], steps[i + 1]);
-        }
-
-        static string Line(string code, string text) => "\t[" + code + "] \t: " + text;
-
-        static System.Collections.Generic.List<string> DecodeOk(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
-            Assert.Equal(code, CTB.Active_OrderCode);
-            return lines;
-        }
-
-        static string DecodeError(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.False(CTB.decodeSuccess_Flag);
-            return string.Join("\n", lines);
-        }
-
         /// <summary>Picks the accessory list row that starts with this order code and answers "add to copy".</summary>
         static void PickAccessory(string listId, string orderCode)
         {
@@ -50,13 +23,14 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("AC10.lpf", "<pricelist><dates datefrom=\"010120\" dateto=\"311299\"/><currency type=\"e\"/>"
-                    + "<part code=\"16G-31-0045\" EUR=\"100.00\" GBP=\"90.00\"/><part code=\"16G-31-0045_F\" EUR=\"20.00\" GBP=\"18.00\"/></pricelist>");
+                Harness.WriteFile("AC10.lpf", Harness.PriceFileOf("010120", "311299", "e",
+                    Harness.Part("16G-31-0045", "100.00", "90.00"), Harness.Part("16G-31-0045_F", "20.00", "18.00")));
                 try
                 {
-                    Build("AC10", "AC10_IPrating", "6G-", "AC10_Voltage_Rating", "3", "AC10_Current_Rating", "16G-31-0045", "AC10_Filter_Option", "F");
+                    Harness.BuildWithThumbnail("AC10", "AC10_IPrating=6G-", "AC10_Voltage_Rating=3", "AC10_Current_Rating=16G-31-0045",
+                        "AC10_Filter_Option=F");
                     Assert.Equal("16G-31-0045-BF", Harness.PartNumber);
-                    Assert.Contains(Line("F", "EMC Filter Option Fitted") + "\n", CTB.Active_ClipText);
+                    Assert.Contains(Harness.Line("F", "EMC Filter Option Fitted") + "\n", CTB.Active_ClipText);
                     Assert.Equal(120.00m, CTB.EUR_ListPrice);
                     PickAccessory("AC10_Accessories", "1601-00-00");
                     Assert.Contains("1601-00-00 : ", CTB.Active_ClipText);
@@ -71,8 +45,8 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                Assert.Contains(Line("6G-", "Standalone Module, IP66 Rated"), DecodeOk("16G-31-0045-BF"));
-                string error = DecodeError("10G-11-0015-BX");
+                Assert.Contains(Harness.Line("6G-", "Standalone Module, IP66 Rated"), Harness.DecodeOk("16G-31-0045-BF"));
+                string error = Harness.DecodeError("10G-11-0015-BX");
                 Assert.Contains("Error: Filter Option Not Recognised", error);
                 Assert.Contains(": 14]", error);
             });
@@ -83,13 +57,13 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("AC15", "AC15_Voltage_Rating", "3", "AC15_Current_Rating", "15G-31-0045");
+                Harness.BuildWithThumbnail("AC15", "AC15_Voltage_Rating=3", "AC15_Current_Rating=15G-31-0045");
                 Assert.Equal("15G-31-0045-BF", Harness.PartNumber);
-                Assert.Contains(Line("3", "230VAC 3-phase input") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("3", "230VAC 3-phase input") + "\n", CTB.Active_ClipText);
                 PickAccessory("AC15_Accessories", "ASP-0039-01");
                 Assert.Contains("ASP-0039-01 : ", CTB.Active_ClipText);
-                Assert.Contains(Line("G-", "General Purpose"), DecodeOk("15G-31-0045-BF"));
-                Assert.Contains(": 6]", DecodeError("15G-11-0026-BF"));
+                Assert.Contains(Harness.Line("G-", "General Purpose"), Harness.DecodeOk("15G-31-0045-BF"));
+                Assert.Contains(": 6]", Harness.DecodeError("15G-11-0026-BF"));
             });
         }
 
@@ -98,11 +72,11 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("AC20", "AC20_Voltage_Rating", "3", "AC20_Current_Rating", "20G-32-0100");
+                Harness.BuildWithThumbnail("AC20", "AC20_Voltage_Rating=3", "AC20_Current_Rating=20G-32-0100");
                 Assert.Equal("20G-32-0100-BF", Harness.PartNumber);
-                Assert.Contains(Line("20", "AC20 Series AC Drive") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("-B", "Brake Switch Fitted "), DecodeOk("20G-32-0100-BF"));
-                Assert.Contains(": 14]", DecodeError("20G-12-0070-BQ"));
+                Assert.Contains(Harness.Line("20", "AC20 Series AC Drive") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("-B", "Brake Switch Fitted "), Harness.DecodeOk("20G-32-0100-BF"));
+                Assert.Contains(": 14]", Harness.DecodeError("20G-12-0070-BQ"));
             });
         }
 
@@ -111,12 +85,12 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("AC30", "AC30_Family", "D", "AC30_Current_Rating", "4E0016-", "AC30_Filter_Option", "F-");
+                Harness.BuildWithThumbnail("AC30", "AC30_Family=D", "AC30_Current_Rating=4E0016-", "AC30_Filter_Option=F-");
                 Assert.Equal("31V-4E0016-BF-2S-0000", Harness.PartNumber);
-                Assert.Contains(Line("F-", CTB.Active_Elements["AC30_Filter_Option"].RefData["F-"]["EN"]) + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("F-", CTB.Active_Elements["AC30_Filter_Option"].RefData["F-"]["EN"]) + "\n", CTB.Active_ClipText);
                 PickAccessory("AC30_Accessories", "LA502669-1");
                 Assert.Contains("LA502669-1 : ", CTB.Active_ClipText);
-                Assert.Contains(Line("E0016-", CTB.Active_Elements["AC30_Current_Rating"].RefData["4E0016-"]["EN"]), DecodeOk("31V-4E0016-BF-2S-0000"));
+                Assert.Contains(Harness.Line("E0016-", CTB.Active_Elements["AC30_Current_Rating"].RefData["4E0016-"]["EN"]), Harness.DecodeOk("31V-4E0016-BF-2S-0000"));
             });
         }
 
@@ -125,12 +99,12 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("AC30", "AC30_Family", "P");
+                Harness.BuildWithThumbnail("AC30", "AC30_Family=P");
                 Assert.Equal(new[] { "?1", "71", "74" }, CTB.Active_Elements["AC30_IPrating"].validKeys.ToArray());
                 Harness.Choose("AC30_IPrating", "74");
                 Assert.DoesNotContain("4D0004-", CTB.Active_Elements["AC30_Current_Rating"].validKeys);
-                Assert.Contains(Line("4", CTB.Active_Elements["AC30_IPrating"].RefData["74"]["EN"]), DecodeOk("740-4K0380-BN-0S-0000"));
-                string error = DecodeError("31V-4D0004-BN-2S-0001");
+                Assert.Contains(Harness.Line("4", CTB.Active_Elements["AC30_IPrating"].RefData["74"]["EN"]), Harness.DecodeOk("740-4K0380-BN-0S-0000"));
+                string error = Harness.DecodeError("31V-4D0004-BN-2S-0001");
                 Assert.Contains("Error: Special Option Code Not Recognised", error);
                 Assert.Contains(": 18]", error);
             });

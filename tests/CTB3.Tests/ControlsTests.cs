@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,47 +7,15 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class ControlsTests
     {
-        /// <summary>Opens the product from its menu and commits the given steps (ID, key, ID, key, ...).</summary>
-        static void Build(string product, params string[] steps)
-        {
-            Harness.Start();
-            Harness.Open(product);
-            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
-            Assert.NotNull(Harness.Find<PictureBox>("ThumbnailImage").Image);
-            for (int i = 0; i < steps.Length; i += 2) Harness.Choose(steps[i], steps[i + 1]);
-        }
-
-        static string Line(string code, string text) => "\t[" + code + "] \t: " + text;
-
-        static List<string> DecodeOk(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
-            Assert.Equal(code, CTB.Active_OrderCode);
-            return lines;
-        }
-
-        static string DecodeError(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.False(CTB.decodeSuccess_Flag);
-            return string.Join("\n", lines);
-        }
-
-        static string PriceFile(string parts) =>
-            "<pricelist><dates datefrom=\"010120\" dateto=\"010199\" /><currency type=\"e\" />" + parts + "</pricelist>";
-
-        static string Entry(string code, string eur) => "<part code=\"" + code + "\" EUR=\"" + eur + "\" GBP=\"" + eur + "\" />";
-
         [Fact]
         public void PAC_controller_is_built_step_by_step_and_decoded()
         {
             Harness.Run(() =>
             {
-                Build("PAC", "PAC_Family", "PAC120-", "PAC_FieldbusProtocol", "E");
+                Harness.BuildWithThumbnail("PAC", "PAC_Family=PAC120-", "PAC_FieldbusProtocol=E");
                 Assert.Equal("PAC120-MWE01-3X-00-01", Harness.PartNumber);
-                Assert.Contains(Line("E", "EtherNet/IP") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("1-", "i.MX6 SoloX Freescale 1 GHz"), DecodeOk("PAC120-MWE01-3X-00-01"));
+                Assert.Contains(Harness.Line("E", "EtherNet/IP") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("1-", "i.MX6 SoloX Freescale 1 GHz"), Harness.DecodeOk("PAC120-MWE01-3X-00-01"));
             });
         }
 
@@ -57,15 +24,15 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("PAC.lpf", PriceFile(Entry("PAC340", "1000.00") + Entry("PAC340_Software_C", "250.00")));
+                Harness.WriteFile("PAC.lpf", Harness.PriceFile(Harness.Part("PAC340", "1000.00") + Harness.Part("PAC340_Software_C", "250.00")));
                 try
                 {
-                    Build("PAC", "PAC_Family", "PAC340-", "PAC_Software", "C");
+                    Harness.BuildWithThumbnail("PAC", "PAC_Family=PAC340-", "PAC_Software=C");
                     Assert.Equal("PAC340-CWB11-3X-00-01", Harness.PartNumber);
                     Assert.Equal("€ 1250.00", Harness.ListPrice);
                 }
                 finally { Harness.DeleteFile("PAC.lpf"); }
-                string error = DecodeError("PAC340-MWE11-3X-00-01");
+                string error = Harness.DecodeError("PAC340-MWE11-3X-00-01");
                 Assert.Contains("Error: Protocol Option Code not Recognised", error);
                 Assert.Contains(": 10]", error);
             });
@@ -76,10 +43,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("PT", "PT_Bezel_Option", "A", "PT_Display_Option", "-010");
+                Harness.BuildWithThumbnail("PT", "PT_Bezel_Option=A", "PT_Display_Option=-010");
                 Assert.Equal("PTA-010-1R1-13", Harness.PartNumber);
-                Assert.Contains(Line("-010", "10'' Touchscreen") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("R", "Analog Resistive Touch Interface"), DecodeOk("PTA-010-1R1-13"));
+                Assert.Contains(Harness.Line("-010", "10'' Touchscreen") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("R", "Analog Resistive Touch Interface"), Harness.DecodeOk("PTA-010-1R1-13"));
             });
         }
 
@@ -88,9 +55,9 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("PT", "PT_Bezel_Option", "L");
+                Harness.BuildWithThumbnail("PT", "PT_Bezel_Option=L");
                 Assert.Equal("PTL-007-1R1-13", Harness.PartNumber);
-                string error = DecodeError("PTL-010-1R1-13");
+                string error = Harness.DecodeError("PTL-010-1R1-13");
                 Assert.Contains("Error: Display Option Code Not Recognised or Incompatible", error);
                 Assert.Contains(": 4]", error);
             });
@@ -101,13 +68,13 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("XPR2.lpf", PriceFile("<group>" + Entry("XPR210VT-2P3", "1500.00") + "</group><group>" + Entry("SSK28/01", "12.50") + "</group>"));
+                Harness.WriteFile("XPR2.lpf", Harness.PriceFile(Harness.Group(Harness.Part("XPR210VT-2P3", "1500.00")), Harness.Group(Harness.Part("SSK28/01", "12.50"))));
                 try
                 {
-                    Build("XPR2", "XPR2_Display", "10VT");
+                    Harness.BuildWithThumbnail("XPR2", "XPR2_Display=10VT");
                     Assert.Equal("XPR210VT-2P3", Harness.PartNumber);
                     Assert.Equal("€ 1500.00", Harness.ListPrice);
-                    Assert.Contains(Line("10VT", "10'' Colour TFT VGA (640x480)") + "\n", CTB.Active_ClipText);
+                    Assert.Contains(Harness.Line("10VT", "10'' Colour TFT VGA (640x480)") + "\n", CTB.Active_ClipText);
                     var list = Harness.Find<ListBox>("XPR2_Accessories_ListBox");
                     Assert.True(list.Enabled);
                     Harness.Answer(DialogResult.Retry);
@@ -117,7 +84,7 @@ namespace CTB3.Tests
                     Assert.Contains("€ 12.50", CTB.Active_ClipText);
                 }
                 finally { Harness.DeleteFile("XPR2.lpf"); }
-                Assert.Contains(Line("-2", "AMD LX800 500 MHz Processor"), DecodeOk("XPR210VT-2P3"));
+                Assert.Contains(Harness.Line("-2", "AMD LX800 500 MHz Processor"), Harness.DecodeOk("XPR210VT-2P3"));
             });
         }
 
@@ -126,14 +93,14 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("GLGR", "GLGR_Type", "GL", "GLGR_Construction", "GL02i", "GLGR_Steel_Strip_Option", "N");
+                Harness.BuildWithThumbnail("GLGR", "GLGR_Type=GL", "GLGR_Construction=GL02i", "GLGR_Steel_Strip_Option=N");
                 Harness.Type("GLGR_StrokeX_Text", 1000);
                 Harness.Type("GLGR_StrokeZ_Text", 500);
                 Harness.Choose("GLGR_CableMgt_Option", "N");
                 Harness.Choose("GLGR_DrivePack_Option", "N");
                 Assert.Equal("GL02N1000/0000/0500NNNNN", Harness.PartNumber);
                 Assert.Contains("\t[1000/] : X-Axis Stroke = 1000\n", CTB.Active_ClipText);
-                Assert.Contains("\t[0500] : Z-Axis Stroke = 500", DecodeOk("GL02N1000/0000/0500NNNNN"));
+                Assert.Contains("\t[0500] : Z-Axis Stroke = 500", Harness.DecodeOk("GL02N1000/0000/0500NNNNN"));
             });
         }
 
@@ -143,12 +110,12 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                string error = DecodeError("GL02N6000/0000/0500NNNNN");
+                string error = Harness.DecodeError("GL02N6000/0000/0500NNNNN");
                 Assert.Contains("Error: X-Axis Stroke Invalid, or Code Not Recognised", error);
                 Assert.Contains(": 6]", error);
-                DecodeOk("GR02N1000/0500/0500NNNNN");
-                DecodeOk("GL02N1000/0000/0500NNNNN");
-                error = DecodeError("GL02N1000/0100/0500NNNNN");
+                Harness.DecodeOk("GR02N1000/0500/0500NNNNN");
+                Harness.DecodeOk("GL02N1000/0000/0500NNNNN");
+                error = Harness.DecodeError("GL02N1000/0100/0500NNNNN");
                 Assert.Contains("Error: Y-Axis Stroke Invalid, or Code Not Recognised", error);
                 Assert.Contains(": 11]", error);
             });
@@ -159,11 +126,11 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("PTF", "PTF_Thrust_Rating", "025", "PTF_Lubrication", "1", "PTF_Stroke", "0200", "PTF_ForceSensor", "1",
-                      "PTF_Process_Control_Unit", "P", "PTF_Safety", "A");
+                Harness.BuildWithThumbnail("PTF", "PTF_Thrust_Rating=025", "PTF_Lubrication=1", "PTF_Stroke=0200", "PTF_ForceSensor=1",
+                    "PTF_Process_Control_Unit=P", "PTF_Safety=A");
                 Assert.Equal("PTF025A1F0200A1PANNNNN000", Harness.PartNumber);
-                Assert.Contains(Line("0200", "Stroke Length = 200mm") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("P", "Web Visualization, Digital I/O's and PROFINET"), DecodeOk("PTF025A1F0200A1PANNNNN000"));
+                Assert.Contains(Harness.Line("0200", "Stroke Length = 200mm") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("P", "Web Visualization, Digital I/O's and PROFINET"), Harness.DecodeOk("PTF025A1F0200A1PANNNNN000"));
             });
         }
 
@@ -172,9 +139,9 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("PTF", "PTF_Thrust_Rating", "009", "PTF_Motor_Mounting", "B_009");
+                Harness.BuildWithThumbnail("PTF", "PTF_Thrust_Rating=009", "PTF_Motor_Mounting=B_009");
                 Assert.DoesNotContain("3", CTB.Active_Elements["PTF_Lubrication"].validKeys);
-                string error = DecodeError("PTF009A1F0400A1PANNNNN000");
+                string error = Harness.DecodeError("PTF009A1F0400A1PANNNNN000");
                 Assert.Contains("Error: Stroke Length Code Not Recognised", error);
                 Assert.Contains(": 10]", error);
             });

@@ -157,6 +157,38 @@ namespace CTB3.Tests
         /// <summary>One group of a grouped price file, for one pricing table.</summary>
         public static string Group(params string[] parts) => "<group>" + string.Concat(parts) + "</group>";
 
+        /// <summary>A price file with its own dates (ddmmyy) and currency type.</summary>
+        public static string PriceFileOf(string datefrom, string dateto, string currency, params string[] body) =>
+            "<pricelist><dates datefrom=\"" + datefrom + "\" dateto=\"" + dateto + "\"/><currency type=\"" + currency + "\"/>" + string.Concat(body) + "</pricelist>";
+
+        /// <summary>A grouped price file valid to 31/12/2099 in currency type "EUR": one group per table of the product's Pricing_Data, in its order.</summary>
+        public static string GroupedPriceFile(params string[] groups) => PriceFileOf("010120", "311299", "EUR", groups.Select(g => Group(g)).ToArray());
+
+        /// <summary>A flat PriceFile from "code=EUR" pairs, each with the GBP price 1.</summary>
+        public static string Prices(params string[] codeEur) =>
+            PriceFile(codeEur.Select(c => Part(c.Split('=')[0], c.Split('=')[1], "1")).ToArray());
+
+        /// <summary>Build, checking also that the product screen shows its thumbnail before the steps are committed.</summary>
+        public static void BuildWithThumbnail(string product, params string[] steps)
+        {
+            Build(product);
+            Assert.NotNull(Find<PictureBox>("ThumbnailImage").Image);
+            Choose(steps);
+        }
+
+        /// <summary>Clicks the padlock of step ID, which unlocks it and undoes the steps after it.</summary>
+        public static void ClickPadlock(string ID) =>
+            Raise(Find<PictureBox>(ID + "_Padlock"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+
+        /// <summary>Decodes a code that must fail; its lines must name the error and, in the program's words, its position.</summary>
+        public static void DecodeErrorAt(string code, string message, int position)
+        {
+            var lines = Decode(code);
+            Assert.False(CTB.decodeSuccess_Flag);
+            Assert.Contains(message, lines);
+            Assert.Contains("[" + CTB.Common_Text["ErrorAtOr_Text_String"]["EN"] + ": " + position + "]", lines);
+        }
+
         public static T Find<T>(string name) where T : Control
         {
             return (T)CTB.Form[0].Controls.Find(name, true).First();

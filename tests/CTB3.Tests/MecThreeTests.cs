@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,33 +7,6 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class MecThreeTests
     {
-        static string Prices(params string[] codeEur)
-        {
-            return "<pricelist><dates datefrom=\"010120\" dateto=\"010199\"/><currency type=\"e\"/>"
-                + string.Concat(codeEur.Select(c => "<part code=\"" + c.Split('=')[0] + "\" EUR=\"" + c.Split('=')[1] + "\" GBP=\"1\"/>")) + "</pricelist>";
-        }
-
-        /// <summary>Opens the product from its menu and commits "ID=key" choices, or types "ID#value".</summary>
-        static void Build(string product, params string[] steps)
-        {
-            Harness.Start();
-            Harness.Open(product);
-            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
-            Choose(steps);
-        }
-
-        static void Choose(params string[] steps)
-        {
-            foreach (var step in steps)
-                if (step.Contains("#")) Harness.Type(step.Split('#')[0], decimal.Parse(step.Split('#')[1]));
-                else Harness.Choose(step.Split('=')[0], step.Split('=')[1]);
-        }
-
-        static string[] Offered(string ID)
-        {
-            return CTB.Active_Elements[ID].validKeys.ToArray();
-        }
-
         const string OSPE_Code = "OSPE25-00000-0500000000";
         const string GEN2_Code = "PS60-003-S2/MU60-001";
         const string PE_Code = "PE2-003-10M030/046/06/25";
@@ -44,7 +16,7 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("OSPE", "OSPE_Frame_Size=25", "OSPE_Drive_Option=B", "OSPE_Carriage=0", "OSPE_MMDS_Screw_OpDir=MODS_0", "OSPE_MountingKit_MMDS=B0",
+                Harness.Build("OSPE", "OSPE_Frame_Size=25", "OSPE_Drive_Option=B", "OSPE_Carriage=0", "OSPE_MMDS_Screw_OpDir=MODS_0", "OSPE_MountingKit_MMDS=B0",
                       "OSPE_Stroke#500", "OSPE_Design=0", "OSPE_EGCM_MountingKit=0", "OSPE_EndCap_Mounting=0", "OSPE_Profile_Mounting=0", "OSPE_Magnetic_Sensors=0");
                 Assert.Equal(OSPE_Code, Harness.PartNumber);
                 Assert.Contains("\t[0] \t: Motor Mounting Position = 000° (front) / Single Plain Shaft\n", CTB.Active_ClipText);
@@ -56,8 +28,8 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("OSPE", "OSPE_Frame_Size=32", "OSPE_Drive_Option=SB", "OSPE_Carriage=1");
-                Harness.Raise(Harness.Find<PictureBox>("OSPE_Drive_Option_Padlock"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Harness.Build("OSPE", "OSPE_Frame_Size=32", "OSPE_Drive_Option=SB", "OSPE_Carriage=1");
+                Harness.ClickPadlock("OSPE_Drive_Option");
                 Assert.Equal("Unlocked", CTB.Active_Elements["OSPE_Drive_Option"].UI_Status);
                 Assert.Equal("Disabled", CTB.Active_Elements["OSPE_Carriage"].UI_Status);
 
@@ -73,10 +45,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("GEN2.lpf", Prices("PS60-003-S2=700"));
+                Harness.WriteFile("GEN2.lpf", Harness.Prices("PS60-003-S2=700"));
                 try
                 {
-                    Build("GEN2", "GEN2_Frame=60", "GEN2_Ratio=-003", "GEN2_Backlash=-S2", "GEN2_MountingKit=/MU60", "GEN2_MountingKitDesign=MU60-001");
+                    Harness.Build("GEN2", "GEN2_Frame=60", "GEN2_Ratio=-003", "GEN2_Backlash=-S2", "GEN2_MountingKit=/MU60", "GEN2_MountingKitDesign=MU60-001");
                     Assert.Equal(GEN2_Code, Harness.PartNumber);
                     Assert.Contains("\t[-003] \t: Gearbox Ratio = 3:1 (single stage)\n", CTB.Active_ClipText);
                     Assert.Equal("€ 700.00", Harness.ListPrice);
@@ -95,10 +67,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("PE.lpf", Prices("PE2-003=300"));
+                Harness.WriteFile("PE.lpf", Harness.Prices("PE2-003=300"));
                 try
                 {
-                    Build("PE", "PE_Frame=2-", "PE_Ratio=003-");
+                    Harness.Build("PE", "PE_Frame=2-", "PE_Ratio=003-");
                     Assert.Equal(PE_Code, Harness.PartNumber);
                     Assert.Contains("\t[10M030/046/06/25] \t: Pilot Ø30mm, PCD 46mm, Shaft Ø6x25mm\n", CTB.Active_ClipText);
                     Assert.Equal("€ 300.00", Harness.ListPrice);
@@ -118,10 +90,7 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                var lines = Harness.Decode(code);
-                Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
-                Assert.Equal(code, CTB.Active_OrderCode);
-                Assert.Contains(lines, l => l.StartsWith(line));
+                Assert.Contains(Harness.DecodeOk(code), l => l.StartsWith(line));
             });
         }
 
@@ -138,10 +107,7 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                var lines = Harness.Decode(code);
-                Assert.False(CTB.decodeSuccess_Flag);
-                Assert.Contains(message, lines);
-                Assert.Contains("[" + CTB.Common_Text["ErrorAtOr_Text_String"]["EN"] + ": " + position + "]", lines);
+                Harness.DecodeErrorAt(code, message, position);
             });
         }
 
@@ -150,19 +116,19 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("OSPE", "OSPE_Frame_Size=20");
+                Harness.Build("OSPE", "OSPE_Frame_Size=20");
                 Assert.Equal("BHD", CTB.Active_Elements["OSPE_Drive_Option"].selectedKey);
-                Choose("OSPE_Carriage=2");
-                Assert.Equal(new[] { "?4", "OpDir_2", "OpDir_3" }, Offered("OSPE_MMDS_Screw_OpDir"));
+                Harness.Choose("OSPE_Carriage=2");
+                Assert.Equal(new[] { "?4", "OpDir_2", "OpDir_3" }, Harness.Offered("OSPE_MMDS_Screw_OpDir"));
 
                 Harness.Open("OSPE");
-                Choose("OSPE_Frame_Size=32", "OSPE_Drive_Option=BHD", "OSPE_Carriage=0", "OSPE_MMDS_Screw_OpDir=OpDir_0", "OSPE_MountingKit_MMDS=3X_090",
+                Harness.Choose("OSPE_Frame_Size=32", "OSPE_Drive_Option=BHD", "OSPE_Carriage=0", "OSPE_MMDS_Screw_OpDir=OpDir_0", "OSPE_MountingKit_MMDS=3X_090",
                        "OSPE_Stroke#500", "OSPE_Design=0");
-                Assert.Equal(new[] { "?2", "A3", "A4", "A5", "AJ", "AK" }, Offered("OSPE_EGCM_MountingKit"));
+                Assert.Equal(new[] { "?2", "A3", "A4", "A5", "AJ", "AK" }, Harness.Offered("OSPE_EGCM_MountingKit"));
 
                 Harness.Open("GEN2");
-                Choose("GEN2_Frame=90", "GEN2_Ratio=-010", "GEN2_Backlash=-L2");
-                Assert.Equal(new[] { "?1", "/MU90", "nokit" }, Offered("GEN2_MountingKit"));
+                Harness.Choose("GEN2_Frame=90", "GEN2_Ratio=-010", "GEN2_Backlash=-L2");
+                Assert.Equal(new[] { "?1", "/MU90", "nokit" }, Harness.Offered("GEN2_MountingKit"));
             });
         }
     }

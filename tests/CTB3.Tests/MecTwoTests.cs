@@ -8,33 +8,6 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class MecTwoTests
     {
-        static string Prices(params string[] codeEur)
-        {
-            return "<pricelist><dates datefrom=\"010120\" dateto=\"010199\"/><currency type=\"e\"/>"
-                + string.Concat(codeEur.Select(c => "<part code=\"" + c.Split('=')[0] + "\" EUR=\"" + c.Split('=')[1] + "\" GBP=\"1\"/>")) + "</pricelist>";
-        }
-
-        /// <summary>Opens the product from its menu and commits "ID=key" choices, or types "ID#value".</summary>
-        static void Build(string product, params string[] steps)
-        {
-            Harness.Start();
-            Harness.Open(product);
-            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
-            Choose(steps);
-        }
-
-        static void Choose(params string[] steps)
-        {
-            foreach (var step in steps)
-                if (step.Contains("#")) Harness.Type(step.Split('#')[0], decimal.Parse(step.Split('#')[1]));
-                else Harness.Choose(step.Split('=')[0], step.Split('=')[1]);
-        }
-
-        static string[] Offered(string ID)
-        {
-            return CTB.Active_Elements[ID].validKeys.ToArray();
-        }
-
         const string HMR_Code = "HMRS08B050-0500-000000000";
         const string LB_Code = "LBB080SP00500SLN00000NNN";
         const string LCB_Code = "LCB040SG00250SLN";
@@ -45,7 +18,7 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("HMR", "HMR_Drive_Option=S", "HMR_Profile=08", "HMR_Design=B", "HMR_Screw_MotorMount=05", "HMR_Carriage=0-", "HMR_Stroke#500",
+                Harness.Build("HMR", "HMR_Drive_Option=S", "HMR_Profile=08", "HMR_Design=B", "HMR_Screw_MotorMount=05", "HMR_Carriage=0-", "HMR_Stroke#500",
                       "HMR_Home_Sensor=-0", "HMR_Limits_Sensor=0", "HMR_Gearbox_Options=00", "HMR_MountingKit_Options=00");
                 Assert.Equal(HMR_Code, Harness.PartNumber);
                 Assert.Contains("\t[05] \t: 5mm Pitch Ballscrew (with plane drive shaft)\n", CTB.Active_ClipText);
@@ -57,8 +30,8 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("HMR", "HMR_Drive_Option=B", "HMR_Profile=11", "HMR_Design=C");
-                Harness.Raise(Harness.Find<PictureBox>("HMR_Profile_Padlock"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Harness.Build("HMR", "HMR_Drive_Option=B", "HMR_Profile=11", "HMR_Design=C");
+                Harness.ClickPadlock("HMR_Profile");
                 Assert.Equal("Unlocked", CTB.Active_Elements["HMR_Profile"].UI_Status);
                 Assert.Equal("Disabled", CTB.Active_Elements["HMR_Design"].UI_Status);
 
@@ -74,7 +47,7 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("LB", "LB_Series=LBB", "LB_Profile_Size=080", "LB_Carriage_Type=S", "LB_Guide_System=P", "LB_Stroke#500",
+                Harness.Build("LB", "LB_Series=LBB", "LB_Profile_Size=080", "LB_Carriage_Type=S", "LB_Guide_System=P", "LB_Stroke#500",
                       "LB_Drive_Options=SL", "LB_Steel_Strip_Option=N", "LB_Material_Option=N");
                 Assert.Equal(LB_Code, Harness.PartNumber);
                 Assert.Contains("\t[00500] : Actuator Stroke (mm) = 500 / Overall Length= 1042mm\n", CTB.Active_ClipText);
@@ -93,10 +66,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("LCB.lpf", Prices("LCB040=1000", "S=100", "00250=25"));
+                Harness.WriteFile("LCB.lpf", Harness.Prices("LCB040=1000", "S=100", "00250=25"));
                 try
                 {
-                    Build("LCB", "LCB_Series=040", "LCB_Carriage_Type=S_040", "LCB_Stroke=00250", "LCB_Drive_Option=S", "LCB_Drive_Orientation=L");
+                    Harness.Build("LCB", "LCB_Series=040", "LCB_Carriage_Type=S_040", "LCB_Stroke=00250", "LCB_Drive_Option=S", "LCB_Drive_Orientation=L");
                     Assert.Equal(LCB_Code, Harness.PartNumber);
                     Assert.Contains("\t[S] \t: Short Carriage, 100mm Long\n", CTB.Active_ClipText);
                     // frame, carriage, stroke
@@ -111,10 +84,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("LE.lpf", Prices("LEB100=1000", "STKLEB=100", "DRV-SL=10"));
+                Harness.WriteFile("LE.lpf", Harness.Prices("LEB100=1000", "STKLEB=100", "DRV-SL=10"));
                 try
                 {
-                    Build("LE", "LE_Series=LEB", "LE_Profile_Size=100", "LE_Carriage_Type=S", "LE_Stroke#500", "LE_Drive_Options=SL",
+                    Harness.Build("LE", "LE_Series=LEB", "LE_Profile_Size=100", "LE_Carriage_Type=S", "LE_Stroke#500", "LE_Drive_Options=SL",
                           "LE_SingleDual_Option=Single", "LE_Steel_Strip_Option=N", "LE_Material_Option=N");
                     Assert.Equal(LE_Code, Harness.PartNumber);
                     Assert.Contains("\t[SL] \t: Shaft on Left\n", CTB.Active_ClipText);
@@ -137,10 +110,7 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                var lines = Harness.Decode(code);
-                Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
-                Assert.Equal(code, CTB.Active_OrderCode);
-                Assert.Contains(lines, l => l.StartsWith(line));
+                Assert.Contains(Harness.DecodeOk(code), l => l.StartsWith(line));
             });
         }
 
@@ -156,10 +126,7 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                var lines = Harness.Decode(code);
-                Assert.False(CTB.decodeSuccess_Flag);
-                Assert.Contains(message, lines);
-                Assert.Contains("[" + CTB.Common_Text["ErrorAtOr_Text_String"]["EN"] + ": " + position + "]", lines);
+                Harness.DecodeErrorAt(code, message, position);
             });
         }
 
@@ -168,16 +135,15 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("HMR", "HMR_Drive_Option=S", "HMR_Profile=08", "HMR_Design=B", "HMR_Screw_MotorMount=05", "HMR_Carriage=0-", "HMR_Stroke#500",
+                Harness.Build("HMR", "HMR_Drive_Option=S", "HMR_Profile=08", "HMR_Design=B", "HMR_Screw_MotorMount=05", "HMR_Carriage=0-", "HMR_Stroke#500",
                       "HMR_Home_Sensor=-1");
-                Assert.Equal(new[] { "?1", "0", "2", "B", "L" }, Offered("HMR_Limits_Sensor"));
+                Assert.Equal(new[] { "?1", "0", "2", "B", "L" }, Harness.Offered("HMR_Limits_Sensor"));
                 Harness.Open("HMR");
-                Choose("HMR_Drive_Option=B", "HMR_Profile=08");
-                Choose("HMR_Design=C");
-                Assert.Equal(new[] { "?2", "BD", "DD", "AP", "CP", "AD", "CD" }, Offered("HMR_Screw_MotorMount"));
+                Harness.Choose("HMR_Drive_Option=B", "HMR_Profile=08", "HMR_Design=C");
+                Assert.Equal(new[] { "?2", "BD", "DD", "AP", "CP", "AD", "CD" }, Harness.Offered("HMR_Screw_MotorMount"));
 
                 Harness.Open("LE");
-                Choose("LE_Series=LEN", "LE_Profile_Size=100", "LE_Carriage_Type=S", "LE_Stroke#500");
+                Harness.Choose("LE_Series=LEN", "LE_Profile_Size=100", "LE_Carriage_Type=S", "LE_Stroke#500");
                 Assert.Equal("NN", CTB.Active_Elements["LE_Drive_Options"].selectedKey);
             });
         }

@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace CTB3.Tests
@@ -9,54 +6,22 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class MotOneTests
     {
-        /// <summary>Opens the product from its menu and commits the given steps (ID, key, ID, key, ...).</summary>
-        static void Build(string product, params string[] steps)
-        {
-            Harness.Start();
-            Harness.Open(product);
-            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
-            for (int i = 0; i < steps.Length; i += 2) Harness.Choose(steps[i], steps[i + 1]);
-        }
-
-        static string Line(string code, string text) => "\t[" + code + "] \t: " + text;
-
-        static List<string> DecodeOk(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
-            Assert.Equal(code, CTB.Active_OrderCode);
-            return lines;
-        }
-
-        static string DecodeError(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.False(CTB.decodeSuccess_Flag);
-            return string.Join("\n", lines);
-        }
-
-        static string PriceFile(params string[] groups) =>
-            "<pricelist><dates datefrom=\"010120\" dateto=\"311299\"/><currency type=\"EUR\"/>"
-            + string.Concat(groups.Select(g => "<group>" + g + "</group>")) + "</pricelist>";
-
-        static string Part(string code, string eur) => "<part code=\"" + code + "\" EUR=\"" + eur + "\" GBP=\"" + eur + "\"/>";
-
         [Fact]
         public void EX_motor_is_built_step_by_step_priced_and_decoded()
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("EX.lpf", PriceFile(Part("EX420E", "1500.00"),
-                    Part("EX_feedback_R", "200.00") + Part("EX4_brakesensor_5", "300.00") + Part("EX4_IPrating_1", "50.00")
-                    + Part("EX_shaft_1", "40.00") + Part("EX_CCC", "30.00")));
+                Harness.WriteFile("EX.lpf", Harness.GroupedPriceFile(Harness.Part("EX420E", "1500.00"),
+                    Harness.Part("EX_feedback_R", "200.00") + Harness.Part("EX4_brakesensor_5", "300.00") + Harness.Part("EX4_IPrating_1", "50.00")
+                    + Harness.Part("EX_shaft_1", "40.00") + Harness.Part("EX_CCC", "30.00")));
                 try
                 {
-                    Build("EX", "EX_Frame", "4pre", "EX_Torque", "420E", "EX_Feedback", "R", "EX_Winding", "420E_P",
-                        "EX_BrakeSensor", "EX4_5", "EX_Keyway", "1", "EX_Nameplate", "C");
+                    Harness.Build("EX", "EX_Frame=4pre", "EX_Torque=420E", "EX_Feedback=R", "EX_Winding=420E_P", "EX_BrakeSensor=EX4_5",
+                        "EX_Keyway=1", "EX_Nameplate=C");
                     Assert.Equal("EX420ERPB1511C", Harness.PartNumber);
                     Assert.Equal(2120.00m, CTB.EUR_ListPrice);
-                    Assert.Contains(Line("5", "Thermal Switch Sensor / Holding Brake Option [6.0Nm / 24VDC]") + "\n", CTB.Active_ClipText);
-                    Assert.Contains(Line("C", "CCC Certification Nameplate"), DecodeOk("EX420ERPB1511C"));
+                    Assert.Contains(Harness.Line("5", "Thermal Switch Sensor / Holding Brake Option [6.0Nm / 24VDC]") + "\n", CTB.Active_ClipText);
+                    Assert.Contains(Harness.Line("C", "CCC Certification Nameplate"), Harness.DecodeOk("EX420ERPB1511C"));
                 }
                 finally { Harness.DeleteFile("EX.lpf"); }
             });
@@ -67,15 +32,15 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("EY.lpf", PriceFile(Part("EY620E", "900.00"), Part("EY_feedback_Y", "100.00") + Part("EY6_shaft_1", "60.00")));
+                Harness.WriteFile("EY.lpf", Harness.GroupedPriceFile(Harness.Part("EY620E", "900.00"), Harness.Part("EY_feedback_Y", "100.00") + Harness.Part("EY6_shaft_1", "60.00")));
                 try
                 {
-                    Build("EY", "EY_Frame", "6pre", "EY_Torque", "620E_pre", "EY_Feedback", "Y", "EY_Winding", "620E_R_40C",
-                        "EY_BrakeSensor", "EY6_1", "EY_Keyway", "1");
+                    Harness.Build("EY", "EY_Frame=6pre", "EY_Torque=620E_pre", "EY_Feedback=Y", "EY_Winding=620E_R_40C", "EY_BrakeSensor=EY6_1",
+                        "EY_Keyway=1");
                     Assert.Equal("EY620EYRB7111", Harness.PartNumber);
                     Assert.Equal(1060.00m, CTB.EUR_ListPrice);
-                    Assert.Contains(Line("20E", "Low Speed Torque (40°C) : 8.0 Nm") + "\n", CTB.Active_ClipText);
-                    Assert.Contains(Line("R", "Rated Torque (40°C): 7.4Nm @ 2200RPM (230V) / 6.2Nm @ 3900RPM (400V)"), DecodeOk("EY620EYRB7111"));
+                    Assert.Contains(Harness.Line("20E", "Low Speed Torque (40°C) : 8.0 Nm") + "\n", CTB.Active_ClipText);
+                    Assert.Contains(Harness.Line("R", "Rated Torque (40°C): 7.4Nm @ 2200RPM (230V) / 6.2Nm @ 3900RPM (400V)"), Harness.DecodeOk("EY620EYRB7111"));
                 }
                 finally { Harness.DeleteFile("EY.lpf"); }
             });
@@ -86,14 +51,14 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("MB", "MB_Brake_Option", "B", "MB_Cooling_Option", "SV", "MB_Motor_Frame", "145", "MB_Motor_Winding", "05/2",
-                    "MB_Torque_Option", "04", "MB_Shaft_Option", "19", "MB_Keyway_Option", "S", "MB_Connector_Option", "3I",
-                    "MB_Form_Option", "3", "MB_IP_Option", "65", "MB_Inertia_Option", "M");
+                Harness.Build("MB", "MB_Brake_Option=B", "MB_Cooling_Option=SV", "MB_Motor_Frame=145", "MB_Motor_Winding=05/2",
+                    "MB_Torque_Option=04", "MB_Shaft_Option=19", "MB_Keyway_Option=S", "MB_Connector_Option=3I", "MB_Form_Option=3",
+                    "MB_IP_Option=65", "MB_Inertia_Option=M");
                 Assert.Equal("MBBSV1450504519S3I365M2", Harness.PartNumber);
-                Assert.Contains(Line("3I", "Terminal Box, 1x Feedback Connector") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("M", "Increased Inertia - Medium Version"), DecodeOk("MBBSV1450504519S3I365M2"));
+                Assert.Contains(Harness.Line("3I", "Terminal Box, 1x Feedback Connector") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("M", "Increased Inertia - Medium Version"), Harness.DecodeOk("MBBSV1450504519S3I365M2"));
                 // the 1150 RPM winding of the 205 frame reads back as itself
-                Assert.Contains(Line("12", "1150 RPM / 230V Winding"), DecodeOk("MB20512705386I3642"));
+                Assert.Contains(Harness.Line("12", "1150 RPM / 230V Winding"), Harness.DecodeOk("MB20512705386I3642"));
             });
         }
 
@@ -103,15 +68,15 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                string ex = DecodeError("EX420ERPB1511X");
+                string ex = Harness.DecodeError("EX420ERPB1511X");
                 Assert.Contains("Error: Nameplate Code Not Recognised", ex);
                 Assert.Contains(": 14]", ex);
                 // a sensor wired through the feedback connector needs a feedback device
-                string ey = DecodeError("EY620EYRB7A11");
+                string ey = Harness.DecodeError("EY620EYRB7A11");
                 Assert.Contains("Error: Brake/Sensor Option Not Recognised, or Incompatible", ey);
                 Assert.Contains(": 11]", ey);
                 // the 105 frame takes no brake option B
-                string mb = DecodeError("MBB10525011911I642");
+                string mb = Harness.DecodeError("MBB10525011911I642");
                 Assert.Contains("Error: Frame Size Incompatible for Motor Type, or Not Recognised", mb);
                 Assert.Contains(": 4]", mb);
             });

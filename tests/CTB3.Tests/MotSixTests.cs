@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace CTB3.Tests
@@ -8,52 +6,20 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class MotSixTests
     {
-        /// <summary>Opens the product from its menu and commits the given steps (ID, key, ID, key, ...).</summary>
-        static void Build(string product, params string[] steps)
-        {
-            Harness.Start();
-            Harness.Open(product);
-            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
-            for (int i = 0; i < steps.Length; i += 2) Harness.Choose(steps[i], steps[i + 1]);
-        }
-
-        static string Line(string code, string text) => "\t[" + code + "] \t: " + text;
-
-        static System.Collections.Generic.List<string> DecodeOk(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
-            Assert.Equal(code, CTB.Active_OrderCode);
-            return lines;
-        }
-
-        static string DecodeError(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.False(CTB.decodeSuccess_Flag);
-            return string.Join("\n", lines);
-        }
-
-        static string PriceFile(params string[] groups) =>
-            "<pricelist><dates datefrom=\"010120\" dateto=\"311299\"/><currency type=\"EUR\"/>"
-            + string.Concat(groups.Select(g => "<group>" + g + "</group>")) + "</pricelist>";
-
-        static string Part(string code, string eur) => "<part code=\"" + code + "\" EUR=\"" + eur + "\" GBP=\"" + eur + "\"/>";
-
         [Fact]
         public void NV_motor_is_built_step_by_step_priced_and_decoded()
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("NV.lpf", PriceFile(Part("NV310E", "1000.00"), Part("NV_feedback_R", "100.00") + Part("NV_design_B", "50.00")));
+                Harness.WriteFile("NV.lpf", Harness.GroupedPriceFile(Harness.Part("NV310E", "1000.00"), Harness.Part("NV_feedback_R", "100.00") + Harness.Part("NV_design_B", "50.00")));
                 try
                 {
-                    Build("NV", "NV_Frame", "3pre", "NV_Torque", "310E", "NV_Feedback", "R", "NV_Design", "B",
-                        "NV_Connection", "7", "NV_Sensor", "0", "NV_IPRating", "E0");
+                    Harness.Build("NV", "NV_Frame=3pre", "NV_Torque=310E", "NV_Feedback=R", "NV_Design=B", "NV_Connection=7", "NV_Sensor=0",
+                        "NV_IPRating=E0");
                     Assert.Equal("NV310ERWB7000", Harness.PartNumber);
                     Assert.Equal(1150.00m, CTB.EUR_ListPrice);
-                    Assert.Contains(Line("W", "17000 RPM (230V Winding)") + "\n", CTB.Active_ClipText);
-                    Assert.Contains(Line("B", "Black Paint Option"), DecodeOk("NV310ERWB7000"));
+                    Assert.Contains(Harness.Line("W", "17000 RPM (230V Winding)") + "\n", CTB.Active_ClipText);
+                    Assert.Contains(Harness.Line("B", "Black Paint Option"), Harness.DecodeOk("NV310ERWB7000"));
                 }
                 finally { Harness.DeleteFile("NV.lpf"); }
             });
@@ -65,8 +31,8 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                Assert.Contains(Line("60", "30.0Nm Continuous Stall Torque (fan cooled)"), DecodeOk("NV860VRCR9000"));
-                string error = DecodeError("NV860VRCR9010");
+                Assert.Contains(Harness.Line("60", "30.0Nm Continuous Stall Torque (fan cooled)"), Harness.DecodeOk("NV860VRCR9000"));
+                string error = Harness.DecodeError("NV860VRCR9010");
                 Assert.Contains("Error: IP Rating Code Not Recognised", error);
                 Assert.Contains(": 12]", error);
             });
@@ -77,10 +43,11 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("MGV", "MGV_Frame_Size", "A50", "MGV_Winding_Option", "pre_MGVA50DBY", "MGV_Feedback_Option", "S", "MGV_Speed_Rating_Option", "A50_H");
+                Harness.Build("MGV", "MGV_Frame_Size=A50", "MGV_Winding_Option=pre_MGVA50DBY", "MGV_Feedback_Option=S",
+                    "MGV_Speed_Rating_Option=A50_H");
                 Assert.Equal("MGVA50DBYSB3HR6000", Harness.PartNumber);
-                Assert.Contains(Line("S", "Single Turn SinCos Feedback") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("DBY", CTB.Active_Elements["MGV_Winding_Option"].RefData["MGVA50DBY"]["EN"]), DecodeOk("MGVA50DBYSB3HR6000"));
+                Assert.Contains(Harness.Line("S", "Single Turn SinCos Feedback") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("DBY", CTB.Active_Elements["MGV_Winding_Option"].RefData["MGVA50DBY"]["EN"]), Harness.DecodeOk("MGVA50DBYSB3HR6000"));
             });
         }
 
@@ -89,10 +56,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("RS", "RS_Frame", "2pre", "RS_WindingChar", "220F", "RS_BrakeFeedback", "RS2____R_2__");
+                Harness.Build("RS", "RS_Frame=2pre", "RS_WindingChar=220F", "RS_BrakeFeedback=RS2____R_2__");
                 Assert.Equal("RS220FR1200", Harness.PartNumber);
-                Assert.Contains(Line("2", "Brake (0.6 Nm @ 20°C / 24VDC)") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("20F", CTB.Active_Elements["RS_WindingChar"].RefData["220F"]["EN"]), DecodeOk("RS220FR1200"));
+                Assert.Contains(Harness.Line("2", "Brake (0.6 Nm @ 20°C / 24VDC)") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("20F", CTB.Active_Elements["RS_WindingChar"].RefData["220F"]["EN"]), Harness.DecodeOk("RS220FR1200"));
             });
         }
 
@@ -101,10 +68,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("RX", "RX_Frame", "1pre", "RX_WindingChar", "120L", "RX_BrakeFeedback", "RX1____R_1__");
+                Harness.Build("RX", "RX_Frame=1pre", "RX_WindingChar=120L", "RX_BrakeFeedback=RX1____R_1__");
                 Assert.Equal("RX120LR1100", Harness.PartNumber);
-                Assert.Contains(Line("1", "Tacho Feedback (TBN206 - 6V/1000rpm)") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("20L", CTB.Active_Elements["RX_WindingChar"].RefData["120L"]["EN"]), DecodeOk("RX120LR1100"));
+                Assert.Contains(Harness.Line("1", "Tacho Feedback (TBN206 - 6V/1000rpm)") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("20L", CTB.Active_Elements["RX_WindingChar"].RefData["120L"]["EN"]), Harness.DecodeOk("RX120LR1100"));
             });
         }
 
@@ -114,13 +81,13 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                string mgv = DecodeError("MGV966DAXAB3LR6000");
+                string mgv = Harness.DecodeError("MGV966DAXAB3LR6000");
                 Assert.Contains("Error: Speed Rating Option Not Recognised", mgv);
                 Assert.Contains(": 13]", mgv);
-                string rs = DecodeError("RS220FR1400");
+                string rs = Harness.DecodeError("RS220FR1400");
                 Assert.Contains("Error: Brake/Feedback Option Not Recognised", rs);
                 Assert.Contains(": 9]", rs);
-                string rx = DecodeError("RX320LR1000");
+                string rx = Harness.DecodeError("RX320LR1000");
                 Assert.Contains("Error: Winding Configuration Code Not Recognised", rx);
                 Assert.Contains(": 4]", rx);
             });

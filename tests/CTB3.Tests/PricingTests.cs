@@ -11,16 +11,9 @@ namespace CTB3.Tests
         const string Part = "10G-11-0015";
         static readonly string Today = DateTime.Now.ToString("ddMMyy");
 
-        static string PriceFile(string currency, string parts, string datefrom = "010120", string dateto = "010199")
-        {
-            return "<pricelist><dates datefrom=\"" + datefrom + "\" dateto=\"" + dateto + "\" /><currency type=\"" + currency + "\" />" + parts + "</pricelist>";
-        }
-
-        static string Entry(string code, string eur, string gbp) => "<part code=\"" + code + "\" EUR=\"" + eur + "\" GBP=\"" + gbp + "\" />";
-
         // Grouped layout: one group for each of AC10's pricing tables (base, filter, accessories).
         static string Grouped(string basePrices, string accessories = "") =>
-            PriceFile("e", "<group>" + basePrices + "</group><group /><group>" + accessories + "</group>");
+            Harness.PriceFile(Harness.Group(basePrices), Harness.Group(), Harness.Group(accessories));
 
         /// <summary>Starts the program, opens AC10 from its menu and configures 10G-11-0015-BN.</summary>
         static void BuildAC10()
@@ -46,16 +39,16 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("AC10.lpf", PriceFile("se", Entry(Part, "100.50", "90.25")));
+                Harness.WriteFile("AC10.lpf", Harness.PriceFileOf("010120", "010199", "se", Harness.Part(Part, "100.50", "90.25")));
                 BuildAC10();
                 Assert.Equal("€ 100.50 / £ 90.25", Harness.ListPrice);
                 Assert.Contains("€ 100.50 / £ 90.25", CTB.Active_ClipText);
 
-                Harness.WriteFile("AC10.lpf", PriceFile("s", Entry(Part, "100.50", "90.25")));
+                Harness.WriteFile("AC10.lpf", Harness.PriceFileOf("010120", "010199", "s", Harness.Part(Part, "100.50", "90.25")));
                 BuildAC10();
                 Assert.Equal("£ 90.25", Harness.ListPrice);
 
-                Harness.WriteFile("AC10.lpf", PriceFile("e", Entry("10G-11-0020", "1", "1")));
+                Harness.WriteFile("AC10.lpf", Harness.PriceFile(Harness.Part("10G-11-0020", "1", "1")));
                 BuildAC10();
                 Assert.Equal("", Harness.ListPrice);
             });
@@ -66,15 +59,15 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("AC10.lpf", Grouped(Entry(Part, "250.00", "200.00")));
+                Harness.WriteFile("AC10.lpf", Grouped(Harness.Part(Part, "250.00", "200.00")));
                 BuildAC10();
                 Assert.Equal("€ 250.00", Harness.ListPrice);
 
-                Harness.WriteFile("AC10.lpf", Grouped(Entry(Part, "n/a", "n/a")));
+                Harness.WriteFile("AC10.lpf", Grouped(Harness.Part(Part, "n/a", "n/a")));
                 BuildAC10();
                 Assert.Equal("n/a", Harness.ListPrice);
 
-                Harness.WriteFile("AC10.lpf", Grouped(Entry(Part, "By Quotation", "By Quotation")));
+                Harness.WriteFile("AC10.lpf", Grouped(Harness.Part(Part, "By Quotation", "By Quotation")));
                 BuildAC10();
                 Assert.Equal("By Quotation", Harness.ListPrice);
             });
@@ -86,15 +79,15 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 string outOfDate = CTB.Common_Text["ListPriceOOD_Text_String"]["EN"];
-                Harness.WriteFile("AC10.lpf", PriceFile("e", Entry(Part, "100", "90"), "010120", Today));
+                Harness.WriteFile("AC10.lpf", Harness.PriceFileOf("010120", Today, "e", Harness.Part(Part, "100", "90")));
                 BuildAC10();
                 Assert.Equal(outOfDate, Harness.ListPrice);
 
-                Harness.WriteFile("AC10.lpf", PriceFile("e", Entry(Part, "100", "90"), Today, "010199"));
+                Harness.WriteFile("AC10.lpf", Harness.PriceFileOf(Today, "010199", "e", Harness.Part(Part, "100", "90")));
                 BuildAC10();
                 Assert.Equal("€ 100.00", Harness.ListPrice);
 
-                Harness.WriteFile("AC10.lpf", PriceFile("e", "<group>" + Entry(Part, "100", "90") + "</group>"));
+                Harness.WriteFile("AC10.lpf", Harness.PriceFile(Harness.Group(Harness.Part(Part, "100", "90"))));
                 BuildAC10();
                 Assert.Equal(outOfDate, Harness.ListPrice);
             });
@@ -106,7 +99,7 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.WriteFile("Local.cur", "<currencies><currency rate=\"1.5\" symbol=\"CHF\" dps=\"0\" /></currencies>");
-                Harness.WriteFile("AC10.lpf", PriceFile("e", Entry(Part, "101.00", "90.00")));
+                Harness.WriteFile("AC10.lpf", Harness.PriceFile(Harness.Part(Part, "101.00", "90.00")));
                 BuildAC10();
                 Assert.Equal("CHF 152", Harness.ListPrice);
                 Harness.DeleteFile("Local.cur");
@@ -137,7 +130,7 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("AC10.lpf", Grouped(Entry(Part, "250.00", "200.00"), Entry("1001-01-00", "42.00", "38.00")));
+                Harness.WriteFile("AC10.lpf", Grouped(Harness.Part(Part, "250.00", "200.00"), Harness.Part("1001-01-00", "42.00", "38.00")));
                 BuildAC10();
                 var list = Harness.Find<System.Windows.Forms.ListBox>("AC10_Accessories_ListBox");
                 Assert.True(list.Enabled);

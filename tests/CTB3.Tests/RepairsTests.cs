@@ -10,10 +10,10 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class RepairsTests
     {
-        const string PriceFile = "<pricelist><dates datefrom=\"010120\" dateto=\"010199\"/><currency type=\"e\"/>"
-            + "<list><part code=\"REPC3SV2\" EUR=\"250\" GBP=\"220\"/><part code=\"EMERGENCY_REP_AE\" EUR=\"99\" GBP=\"88\"/></list>"
-            + "<revision><part code=\"REPAC890C\" EUR=\"400\" GBP=\"350\"/></revision>"
-            + "<nff><part code=\"REPC3SV2\" EUR=\"75\" GBP=\"66\"/><part code=\"REPAC890C\" EUR=\"0\" GBP=\"0\"/></nff></pricelist>";
+        static readonly string PriceFile = Harness.PriceFile(
+            "<list>" + Harness.Part("REPC3SV2", "250", "220") + Harness.Part("EMERGENCY_REP_AE", "99", "88") + "</list>",
+            "<revision>" + Harness.Part("REPAC890C", "400", "350") + "</revision>",
+            "<nff>" + Harness.Part("REPC3SV2", "75", "66") + Harness.Part("REPAC890C", "0", "0") + "</nff>");
 
         static void Search(string text, bool pressEnter)
         {

@@ -8,43 +8,16 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class ServoTests
     {
-        /// <summary>Opens the product from its menu and commits the given steps (ID, key, ID, key, ...).</summary>
-        static void Build(string product, params string[] steps)
-        {
-            Harness.Start();
-            Harness.Open(product);
-            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
-            Assert.NotNull(Harness.Find<PictureBox>("ThumbnailImage").Image);
-            for (int i = 0; i < steps.Length; i += 2) Harness.Choose(steps[i], steps[i + 1]);
-        }
-
-        static string Line(string code, string text) => "\t[" + code + "] \t: " + text;
-
-        static List<string> DecodeOk(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
-            Assert.Equal(code, CTB.Active_OrderCode);
-            return lines;
-        }
-
-        static string DecodeError(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.False(CTB.decodeSuccess_Flag);
-            return string.Join("\n", lines);
-        }
-
         [Fact]
         public void PSD_drive_is_built_step_by_step_and_decoded()
         {
             Harness.Run(() =>
             {
-                Build("PSD", "PSD_Family", "PSD1S_D", "PSD_Current1", "S_300", "PSD_Technology", "B", "PSD_Interface", "1",
-                      "PSD_Option1", "0", "PSD_Option2", "0");
+                Harness.BuildWithThumbnail("PSD", "PSD_Family=PSD1S_D", "PSD_Current1=S_300", "PSD_Technology=B", "PSD_Interface=1", "PSD_Option1=0",
+                    "PSD_Option2=0");
                 Assert.Equal("PSD1SW1300B1100000", Harness.PartNumber);
-                Assert.Contains(Line("B", "Basic Technology") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("1", "Hiperface DSL Encoder Input"), DecodeOk("PSD1SW1300B1100000"));
+                Assert.Contains(Harness.Line("B", "Basic Technology") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("1", "Hiperface DSL Encoder Input"), Harness.DecodeOk("PSD1SW1300B1100000"));
             });
         }
 
@@ -53,12 +26,12 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("PSD", "PSD_Family", "PSD1S_D", "PSD_Current1", "S_300", "PSD_Technology", "C", "PSD_Interface", "1");
+                Harness.BuildWithThumbnail("PSD", "PSD_Family=PSD1S_D", "PSD_Current1=S_300", "PSD_Technology=C", "PSD_Interface=1");
                 Assert.DoesNotContain("1", CTB.Active_Elements["PSD_Option1"].validKeys);
-                string error = DecodeError("PSD1SW1300C11100000");
+                string error = Harness.DecodeError("PSD1SW1300C11100000");
                 Assert.Contains("Error: Options Code not Recognised, or Incompatible", error);
                 Assert.Contains(": 14]", error);
-                Assert.Contains(Line("P", "Passive Power Module"), DecodeOk("PSD1MWP01000000000"));
+                Assert.Contains(Harness.Line("P", "Passive Power Module"), Harness.DecodeOk("PSD1MWP01000000000"));
             });
         }
 
@@ -67,18 +40,17 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("C3.lpf", "<pricelist><dates datefrom=\"010120\" dateto=\"010199\" /><currency type=\"e\" />"
-                    + "<part code=\"C3S025V2\" EUR=\"1200.00\" GBP=\"1000.00\" /><part code=\"I10T10\" EUR=\"100.00\" GBP=\"90.00\" /></pricelist>");
+                Harness.WriteFile("C3.lpf", Harness.PriceFile(Harness.Part("C3S025V2", "1200.00", "1000.00"), Harness.Part("I10T10", "100.00", "90.00")));
                 try
                 {
-                    Build("C3", "C3_Family", "C3S", "C3_Current", "S025", "C3_Feedback", "F10", "C3_Interface", "I10", "C3_Technology", "T10");
+                    Harness.BuildWithThumbnail("C3", "C3_Family=C3S", "C3_Current=S025", "C3_Feedback=F10", "C3_Interface=I10", "C3_Technology=T10");
                     Assert.Equal("C3S025V2F10I10T10M00", Harness.PartNumber);
                     Assert.Equal("€ 1300.00", Harness.ListPrice);
                 }
                 finally { Harness.DeleteFile("C3.lpf"); }
-                Assert.Contains(Line("T10", "Torque, Velocity and Position Control") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("T10", "Torque, Velocity and Position Control") + "\n", CTB.Active_ClipText);
                 Assert.Contains("BRM08/01", CTB.Active_Accessories["C3_Accessories"].validKeys);
-                Assert.Contains(Line("I10", "Analog and Step/Direction Input"), DecodeOk("C3S025V2F10I10T10M00"));
+                Assert.Contains(Harness.Line("I10", "Analog and Step/Direction Input"), Harness.DecodeOk("C3S025V2F10I10T10M00"));
             });
         }
 
@@ -87,15 +59,15 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("C3", "C3_Family", "C3S", "C3_Current", "S025");
+                Harness.BuildWithThumbnail("C3", "C3_Family=C3S", "C3_Current=S025");
                 Assert.Equal(new List<string> { "?1", "V2" }, CTB.Active_Elements["C3_Voltage"].validKeys);
-                string error = DecodeError("C3S025V4F10I10T10M00");
+                string error = Harness.DecodeError("C3S025V4F10I10T10M00");
                 Assert.Contains("Error: Voltage Code not Recognised, or Incompatible", error);
                 Assert.Contains(": 7]", error);
 
-                Build("C3", "C3_Family", "PSU", "C3_Current", "P10");
+                Harness.BuildWithThumbnail("C3", "C3_Family=PSU", "C3_Current=P10");
                 Assert.Equal("PSUP10D6USBM00", Harness.PartNumber);
-                DecodeOk("PSUP10D6USBM00");
+                Harness.DecodeOk("PSUP10D6USBM00");
             });
         }
 
@@ -105,11 +77,11 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                Assert.Contains(Line("GBK24/", "Encoder Feedback Cable"), DecodeOk("GBK24/05"));
-                string error = DecodeError("GBK24/99");
+                Assert.Contains(Harness.Line("GBK24/", "Encoder Feedback Cable"), Harness.DecodeOk("GBK24/05"));
+                string error = Harness.DecodeError("GBK24/99");
                 Assert.Contains("Error: Cable Length Code not Recognised", error);
                 Assert.Contains(": 7]", error);
-                error = DecodeError("GBK29/05");
+                error = Harness.DecodeError("GBK29/05");
                 Assert.Contains("Error: Cable Specification Code not Recognised", error);
                 Assert.Contains(": 1]", error);
             });
@@ -120,12 +92,12 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("SLVDN", "SLVDN_Current", "5", "SLVDN_Protocol", "E5", "SLVDN_Feedback", "omit", "SLVDN_Option", "E5",
-                      "SLVDN_Safety", "R", "SLVDN_UL", "omit");
+                Harness.BuildWithThumbnail("SLVDN", "SLVDN_Current=5", "SLVDN_Protocol=E5", "SLVDN_Feedback=omit", "SLVDN_Option=E5",
+                    "SLVDN_Safety=R", "SLVDN_UL=omit");
                 Assert.Equal("SLVD5NE5E5R", Harness.PartNumber);
                 Assert.Contains("\t[ ] \t: Resolver Feedback Input (Standard)\n", CTB.Active_ClipText);
                 Assert.Contains("OP-ETCAT", CTB.Active_Accessories["SLVDN_Accessories"].validKeys);
-                Assert.Contains(Line("E5", "EtherCAT Expansion Box (OP-ETCAT)"), DecodeOk("SLVD5NE5E5R"));
+                Assert.Contains(Harness.Line("E5", "EtherCAT Expansion Box (OP-ETCAT)"), Harness.DecodeOk("SLVD5NE5E5R"));
             });
         }
 
@@ -134,10 +106,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("SLVDN", "SLVDN_Current", "5", "SLVDN_Protocol", "S", "SLVDN_Feedback", "H");
+                Harness.BuildWithThumbnail("SLVDN", "SLVDN_Current=5", "SLVDN_Protocol=S", "SLVDN_Feedback=H");
                 Assert.Equal("omit", CTB.Active_Elements["SLVDN_Option"].selectedKey);
                 Assert.DoesNotContain("E5", CTB.Active_Elements["SLVDN_Option"].validKeys);
-                string error = DecodeError("SLVD3NS");
+                string error = Harness.DecodeError("SLVD3NS");
                 Assert.Contains("Error: Current Rating Code not Recognised", error);
                 Assert.Contains(": 5]", error);
             });
@@ -148,11 +120,11 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("TPD", "TPD_Configuration", "M1", "TPD_Current1", "05", "TPD_Protocol", "D", "TPD_Feedback", "omit",
-                      "TPD_Option", "omit", "TPD_Mounting", "omit");
+                Harness.BuildWithThumbnail("TPD", "TPD_Configuration=M1", "TPD_Current1=05", "TPD_Protocol=D", "TPD_Feedback=omit",
+                    "TPD_Option=omit", "TPD_Mounting=omit");
                 Assert.Equal("TPDM05D", Harness.PartNumber);
-                Assert.Contains(Line("D", "CANopen Protocol DS402") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("M", "Multi-Axis Module, incorporating 1 Axis"), DecodeOk("TPDM05D"));
+                Assert.Contains(Harness.Line("D", "CANopen Protocol DS402") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("M", "Multi-Axis Module, incorporating 1 Axis"), Harness.DecodeOk("TPDM05D"));
             });
         }
 
@@ -161,9 +133,9 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("TPD", "TPD_Configuration", "M2", "TPD_Current1", "02");
+                Harness.BuildWithThumbnail("TPD", "TPD_Configuration=M2", "TPD_Current1=02");
                 Assert.Equal(new List<string> { "?1", "02" }, CTB.Active_Elements["TPD_Current2"].validKeys);
-                string error = DecodeError("TPDM0208P1");
+                string error = Harness.DecodeError("TPDM0208P1");
                 Assert.Contains("Error: Current Rating Code not Recognised, or Incompatible", error);
                 Assert.Contains(": 7]", error);
             });

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace CTB3.Tests
@@ -8,44 +7,15 @@ namespace CTB3.Tests
     [Collection("CTB")]
     public class ServoTwoTests
     {
-        /// <summary>Opens the product from its menu and commits the given steps (ID, key, ID, key, ...).</summary>
-        static void Build(string product, params string[] steps)
-        {
-            Harness.Start();
-            Harness.Open(product);
-            Assert.Equal((string)CTB.Read("thisToolTitle_EN"), Harness.Find<Label>("ProductScreen_ToolTitle").Text);
-            Assert.NotNull(Harness.Find<PictureBox>("ThumbnailImage").Image);
-            for (int i = 0; i < steps.Length; i += 2) Harness.Choose(steps[i], steps[i + 1]);
-        }
-
-        static string Line(string code, string text) => "\t[" + code + "] \t: " + text;
-
-        /// <summary>Decodes the code on the decoder screen; it must come back whole.</summary>
-        static System.Collections.Generic.List<string> DecodeOk(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.True(CTB.decodeSuccess_Flag, string.Join("\n", lines));
-            Assert.Equal(code, CTB.Active_OrderCode);
-            return lines;
-        }
-
-        /// <summary>Decodes a code with a wrong character; returns the error lines.</summary>
-        static string DecodeError(string code)
-        {
-            var lines = Harness.Decode(code);
-            Assert.False(CTB.decodeSuccess_Flag);
-            return string.Join("\n", lines);
-        }
-
         [Fact]
         public void SDC_drive_is_built_step_by_step_and_decoded()
         {
             Harness.Run(() =>
             {
-                Build("SDC", "SDC_Family", "SDC", "SDC_Current1", "10", "SDC_Current2", "10", "SDC_Comms_Option", "2");
+                Harness.BuildWithThumbnail("SDC", "SDC_Family=SDC", "SDC_Current1=10", "SDC_Current2=10", "SDC_Comms_Option=2");
                 Assert.Equal("SDC21010N2H00K000", Harness.PartNumber);
-                Assert.Contains(Line("N", "Hiperface DSL Encoder + Resolver") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("00", "Options: None"), DecodeOk("SDC21010N2H00K000"));
+                Assert.Contains(Harness.Line("N", "Hiperface DSL Encoder + Resolver") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("00", "Options: None"), Harness.DecodeOk("SDC21010N2H00K000"));
             });
         }
 
@@ -54,9 +24,9 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("SDC", "SDC_Family", "SDC", "SDC_Current1", "05");
+                Harness.BuildWithThumbnail("SDC", "SDC_Family=SDC", "SDC_Current1=05");
                 Assert.DoesNotContain("10", CTB.Active_Elements["SDC_Current2"].validKeys);
-                string error = DecodeError("SDC20510N1H00K000");
+                string error = Harness.DecodeError("SDC20510N1H00K000");
                 Assert.Contains("Error: Current Rating Code not Recognised, or Incompatible", error);
                 Assert.Contains(": 7]", error);
             });
@@ -67,14 +37,14 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.WriteFile("SDC.lpf", "<pricelist><dates datefrom=\"010120\" dateto=\"311299\"/><currency type=\"EUR\"/>"
-                    + "<part code=\"HYBCA0100PSI\" EUR=\"100.00\" GBP=\"90.00\"/><part code=\"HYBCA0100PSI/m\" EUR=\"10.00\" GBP=\"9.00\"/></pricelist>");
+                Harness.WriteFile("SDC.lpf", Harness.PriceFileOf("010120", "311299", "EUR",
+                    Harness.Part("HYBCA0100PSI", "100.00", "90.00"), Harness.Part("HYBCA0100PSI/m", "10.00", "9.00")));
                 try
                 {
-                    Build("SDC", "SDC_Family", "HYBCA", "SDC_Configuration", "0300", "SDC_Current1", "PSI", "SDC_Current2", "omit");
+                    Harness.BuildWithThumbnail("SDC", "SDC_Family=HYBCA", "SDC_Configuration=0300", "SDC_Current1=PSI", "SDC_Current2=omit");
                     Assert.Equal("HYBCA0300PSI", Harness.PartNumber);
                     Assert.Equal(120.00m, CTB.EUR_ListPrice);
-                    Assert.Contains(Line("PSI", "PSI to SDC Connection (PSI connector to SDC female connector)") + "\n", CTB.Active_ClipText);
+                    Assert.Contains(Harness.Line("PSI", "PSI to SDC Connection (PSI connector to SDC female connector)") + "\n", CTB.Active_ClipText);
                 }
                 finally { Harness.DeleteFile("SDC.lpf"); }
             });
@@ -85,11 +55,11 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("HID", "HID_Version", "X", "HID_Current", "8", "HID_Protocol", "D", "HID_Second_Encoder", "H",
-                    "HID_Slot1_Option", "C1", "HID_Safety", "R", "HID_Memory", "M", "HID_UL", "UL");
+                Harness.BuildWithThumbnail("HID", "HID_Version=X", "HID_Current=8", "HID_Protocol=D", "HID_Second_Encoder=H", "HID_Slot1_Option=C1",
+                    "HID_Safety=R", "HID_Memory=M", "HID_UL=UL");
                 Assert.Equal("HIDX8DHC1RMUL", Harness.PartNumber);
-                Assert.Contains(Line("X", "ATEX Certified Drive") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("UL", CTB.Active_Elements["HID_UL"].RefData["UL"]["EN"]), DecodeOk("HIDX8DHC1RMUL"));
+                Assert.Contains(Harness.Line("X", "ATEX Certified Drive") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("UL", CTB.Active_Elements["HID_UL"].RefData["UL"]["EN"]), Harness.DecodeOk("HIDX8DHC1RMUL"));
             });
         }
 
@@ -98,9 +68,9 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("HID", "HID_Version", "omit", "HID_Current", "5", "HID_Protocol", "D", "HID_Second_Encoder", "S", "HID_Slot1_Option", "C1");
+                Harness.BuildWithThumbnail("HID", "HID_Version=omit", "HID_Current=5", "HID_Protocol=D", "HID_Second_Encoder=S", "HID_Slot1_Option=C1");
                 Assert.Equal(new[] { "?1", "omit" }, CTB.Active_Elements["HID_Slot2_Option"].validKeys.ToArray());
-                Assert.Contains(": 9]", DecodeError("HID5DSC1E5"));
+                Assert.Contains(": 9]", Harness.DecodeError("HID5DSC1E5"));
             });
         }
 
@@ -110,10 +80,10 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                var lines = DecodeOk("GVM142050DRWAABPA1G");
-                Assert.Contains(Line("DRW", "Winding Code = ''DR'' / Liquid Cooling"), lines);
-                Assert.Contains(Line("PA", "EHP Mount / SAE A / 2 Holes"), lines);
-                string error = DecodeError("GVM142050DRWAABPQ1G");
+                var lines = Harness.DecodeOk("GVM142050DRWAABPA1G");
+                Assert.Contains(Harness.Line("DRW", "Winding Code = ''DR'' / Liquid Cooling"), lines);
+                Assert.Contains(Harness.Line("PA", "EHP Mount / SAE A / 2 Holes"), lines);
+                string error = Harness.DecodeError("GVM142050DRWAABPQ1G");
                 Assert.Contains("Error: Mounting Code Not Recognised or Incompatible", error);
                 Assert.Contains(": 16]", error);
             });
@@ -124,10 +94,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("MC", "MC_Frame", "D", "MC_Voltage_Rating", "-04");
+                Harness.BuildWithThumbnail("MC", "MC_Frame=D", "MC_Voltage_Rating=-04");
                 Assert.Equal("MCD-04-0350-01-02", Harness.PartNumber);
-                Assert.Contains(Line("-0350", "Peak Current Rating = 350 A") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("-02", "E Version without PMAC"), DecodeOk("MCD-04-0350-01-02"));
+                Assert.Contains(Harness.Line("-0350", "Peak Current Rating = 350 A") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("-02", "E Version without PMAC"), Harness.DecodeOk("MCD-04-0350-01-02"));
             });
         }
 
@@ -136,10 +106,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("MD", "MD_Family", "MD-4", "MD_Frame", "4", "MD_Voltage_Rating", "-08");
+                Harness.BuildWithThumbnail("MD", "MD_Family=MD-4", "MD_Frame=4", "MD_Voltage_Rating=-08");
                 Assert.Equal("MD-44-08-350-00", Harness.PartNumber);
-                Assert.Contains(Line("-350", "Peak Current Rating = 350 A") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("-08", CTB.Active_Elements["MD_Voltage_Rating"].RefData["-08"]["EN"]), DecodeOk("MD-44-08-350-00"));
+                Assert.Contains(Harness.Line("-350", "Peak Current Rating = 350 A") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("-08", CTB.Active_Elements["MD_Voltage_Rating"].RefData["-08"]["EN"]), Harness.DecodeOk("MD-44-08-350-00"));
             });
         }
 
@@ -148,11 +118,11 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Build("GVI", "GVI_Family", "GVI", "GVI_Frame", "-D", "GVI_Voltage_Rating", "048", "GVI_Current_Rating", "-0550");
+                Harness.BuildWithThumbnail("GVI", "GVI_Family=GVI", "GVI_Frame=-D", "GVI_Voltage_Rating=048", "GVI_Current_Rating=-0550");
                 Assert.Equal("GVI-D048-0550S1-S00-G0000", Harness.PartNumber);
-                Assert.Contains(Line("-S", "SinCos Feedback") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Line("048", "Nominal Supply Voltage = 48 VDC"), DecodeOk("GVI-D048-0550S1-S00-G0000"));
-                Assert.Contains(Line("GVI", "GVI - High Voltage Mobile Inverter"), DecodeOk("GVI-H650-0500S1-R00-G0000"));
+                Assert.Contains(Harness.Line("-S", "SinCos Feedback") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("048", "Nominal Supply Voltage = 48 VDC"), Harness.DecodeOk("GVI-D048-0550S1-S00-G0000"));
+                Assert.Contains(Harness.Line("GVI", "GVI - High Voltage Mobile Inverter"), Harness.DecodeOk("GVI-H650-0500S1-R00-G0000"));
             });
         }
 
@@ -162,13 +132,13 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                string mc = DecodeError("MCC-02-0190-01-02");
+                string mc = Harness.DecodeError("MCC-02-0190-01-02");
                 Assert.Contains("Error: Current Rating Code not Recognised, or Incompatible", mc);
                 Assert.Contains(": 7]", mc);
-                string md = DecodeError("MD-42-02-301-00");
+                string md = Harness.DecodeError("MD-42-02-301-00");
                 Assert.Contains("Error: Current Rating Code not Recognised, or Incompatible", md);
                 Assert.Contains(": 9]", md);
-                Assert.Contains(": 18]", DecodeError("GVI-C024-0350S1-S01-G0000"));
+                Assert.Contains(": 18]", Harness.DecodeError("GVI-C024-0350S1-S01-G0000"));
             });
         }
     }
