@@ -452,8 +452,6 @@ namespace CTB3
         public static void Init(dynamic element, string initKey = "?1", string UI_Status = "Unlocked") { element.Init(initKey, UI_Status); }
         public static void AddKey(dynamic element, string keyToAdd, string keyAction = "") { element.AddKey(keyToAdd, keyAction); }
         public static void AddAllKeys(dynamic element, string UI_Status = "Unlocked", int fromKey = 1, int toKey = 999) { element.AddAllKeys(UI_Status, fromKey, toKey); }
-        public static void RemoveKey(dynamic element, string keyToRemove) { element.RemoveKey(keyToRemove); }
-        public static void Set_Value(dynamic element, string keyToSelect) { element.Set_Value(keyToSelect); }
         public static void Update_UI_Status(dynamic element, string UI_Status) { element.Update_UI_Status(UI_Status); }
         public static void SkipTest(dynamic element) { element.SkipTest(); }
 

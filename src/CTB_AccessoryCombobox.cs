@@ -34,7 +34,6 @@ namespace CTB3
             this.UI_TopEdge = UI_TopEdge;
             this.initKey = initKey;
             ParentClass = ID.Substring(0, ID.IndexOf('_'));
-            controlType = "CTB_AccessoryCombobox";
             validKeys = new List<string>();
             thisAccComboBox = new ComboBox();
         }

@@ -30,7 +30,6 @@ namespace CTB3
             this.RefData = RefData;
             this.UI_TopEdge = UI_TopEdge;
             ParentClass = ID.Substring(0, ID.IndexOf('_'));
-            controlType = "CTB_Listbox";
             validKeys = new List<string>();
             thisListbox = new MyListBox();
         }

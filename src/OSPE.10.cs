@@ -1278,9 +1278,9 @@ namespace CTB3
 				// element's ErrorMessages gets them.
 				OSPE_Error_Messages = Error_Messages;				
 
-			// Registry of every option table by name. Each name here is also a key in Elements
-			// below, so a table and its input control share one name. Adding a table means adding
-			// it in both places with the same string.
+			// Registry of every option table by name. Each name here (the error table excepted) is
+			// also a key in Elements below, so a table and its input control share one name.
+			// Adding a table means adding it in both places with the same string.
 			Dictionary<string, Dictionary<string,Dictionary <string,string>>> dataSource = new Dictionary<string, Dictionary<string,Dictionary <string,string>>> ();
 			dataSource.Add("OSPE_Series",OSPE_Series_Data);
 			dataSource.Add("OSPE_Frame_Size",OSPE_Frame_Size_Data);
