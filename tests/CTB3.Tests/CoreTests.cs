@@ -76,5 +76,21 @@ namespace CTB3.Tests
                 Assert.Contains(form.Controls.Cast<Control>(), c => c.Text == CTB.thisVersion);
             });
         }
+
+        [Fact]
+        public void Copy_puts_the_part_summary_on_the_clipboard()
+        {
+            Harness.Run(() =>
+            {
+                Harness.Build("AC10", "AC10_IPrating=0G-", "AC10_Voltage_Rating=1");
+                Harness.ChooseAt("AC10_Current_Rating", 1);
+                Harness.Choose("AC10_Filter_Option", "N");
+                Clipboard.Clear();
+                Harness.Find<Button>("ProductScreen_CopyButton").PerformClick();
+                for (int i = 0; i < 30 && Clipboard.GetText() == ""; i++) { System.Threading.Thread.Sleep(100); Application.DoEvents(); }
+                Assert.StartsWith(CTB.Common_Text["Part_Number_Text_String"]["EN"] + ": 10G-11-0015-BN", Clipboard.GetText());
+                Assert.Equal(CTB.Active_ClipText, Clipboard.GetText());
+            });
+        }
     }
 }
