@@ -1,6 +1,7 @@
 // Stand-in for the outside MessageBoxManager, which no package registry serves: a small
 // replacement written from its callers. It relabels the Retry button of the message boxes
-// shown after Register(), by finding each open box when the message loop goes idle.
+// shown after Register(), by finding each open box when the message loop goes idle (Mono draws
+// its message boxes as forms with plain buttons).
 using System;
 using System.Windows.Forms;
 
@@ -22,7 +23,7 @@ namespace CTB3
         {
             foreach (Form form in Application.OpenForms)
                 foreach (Control control in form.Controls)
-                    if (control is Button button && button.DialogResult == DialogResult.Retry && button.Text != Retry)
+                    if (control is Button button && (button.DialogResult == DialogResult.Retry || button.Text.Replace("&", "") == "Retry") && button.Text != Retry)
                         button.Text = Retry;
         }
     }
