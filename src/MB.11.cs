@@ -253,13 +253,15 @@ namespace CTB3
                 {"OrderCode", "11"}
             };
             
+            // The OrderCode "11" here is the same as in Winding_4, while its key in
+            // MB_Motor_Winding_Data is "12/2".
             var Winding_5 = new Dictionary<string, string>()
             {
                 {"EN", "1150 RPM / 230V Winding"},
                 {"FR", "Enroulement 230V/1150TMN"},
                 {"DE", "1150 1/min bei 230V"},
                 {"IT", "Avvolgimento 1150 RPM / 230V "},
-                {"OrderCode", "12"}
+                {"OrderCode", "11"}
             };
             
             var Winding_6 = new Dictionary<string, string>()

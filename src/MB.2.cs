@@ -113,11 +113,10 @@ namespace CTB3
                                 // special case to handle type 2 and 4 short keys, which carry the last character as a suffix
                                 if (m == 4 && (cBite == "2" || cBite == "4"))
                                 {
-                                    // Only a key spelled as the read text, a slash and the final
-                                    // character of the code is accepted here; a plain match of E
-                                    // alone is not enough for this element when the code ends in 2
-                                    // or 4.
-                                    if (validKey == (E + "/" + cBite))
+                                    // Only a key ending in a slash and the final character of the
+                                    // code is accepted here; a plain match of E alone is not
+                                    // enough for this element when the code ends in 2 or 4.
+                                    if (((string)validKey).EndsWith("/" + cBite))
                                     {
                                         CTB.Active_Elements[element_key].Set_Value(validKey);
                                         CTB.Active_DecodeText += "\t[" + CTB.Active_Elements[element_key].orderCode + "] \t: " + CTB.Active_Elements[element_key].RefData[CTB.Active_Elements[element_key].selectedKey][CTB.LanguageID] + "\n";

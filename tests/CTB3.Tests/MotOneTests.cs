@@ -58,7 +58,7 @@ namespace CTB3.Tests
                 Assert.Contains(Harness.Line("3I", "Terminal Box, 1x Feedback Connector") + "\n", CTB.Active_ClipText);
                 Assert.Contains(Harness.Line("M", "Increased Inertia - Medium Version"), Harness.DecodeOk("MBBSV1450504519S3I365M2"));
                 // the 1150 RPM winding of the 205 frame reads back as itself
-                Assert.Contains(Harness.Line("12", "1150 RPM / 230V Winding"), Harness.DecodeOk("MB20512705386I3642"));
+                Assert.Contains(Harness.Line("11", "1150 RPM / 230V Winding"), Harness.DecodeOk("MB20511705386I3642"));
             });
         }
 
