@@ -525,6 +525,7 @@ namespace CTB3
                             break;
 
                         case "MD-4":
+                        case "MD-5":
                             MD.Decode();
                             break;
 

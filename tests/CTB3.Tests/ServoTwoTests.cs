@@ -110,6 +110,8 @@ namespace CTB3.Tests
                 Assert.Equal("MD-44-08-350-00", Harness.PartNumber);
                 Assert.Contains(Harness.Line("-350", "Peak Current Rating = 350 A") + "\n", CTB.Active_ClipText);
                 Assert.Contains(Harness.Line("-08", CTB.Active_Elements["MD_Voltage_Rating"].RefData["-08"]["EN"]), Harness.DecodeOk("MD-44-08-350-00"));
+                // the GEN5 family reaches its decoder too
+                Assert.Contains(Harness.Line("MD-5", "MD-Series Mobile Inverter, GEN5"), Harness.DecodeOk("MD-5A-80-024-00"));
             });
         }
 
