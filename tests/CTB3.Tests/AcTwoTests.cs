@@ -99,13 +99,24 @@ namespace CTB3.Tests
         }
 
         [Fact]
-        public void DC50n_and_DC51n_codes_are_decoded()
+        public void DC50n_is_built_from_its_menu_item_and_decoded()
         {
             Harness.Run(() =>
             {
-                Harness.Start();
-                Assert.Contains(Harness.Line("20-", "IP20-Rated Cover Option"), Harness.DecodeOk("507-00-20-00"));
-                Assert.Contains(Harness.Line("16-", "16A Armature Current Rating"), Harness.DecodeOk("514C-16-00-00-00"));
+                Harness.Build("DC50n", "DC50n_Rating=506-");
+                Assert.Equal("506-00-20-00", Harness.PartNumber);
+                Assert.Contains(Harness.Line("20-", "IP20-Rated Cover Option"), Harness.DecodeOk("506-00-20-00"));
+            });
+        }
+
+        [Fact]
+        public void DC51n_is_built_from_its_menu_item_and_decoded()
+        {
+            Harness.Run(() =>
+            {
+                Harness.Build("DC51n", "DC51n_Family=514C-", "DC51n_Rating=08-");
+                Assert.Equal("514C-08-00-00-00", Harness.PartNumber);
+                Assert.Contains(Harness.Line("08-", "8A Armature Current Rating"), Harness.DecodeOk("514C-08-00-00-00"));
             });
         }
 

@@ -19,7 +19,7 @@ namespace CTB3.Tests
                 Assert.Equal("Code Toolbox v3.08", form.Text);
                 Assert.Equal(new[] { "Controls", "Drives", "Motors", "Mechanics", "Systems", "Decoder", "Repairs", "Help" }, TopMenus(form));
                 var drives = form.Menu.MenuItems[1].MenuItems.Cast<MenuItem>().Select(m => m.Text).ToList();
-                Assert.Equal(17, drives.Count);
+                Assert.Equal(19, drives.Count);
                 Assert.Contains(CTB.Menu_Text["AC10"]["EN"], drives);
                 Assert.Contains(form.Controls.Cast<Control>(), c => c.Text == CTB.thisVersion);
             });
