@@ -60,6 +60,7 @@ namespace CTB3
             MaxKeyLength = CellPadding.Length;
             MinKeyLength = CellPadding.Length;
             orderCode = passedOrderCode;
+            orderCodeDelimter = "";
             thisClipText = "";
 
             // Controls are only positioned and added when a UI exists. Without one, only the data
@@ -190,8 +191,7 @@ namespace CTB3
             }
             else
             {
-                // Each extra call adds another delimiter, so a code like "00042/" becomes
-                // "00042//".
+                // Appends this use's delimiter, which Init starts empty.
                 orderCode += orderCodeDelimter;
                 thisClipText = "[" + orderCode + "] : " + RefData[initKey][CTB.LanguageID];
                 thisNumericUpDownText.Text = thisClipText;

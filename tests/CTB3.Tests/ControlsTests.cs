@@ -89,10 +89,14 @@ namespace CTB3.Tests
         }
 
         [Fact]
-        public void GLGR_line_gantry_takes_typed_strokes_and_is_decoded()
+        public void GLGR_line_gantry_built_after_a_three_axis_one_takes_typed_strokes_and_is_decoded()
         {
             Harness.Run(() =>
             {
+                Harness.Build("GLGR", "GLGR_Type=GR", "GLGR_Construction=GR06i", "GLGR_Steel_Strip_Option=N", "GLGR_StrokeX_Text#8372",
+                    "GLGR_StrokeY_Text#426", "GLGR_StrokeZ_Text#460", "GLGR_CableMgt_Option=E", "GLGR_DrivePack_Option=N");
+                Assert.Equal("GR06N8372/0426/0460ENNNN", Harness.PartNumber);
+                // the Y stroke's "/" of the GR code is not carried into the GL code's blank Y stroke
                 Harness.BuildWithThumbnail("GLGR", "GLGR_Type=GL", "GLGR_Construction=GL02i", "GLGR_Steel_Strip_Option=N");
                 Harness.Type("GLGR_StrokeX_Text", 1000);
                 Harness.Type("GLGR_StrokeZ_Text", 500);
