@@ -313,7 +313,7 @@ namespace CTB3
 				}
 				Repair_NFF_Price_Text.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 				Repair_NFF_Price_Text.Location = new Point(530, yPosition);
-				Repair_NFF_Price_Text.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+				Repair_NFF_Price_Text.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 				Repair_NFF_Price_Text.Width = 250;
 				Repair_NFF_Price_Text.AutoSize = false;
 				Repair_NFF_Price_Text.Dock = DockStyle.None;
@@ -368,7 +368,7 @@ namespace CTB3
 				}
 				Repair_Service_Text.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 				Repair_Service_Text.Location = new Point(530, yPosition);
-				Repair_Service_Text.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+				Repair_Service_Text.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 				Repair_Service_Text.Width = 260;
 				Repair_Service_Text.AutoSize = false;
 				Repair_Service_Text.Dock = DockStyle.None;
@@ -405,7 +405,7 @@ namespace CTB3
 				}
 				Repair_Service_Price_Text.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 				Repair_Service_Price_Text.Location = new Point(530, yPosition);
-				Repair_Service_Price_Text.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+				Repair_Service_Price_Text.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 				Repair_Service_Price_Text.Width = 250;
 				Repair_Service_Price_Text.AutoSize = false;
 				Repair_Service_Price_Text.Dock = DockStyle.None;
@@ -473,7 +473,7 @@ namespace CTB3
 				}
 				Repair_Location.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 				Repair_Location.Location = new Point(10, 520);
-				Repair_Location.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+				Repair_Location.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 				Repair_Location.Width = 250;
 				Repair_Location.AutoSize = false;
 				Repair_Location.Dock = DockStyle.None;
@@ -507,7 +507,7 @@ namespace CTB3
 
 				Repair_DeliveryDateBySerialTitle.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 				Repair_DeliveryDateBySerialTitle.Location = new Point(530, 366);
-				Repair_DeliveryDateBySerialTitle.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+				Repair_DeliveryDateBySerialTitle.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 				Repair_DeliveryDateBySerialTitle.Width = 115;
 				Repair_DeliveryDateBySerialTitle.AutoSize = false;
 				Repair_DeliveryDateBySerialTitle.Dock = DockStyle.None;
@@ -522,7 +522,7 @@ namespace CTB3
 
 				Repair_WarrantyBySerialTitle.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 				Repair_WarrantyBySerialTitle.Location = new Point(645, 366);
-				Repair_WarrantyBySerialTitle.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+				Repair_WarrantyBySerialTitle.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 				Repair_WarrantyBySerialTitle.Width = 150;
 				Repair_WarrantyBySerialTitle.AutoSize = false;
 				Repair_WarrantyBySerialTitle.Dock = DockStyle.None;
@@ -1270,7 +1270,7 @@ namespace CTB3
 				}
 				Part_Number_Text.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 				Part_Number_Text.Location = new Point(530, yPosition);
-				Part_Number_Text.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+				Part_Number_Text.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 				Part_Number_Text.Width = 260;
 				Part_Number_Text.AutoSize = false;
 				Part_Number_Text.Dock = DockStyle.None;
@@ -1316,7 +1316,7 @@ namespace CTB3
 					}
 					List_Price_Text.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 					List_Price_Text.Location = new Point(530, yPosition);
-					List_Price_Text.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+					List_Price_Text.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 					List_Price_Text.Width = 250;
 					List_Price_Text.AutoSize = false;
 					List_Price_Text.Dock = DockStyle.None;
@@ -1427,7 +1427,7 @@ namespace CTB3
 					}
 					EIC_Code_Text.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 					EIC_Code_Text.Location = new Point(530, 500);
-					EIC_Code_Text.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+					EIC_Code_Text.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 					EIC_Code_Text.Width = 40;
 					EIC_Code_Text.AutoSize = false;
 					EIC_Code_Text.Dock = DockStyle.None;
@@ -1463,7 +1463,7 @@ namespace CTB3
 					}
 					IPG_Code_Text.Font = new Font("Tahoma", CTB.UI_FontSize - 1, FontStyle.Bold);
 					IPG_Code_Text.Location = new Point(530, 520);
-					IPG_Code_Text.ForeColor = System.Drawing.Color.FromArgb(0, 100, 100, 100);
+					IPG_Code_Text.ForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
 					IPG_Code_Text.Width = 40;
 					IPG_Code_Text.AutoSize = false;
 					IPG_Code_Text.Dock = DockStyle.None;
