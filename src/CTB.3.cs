@@ -15,7 +15,7 @@ namespace CTB3
 			try
 			{
 				// Prices are reset first so a failure in Calc_Price leaves zeros rather than the
-				// previous product's prices; the empty catch swallows any error.
+				// previous product's prices; the catch reports any error to the user.
 				Run( typeof( CTB ) , Product_Ref.Substring( 5 ) , "Calc_Price" );
 
 				EUR_ListPrice = Math.Round( EUR_ListPrice , 2 , MidpointRounding.ToEven );
@@ -30,8 +30,9 @@ namespace CTB3
 
 				Display_List_Price( Form_Ref );
 			}
-			catch
+			catch( Exception ex )
 			{
+				MessageBox.Show( ex.Message , "Create_Price" , MessageBoxButtons.OK , MessageBoxIcon.Error );
 			}
 
 		}
