@@ -148,8 +148,8 @@ namespace CTB3
                 {
                     selectedKey = validKeys[thisComboBox.SelectedIndex];
                     orderCode = RefData[selectedKey]["OrderCode"];
-                    // "~" marks an entry that adds nothing to the order code.
-                    if (orderCode == "~") orderCode = "";
+                    // Codes starting with "?" or "~" and the "omit" key add nothing to the order code.
+                    if (selectedKey == "omit" || (orderCode != "" && (orderCode.Substring(0, 1) == "?" || orderCode.Substring(0, 1) == "~"))) orderCode = "";
                 }
 
                 CTB.Run(ParentClass, ChangeHandler);
@@ -520,6 +520,7 @@ namespace CTB3
                 {
                     selectedKey = validKeys[thisComboBox.SelectedIndex];
                     orderCode = RefData[selectedKey]["OrderCode"];
+                    if (selectedKey == "omit" || (orderCode != "" && (orderCode.Substring(0, 1) == "?" || orderCode.Substring(0, 1) == "~"))) orderCode = "";
                 }
 
                 CTB.Run(ParentClass, ChangeHandler);
