@@ -326,12 +326,12 @@ namespace CTB3
         }
 
         /// <summary>
-        /// short.Parse throws on non-numeric input or values above 32767, although the spinner
-        /// allows up to 99999. The orderCode uses the raw text, so no padding is applied.
+        /// int.Parse throws on non-numeric input. The orderCode uses the raw text, so no padding
+        /// is applied.
         /// </summary>
         public void Set_Value(string valueToSet, string codeDelimiter = "")
         {
-            selectedValue = short.Parse(valueToSet);
+            selectedValue = int.Parse(valueToSet);
             orderCode = valueToSet + codeDelimiter;
             thisClipText = "[" + orderCode + "] : " + RefData["Summary"][CTB.LanguageID] + " = " + selectedValue;
 
