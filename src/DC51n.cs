@@ -240,7 +240,8 @@ namespace CTB3
         }        
         public static void DC51n_Livery_CH()
         {
-            Elements["DC51n_Design"].AddKey("00-", "Select");
+            Elements["DC51n_Design"].Init();
+            Elements["DC51n_Design"].AddAllKeys();
         }
         public static void DC51n_Design_CH()
         {

@@ -114,9 +114,9 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.Build("DC51n", "DC51n_Family=514C-", "DC51n_Rating=08-");
-                Assert.Equal("514C-08-00-00-00", Harness.PartNumber);
-                Assert.Contains(Harness.Line("08-", "8A Armature Current Rating"), Harness.DecodeOk("514C-08-00-00-00"));
+                Harness.Build("DC51n", "DC51n_Family=514C-", "DC51n_Rating=08-", "DC51n_Design=20-");
+                Assert.Equal("514C-08-00-20-00", Harness.PartNumber);
+                Assert.Contains(Harness.Line("20-", "IP20-Rated Cover Option"), Harness.DecodeOk("514C-08-00-20-00"));
             });
         }
 
