@@ -72,7 +72,8 @@ namespace CTB3
                         subLeteral_Track = Active_DecodeCode_SubString.Length;
 
 
-                        if ((short.Parse(Active_DecodeCode_SubString) >= CTB.Active_Elements[key].MinValue) && (short.Parse(Active_DecodeCode_SubString) <= CTB.Active_Elements[key].MaxValue))
+                        short parsedValue;
+                        if (short.TryParse(Active_DecodeCode_SubString, out parsedValue) && (parsedValue >= CTB.Active_Elements[key].MinValue) && (parsedValue <= CTB.Active_Elements[key].MaxValue))
                         {
                             CTB.Active_Elements[key].Set_Value(Active_DecodeCode_SubString);
                             CTB.Active_DecodeText += "\t[" + Active_DecodeCode_SubString + "] \t" + ": " + CTB.Active_Elements[key].RefData["Summary"][CTB.LanguageID] + " = " + (short.Parse(Active_DecodeCode_SubString)) + "\n";

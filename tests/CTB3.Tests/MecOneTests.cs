@@ -54,9 +54,12 @@ namespace CTB3.Tests
                 Harness.Start();
                 Assert.Contains(Harness.Line("20", "Prepared for NEMA 23 Stepper Motor"), Harness.DecodeOk("ETS32M05LA20FM100A"));
                 Assert.Contains(Harness.Line("20", "Prepared for NEMA 23 (9.525mm shaft)"), Harness.DecodeOk("ETB32M05LA20FM100A"));
-                string error = Harness.DecodeError("ETB32M05LA20FM20A");
-                Assert.Contains("Error: Stroke Length Out Of Range", error);
-                Assert.Contains(": 15]", error);
+                foreach (string code in new[] { "ETB32M05LA20FM20A", "ETB32M05LA20FMXX0A" })
+                {
+                    string error = Harness.DecodeError(code);
+                    Assert.Contains("Error: Stroke Length Out Of Range", error);
+                    Assert.Contains(": 15]", error);
+                }
             });
         }
 
