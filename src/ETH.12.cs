@@ -45,6 +45,8 @@ namespace CTB3
                 // short.Parse throws on any key that is not a number in short range.
                 int number = short.Parse(Elements["ETH_Stroke_Option"].selectedKey);
                 string text = Elements["ETH_Stroke_Option"].selectedKey;
+                Elements["ETH_Stroke"].Set_Text(text);
+                Elements["ETH_Stroke"].Set_MinMaxDef(number, number, number);
                 ETH_Stroke_CH();
             }
         }

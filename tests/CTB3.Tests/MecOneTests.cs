@@ -77,6 +77,7 @@ namespace CTB3.Tests
                         "ETH_Lubrication_Option=1", "ETH_Flange_Type=K1C", "ETH_Cylinder_Mounting=B", "ETH_Rod_End=M", "ETH_Stroke_Option=0250",
                         "ETH_IP_Material=B");
                     Assert.Equal("ETH050M10C1K1CBMN0250B", Harness.PartNumber);
+                    Assert.Equal(250, Harness.Find<NumericUpDown>("ETH_Stroke_NumericUpDown").Value);
                     Assert.Equal(1277.00m, CTB.EUR_ListPrice);
                     Assert.Contains(Harness.Line("K1C", "Prepared for SMx82 (flange 8/Ø14mm)") + "\n", CTB.Active_ClipText);
 
