@@ -84,7 +84,8 @@ namespace CTB3
                                 // Element 10 is a numeric field read as four characters; a value
                                 // outside MinValue..MaxValue leaves it unmatched.
                                 tempFromLength = 4;
-                                if (short.Parse(temp) >= CTB.Active_Elements[k].MinValue && short.Parse(temp) <= CTB.Active_Elements[k].MaxValue)
+                                short numValue;
+                                if (short.TryParse(temp, out numValue) && numValue >= CTB.Active_Elements[k].MinValue && numValue <= CTB.Active_Elements[k].MaxValue)
                                 {
                                     CTB.Active_Elements[k].Set_Value(temp);
                                     CTB.Active_DecodeText = CTB.Active_DecodeText + "\t[" + temp + "] \t: " + CTB.Active_Elements[k].RefData["Summary"][CTB.LanguageID] + " = " + short.Parse(temp) + "\n";

@@ -110,6 +110,9 @@ namespace CTB3.Tests
                 string error = Harness.DecodeError("ETH050M10C1K1CBMN0250Z");
                 Assert.Contains("Error: IP/Material Option Incompatible", error);
                 Assert.Contains(": 22]", error);
+                error = Harness.DecodeError("ETH050M10C1K1CBMN02X0B");
+                Assert.Contains("Error: Stroke Length Out Of Range", error);
+                Assert.Contains(": 18]", error);
             });
         }
 
