@@ -272,7 +272,7 @@ namespace CTB3
             { "MU115-006_Desc", new Dictionary<string, string> {
 
                     { "EN", "115mm Frame Universal Mounting Kit - Pilot Ø95mm, Spigot 130mm, Shaft Ø19x40mm (suitable for SMH115-8/19)" },
-                    { "FR", "Kit de montage universel taille 115 - Ø pilot. 95mm, Øfix.115mm, Arbre Ø19x40mm (adapté pour SMH115-8/19)" },
+                    { "FR", "Kit de montage universel taille 115 - Ø pilot. 95mm, Øfix.130mm, Arbre Ø19x40mm (adapté pour SMH115-8/19)" },
                     { "DE", "115mm Baugröße Universal-Montagekit - Zentrierbund Ø95mm, Lochkreis 130mm, Welle Ø19x40mm (passend für SMH115-8/19)" },
                     { "IT", "115mm Taglia Kit Montaggio Universale - Centraggio Ø95mm, Interasse Fori 130mm, Albero Ø19x40mm (per motori SMH115-8/19)" },
 
@@ -1046,7 +1046,7 @@ namespace CTB3
             { "MU115-006", new Dictionary<string, string> {
 
                     { "EN", "Pilot Ø95mm, PCD 130mm, Shaft Ø19x40mm (SMH115-flg.8)" },
-                    { "FR", "Ø pilot.95mm, Øfix.115mm, Arbre Ø19x40mm (SMH115-br.8)" },
+                    { "FR", "Ø pilot.95mm, Øfix.130mm, Arbre Ø19x40mm (SMH115-br.8)" },
                     { "DE", "Zentrierbund Ø95mm, Lochkreis 130mm, Welle Ø19x40mm (SMH115-Fla.8)" },
                     { "IT", "Centraggio Ø95mm, Interasse fori  130mm, Albero Ø19x40mm (SMH115-flg.8)" },
 
