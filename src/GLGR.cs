@@ -69,8 +69,10 @@ namespace CTB3
                             if (orCounter == 5)
                                 additionalToken = "";
                             // Match Code
-                            if (short.Parse(decodeToken) >= CTB.Active_Elements[or].MinValue
-                                   && short.Parse(decodeToken) <= CTB.Active_Elements[or].MaxValue
+                            short numericValue;
+                            if (short.TryParse(decodeToken, out numericValue)
+                                   && numericValue >= CTB.Active_Elements[or].MinValue
+                                   && numericValue <= CTB.Active_Elements[or].MaxValue
                                    && (additionalToken == "" || additionalToken == "/"))
                             {
                                 CTB.Active_Elements[or].Set_Value(decodeToken, additionalToken);

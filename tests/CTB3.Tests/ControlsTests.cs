@@ -114,9 +114,13 @@ namespace CTB3.Tests
             Harness.Run(() =>
             {
                 Harness.Start();
-                string error = Harness.DecodeError("GL02N6000/0000/0500NNNNN");
-                Assert.Contains("Error: X-Axis Stroke Invalid, or Code Not Recognised", error);
-                Assert.Contains(": 6]", error);
+                string error;
+                foreach (string code in new[] { "GL02N1X00/0000/0500NNNNN", "GL02N6000/0000/0500NNNNN" })
+                {
+                    error = Harness.DecodeError(code);
+                    Assert.Contains("Error: X-Axis Stroke Invalid, or Code Not Recognised", error);
+                    Assert.Contains(": 6]", error);
+                }
                 Harness.DecodeOk("GR02N1000/0500/0500NNNNN");
                 Harness.DecodeOk("GL02N1000/0000/0500NNNNN");
                 error = Harness.DecodeError("GL02N1000/0100/0500NNNNN");
