@@ -87,7 +87,7 @@ namespace CTB3
                     // option 12 gives "GVME12".
                     if (Option_Count < 10) { DecodeErrorPrefix = "GVME0" + Option_Count.ToString(); } else { DecodeErrorPrefix = "GVME" + Option_Count.ToString(); }
 
-                    if (CTB.Active_DecodeCode.Substring(3, 3) == "310")
+                    if (CTB.Active_DecodeCode.Length >= 6 && CTB.Active_DecodeCode.Substring(3, 3) == "310")
                     {
                         if (Option_Count == 6) { DecodeErrorPrefix = "GVME08"; }
                         if (Option_Count == 7) { DecodeErrorPrefix = "GVME08"; }

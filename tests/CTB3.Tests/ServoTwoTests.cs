@@ -86,6 +86,10 @@ namespace CTB3.Tests
                 string error = Harness.DecodeError("GVM142050DRWAABPQ1G");
                 Assert.Contains("Error: Mounting Code Not Recognised or Incompatible", error);
                 Assert.Contains(": 16]", error);
+                // a code cut short after the family
+                error = Harness.DecodeError("GVM1X");
+                Assert.Contains("Error: Frame Size Code Not Recognised", error);
+                Assert.Contains(": 4]", error);
             });
         }
 
