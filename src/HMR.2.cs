@@ -49,9 +49,10 @@ namespace CTB3 {
                         KeyTest = CTB.Active_DecodeCode.Substring(LoopStartLoc, ReadLength);
 
                         // The seventh element is read as a number and accepted by range, not by
-                        // lookup; the text must parse as a short or short.Parse throws.
+                        // lookup; text that does not parse as a short is left unmatched.
                         if (KeyListIndex == 6) {
-                            if (short.Parse(KeyTest) >= CTB.Active_Elements[key].MinValue && short.Parse(KeyTest) <= CTB.Active_Elements[key].MaxValue) {
+                            short KeyValue;
+                            if (short.TryParse(KeyTest, out KeyValue) && KeyValue >= CTB.Active_Elements[key].MinValue && KeyValue <= CTB.Active_Elements[key].MaxValue) {
                                 CTB.Active_Elements[key].Set_Value(KeyTest);
                                 CTB.Active_DecodeText += "\t[" + KeyTest + "] \t: " + CTB.Active_Elements[key].RefData["Summary"][CTB.LanguageID] + " = " + short.Parse(KeyTest) + "\n";
                                 CTB.Run(CTB.Product_Ref.Substring(5), key + "_CH");

@@ -118,6 +118,8 @@ namespace CTB3.Tests
         [InlineData("HMRS08X050-0500-000000000", "Error: Design Code not Recognised", 7)]
         // design B takes only the limit sensors 0, 2, B and L
         [InlineData("HMRS08B050-0500-0400000000", "Error: Limit Switch Type Not Recognised or Incompatible", 18)]
+        // a letter in a numeric stroke
+        [InlineData("HMRS08B050-0X00-000000000", "Error: Actuator Stroke not valid, or Code Not Recognised", 12)]
         [InlineData("LBB080SP00500SLN00000NXN", "Error: Material Option not valid, or Code Not Recognised", 23)]
         [InlineData("LCB040SG00250SLX", "Error: Design Code not Recognised", 16)]
         [InlineData("LEB100SP00500SLN00000NXN", "Error: Material Option not valid, or Code Not Recognised", 23)]
