@@ -18,7 +18,7 @@ namespace CTB3
             // A nonzero five-digit field at positions 16 to 20 switches element 7 to "Dual" and
             // makes element 8 a numeric range check instead of a derived element.
             if (CTB.Active_DecodeCode.Length > 20)
-            {   if (short.Parse(CTB.Active_DecodeCode.Substring(16, 5)) > 0) StopSubStringChecks = true; if (CTB.Active_DecodeCode.Substring(16, 5) == "00000") StopSubStringChecks = false;}
+            {   int dv; if (int.TryParse(CTB.Active_DecodeCode.Substring(16, 5), out dv) && dv > 0) StopSubStringChecks = true; if (CTB.Active_DecodeCode.Substring(16, 5) == "00000") StopSubStringChecks = false;}
             foreach (string code in CTB.Active_Elements.Keys)
             {
                 int MaxKL = CTB.Active_Elements[code].MaxKeyLength; int MinKL = CTB.Active_Elements[code].MinKeyLength; k++; h = true;
@@ -44,7 +44,7 @@ namespace CTB3
                         if (k == 7) { if (StopSubStringChecks) { ts = "Dual"; n2 = 0; } else {ts = "00000"; CTB.Active_Elements[code].AddKey("Single_Summary"); n2 = 5;}}
                         // Range elements always consume five characters, e.g. "00250" is accepted
                         // when 250 lies between MinValue and MaxValue.
-                        if (k == 4 || (k == 8 && (StopSubStringChecks == true))) { n2 = 5; if (CTB.Active_Elements[code].MinValue <= short.Parse(ts) && short.Parse(ts) <= CTB.Active_Elements[code].MaxValue) { CTB.Active_Elements[code].Set_Value(ts); CTB.Active_DecodeText += "\t[" + ts + "] \t: " + CTB.Active_Elements[code].RefData["Summary"][CTB.LanguageID] + " = " + short.Parse(ts) + "\n"; CTB.Run(CTB.Product_Ref.Substring(5), code + "_CH"); h = false; break; }
+                        if (k == 4 || (k == 8 && (StopSubStringChecks == true))) { n2 = 5; int tv; if (int.TryParse(ts, out tv) && CTB.Active_Elements[code].MinValue <= tv && tv <= CTB.Active_Elements[code].MaxValue) { CTB.Active_Elements[code].Set_Value(ts); CTB.Active_DecodeText += "\t[" + ts + "] \t: " + CTB.Active_Elements[code].RefData["Summary"][CTB.LanguageID] + " = " + tv + "\n"; CTB.Run(CTB.Product_Ref.Substring(5), code + "_CH"); h = false; break; }
                         } 
                         else { 
                             foreach (var key in CTB.Active_Elements[code].validKeys)
