@@ -64,6 +64,13 @@ namespace CTB3
                 {"DE","Baugröße 40"},
                 {"IT","Corpo taglia 40"},
                 {"OrderCode","040"}}
+            },
+            {"060", new Dictionary<string,string>() {
+                {"EN","Frame Size 60"},
+                {"FR","Taille 60"},
+                {"DE","Baugröße 60"},
+                {"IT","Corpo taglia 60"},
+                {"OrderCode","060"}}
             }
         };
         /// <summary>

@@ -102,6 +102,7 @@ namespace CTB3.Tests
         [InlineData(HMR_Code, "\t[0500] : Ordered Stroke Length in mm = 500")]
         [InlineData(LB_Code, "\t[080] \t: Cross-Section Profile - 80x80mm")]
         [InlineData(LCB_Code, "\t[00250] \t: Stroke Length - 250mm")]
+        [InlineData("LCB060SG00250SLN", "\t[060] \t: Frame Size 60")]
         [InlineData(LE_Code, "\t[100] \t: Cross-Section Profile - 100x100mm")]
         // an idler unit: single axis only
         [InlineData("LEN150FP00500NNN00000NVN", "\t[NN] \t: Idler Unit, No Drive Station")]
