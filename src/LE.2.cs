@@ -65,13 +65,15 @@ namespace CTB3
                             }
                         }
                         // Segments 4 and 8 are numeric: the five characters are parsed and
-                        // range-checked instead of matched against a key table. short.Parse throws
-                        // on non-digit text.
+                        // range-checked instead of matched against a key table. Text that does not
+                        // parse as a short fails the check.
                         if ((eIndex2 == 4) || ((eIndex2 == 8) && (chMessageCode != "")))
                         {
                             i = 5;
-                            if ((short.Parse(chMessageCode) >= CTB.Active_Elements[OrderSegment_Key].MinValue) &&
-                                (short.Parse(chMessageCode) <= CTB.Active_Elements[OrderSegment_Key].MaxValue))
+                            short numericValue;
+                            if (short.TryParse(chMessageCode, out numericValue) &&
+                                (numericValue >= CTB.Active_Elements[OrderSegment_Key].MinValue) &&
+                                (numericValue <= CTB.Active_Elements[OrderSegment_Key].MaxValue))
                             {
                                 CTB.Active_Elements[OrderSegment_Key].Set_Value(chMessageCode);
                                 CTB.Active_DecodeText += "\t[" + chMessageCode + "] \t: "

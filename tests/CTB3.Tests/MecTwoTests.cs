@@ -125,6 +125,7 @@ namespace CTB3.Tests
         [InlineData("LBB080SP0X500SLN00000NNN", "Error: Actuator Stroke not valid, or Code Not Recognised", 9)]
         [InlineData("LCB040SG00250SLX", "Error: Design Code not Recognised", 16)]
         [InlineData("LEB100SP00500SLN00000NXN", "Error: Material Option not valid, or Code Not Recognised", 23)]
+        [InlineData("LEB100SP0X500SLN00000NNN", "Error: Actuator Stroke not valid, or Code Not Recognised", 9)]
         public void Decoder_NamesTheWrongOptionAndItsPosition(string code, string message, int position)
         {
             Harness.Run(() =>
