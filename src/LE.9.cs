@@ -318,8 +318,8 @@ namespace CTB3
                 {
                     {"EN","Gearbox on Right, Additional Output Shaft on Left"},
                     {"FR","Réducteur à droite (pignon monté sur arbre réducteur)"},
-                    {"DE","Getriebe rechts angebaut, Zahnscheibe auf Getriebewelle gelagert (Getriebe separat bestellen) zusätzliche Abtriebswelle rechts"},
-                    {"IT","Riduttore a sinistra, sporgenza albero addizionale a sinistra"},
+                    {"DE","Getriebe rechts angebaut, Zahnscheibe auf Getriebewelle gelagert (Getriebe separat bestellen) zusätzliche Abtriebswelle links"},
+                    {"IT","Riduttore a destra, sporgenza albero addizionale a sinistra"},
                     {"OrderCode","RL"},
                 }
             },
