@@ -57,7 +57,7 @@ namespace CTB3
                         //Exceptionally Added for CH
                         /////////////////////////////////////
                         if (attempt_Count == 7 ){
-                            if (short.Parse (code_Fragment) >= CTB.Active_Elements[key_Item].MinValue && short.Parse(code_Fragment)<= CTB.Active_Elements[key_Item].MaxValue){
+                            if (short.TryParse(code_Fragment, out short fragment_Value) && fragment_Value >= CTB.Active_Elements[key_Item].MinValue && fragment_Value <= CTB.Active_Elements[key_Item].MaxValue){
                                 CTB.Active_Elements[key_Item].Set_Value(code_Fragment);
                                 CTB.Active_DecodeText += (string)(     ('\t' + "["+code_Fragment +"] " + '\t' + ": ") + CTB.Active_Elements[key_Item].RefData["Summary"][CTB.LanguageID] + " = " + (short.Parse(code_Fragment)) + "\n");
                                 CTB.Run(CTB.Product_Ref.Substring(5), key_Item + "_CH");

@@ -100,6 +100,7 @@ namespace CTB3.Tests
         [InlineData("OSPE32-10X00-0500000000", "Error: Screw Size not compatible with Frame Size, or Code Not Recognised", 10)]
         [InlineData("OSPE20-60X0A0500000000", "Error: Operating Direction Code Invalid or Not Recognised", 10)]
         [InlineData("OSPE25-00000-05000X0000", "Error: External Guide/Carriage Mounting Code not Recognised or Incompatible", 19)]
+        [InlineData("OSPE25-00000-0X00000000", "Error: Actuator Stroke not valid, or Code Not Recognised", 14)]
         [InlineData("PS60-003-X2/MU60-001", "Error: Backlash Code Not Recognised", 9)]
         [InlineData("PE2-003-10M030/046/06/2X", "Error: Motor Mount Not Recognised or Incompatible", 9)]
         public void Decoder_NamesTheWrongOptionAndItsPosition(string code, string message, int position)
