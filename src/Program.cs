@@ -38,8 +38,10 @@ namespace CTB3
 
                 Application.Run(myForm);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString(), "Code Toolbox", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Environment.ExitCode = 1;
             }
         }
     }
