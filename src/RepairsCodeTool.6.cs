@@ -40,6 +40,9 @@ namespace CTB3
 			try
 			{
 				//Reset Pricing variables to Zero
+				CTB.Custom_ListPrice = 0;
+				CTB.Custom_AccessoryPrice = 0;
+				CTB.Custom_RepairServicePrice = 0;
 				CTB.EUR_ListPrice = 0;
 				CTB.GBP_ListPrice = 0;
 				CTB.EUR_AccessoryPrice = 0;
@@ -93,8 +96,11 @@ namespace CTB3
 			}
 			catch 
 			{
-				// The custom prices are not reset here or in the reset above. With a rate of zero,
-				// or after a failure, they keep whatever values they held before.
+				// The custom prices are reset here and in the reset above, so a rate of zero
+				// or a failure leaves them at zero.
+				CTB.Custom_ListPrice = 0;
+				CTB.Custom_AccessoryPrice = 0;
+				CTB.Custom_RepairServicePrice = 0;
 				CTB.EUR_ListPrice = 0;
 				CTB.GBP_ListPrice = 0;
 				CTB.EUR_AccessoryPrice = 0;
