@@ -201,6 +201,15 @@ namespace CTB3
                         {"IT", "Corrente di Picco = 250 A"},
                         {"OrderCode", "-0250"}}
             },
+            { "-0275",
+                new Dictionary<string, string>
+                    {
+                        {"EN", "Peak Current Rating = 275 A"},
+                        {"FR", "Courant max. = 275 A"},
+                        {"DE", "Spitzenstromwerte = 275 A"},
+                        {"IT", "Corrente di Picco = 275 A"},
+                        {"OrderCode", "-0275"}}
+            },
             { "-0350",
                 new Dictionary<string, string>
                     {
@@ -218,6 +227,15 @@ namespace CTB3
                         {"DE", "Spitzenstromwerte = 375 A"},
                         {"IT", "Corrente di Picco = 375 A"},
                         {"OrderCode", "-0375"}}
+            },
+            { "-0400",
+                new Dictionary<string, string>
+                    {
+                        {"EN", "Peak Current Rating = 400 A"},
+                        {"FR", "Courant max. = 400 A"},
+                        {"DE", "Spitzenstromwerte = 400 A"},
+                        {"IT", "Corrente di Picco = 400 A"},
+                        {"OrderCode", "-0400"}}
             },
             { "-0450",
                 new Dictionary<string, string>

@@ -98,10 +98,10 @@ namespace CTB3.Tests
         {
             Harness.Run(() =>
             {
-                Harness.BuildWithThumbnail("MC", "MC_Frame=D", "MC_Voltage_Rating=-04");
-                Assert.Equal("MCD-04-0350-01-02", Harness.PartNumber);
-                Assert.Contains(Harness.Line("-0350", "Peak Current Rating = 350 A") + "\n", CTB.Active_ClipText);
-                Assert.Contains(Harness.Line("-02", "E Version without PMAC"), Harness.DecodeOk("MCD-04-0350-01-02"));
+                Harness.BuildWithThumbnail("MC", "MC_Frame=D", "MC_Voltage_Rating=-04", "MC_Current_Rating=-0275");
+                Assert.Equal("MCD-04-0275-01-02", Harness.PartNumber);
+                Assert.Contains(Harness.Line("-0275", "Peak Current Rating = 275 A") + "\n", CTB.Active_ClipText);
+                Assert.Contains(Harness.Line("-02", "E Version without PMAC"), Harness.DecodeOk("MCD-04-0275-01-02"));
             });
         }
 
