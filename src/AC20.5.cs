@@ -7,7 +7,7 @@ namespace CTB3
     {
         public static void AC20_Current_Rating_CH()
         {
-            ((dynamic)Elements["AC20_Brake_Switch"]).AddKey("-B", "Select");
+            Elements["AC20_Brake_Switch"].AddKey("-B", "Select");
         }
 
         /// <summary>
@@ -17,7 +17,7 @@ namespace CTB3
         /// </summary>
         public static void AC20_Brake_Switch_CH()
         {
-            ((dynamic)Elements["AC20_Filter_Option"]).AddKey("F", "Select");
+            Elements["AC20_Filter_Option"].AddKey("F", "Select");
         }
 
         //======================================================

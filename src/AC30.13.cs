@@ -11,18 +11,18 @@ namespace CTB3
         //AC30
         public static void AC30_Keypad_Option_CH()
         {
-            ((dynamic)Elements["AC30_Coating"]).Init();
+            Elements["AC30_Coating"].Init();
 
             // The coating list is cleared first, then either disabled or offered only "Select", so
             // any earlier coating choice is always dropped when the keypad changes; IP rating key
             // "38" disables coating.
-            if (((dynamic)Elements["AC30_IPrating"]).selectedKey == "38")
+            if (Elements["AC30_IPrating"].selectedKey == "38")
             {
-                ((dynamic)Elements["AC30_Coating"]).Init("", "Disabled");
+                Elements["AC30_Coating"].Init("", "Disabled");
             }
             else // not selected
             {
-                ((dynamic)Elements["AC30_Coating"]).AddKey("S-", "Select");
+                Elements["AC30_Coating"].AddKey("S-", "Select");
             };
         }
 
@@ -31,8 +31,8 @@ namespace CTB3
         /// </summary>
         public static void AC30_Coating_CH()
         {
-            ((dynamic)Elements["AC30_Special_Options"]).Init();
-            ((dynamic)Elements["AC30_Special_Options"]).AddKey("0000", "Select");
+            Elements["AC30_Special_Options"].Init();
+            Elements["AC30_Special_Options"].AddKey("0000", "Select");
         }
 
         public static void AC30_Special_Options_CH()

@@ -29,7 +29,7 @@ namespace CTB3
         public static void Reset_Accessories()
         {
             // Reset the accessories list
-            ((dynamic)Accessories["AC30_Accessories"]).Reset();
+            Accessories["AC30_Accessories"].Reset();
         }
     }
 }

@@ -37,17 +37,17 @@ public static void Init_Tool()
                 // Comparing against the running count c relies on Elements enumerating its keys in
                 // a stable order.
                 if (index <= c){
-                    ((dynamic)Elements[name]).Init("?1","Disabled");
+                    Elements[name].Init("?1","Disabled");
                 }
                 c++;
             }
             if (index == 0 ){
-                ((dynamic)Elements["AC30_Family"]).Init();
-                ((dynamic)Elements["AC30_Family"]).AddKey("D");
-                ((dynamic)Elements["AC30_Family"]).AddKey("P");
-                ((dynamic)Elements["AC30_Family"]).AddKey("C");
-                ((dynamic)Accessories["AC30_CommsOptionAccs"]).Update_UI_Status("Enabled");
-                ((dynamic)Accessories["AC30_IO_OptionAccs"]).Update_UI_Status("Enabled");
+                Elements["AC30_Family"].Init();
+                Elements["AC30_Family"].AddKey("D");
+                Elements["AC30_Family"].AddKey("P");
+                Elements["AC30_Family"].AddKey("C");
+                Accessories["AC30_CommsOptionAccs"].Update_UI_Status("Enabled");
+                Accessories["AC30_IO_OptionAccs"].Update_UI_Status("Enabled");
             }
 
         }

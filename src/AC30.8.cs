@@ -17,12 +17,12 @@ namespace CTB3
             acDriveType.Init();
 
             // Initial conditions check
-            if (((dynamic)Elements["AC30_Family"]).selectedKey == "D")
+            if (Elements["AC30_Family"].selectedKey == "D")
             {
                 acDriveType.AddKey("V-");
             }
             // Family C is the only one offering three codes.
-            if (((dynamic)Elements["AC30_Family"]).selectedKey == "C")
+            if (Elements["AC30_Family"].selectedKey == "C")
             {
                 acDriveType.AddKey("V-");
                 acDriveType.AddKey("P-");
@@ -30,7 +30,7 @@ namespace CTB3
             }
             // Families P and R share the single code "0-"; any other family letter adds no code,
             // leaving the option empty.
-            if (((dynamic)Elements["AC30_Family"]).selectedKey == "P" || ((dynamic)Elements["AC30_Family"]).selectedKey == "R")
+            if (Elements["AC30_Family"].selectedKey == "P" || Elements["AC30_Family"].selectedKey == "R")
             {
                 acDriveType.AddKey("0-");
             }

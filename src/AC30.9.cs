@@ -8,23 +8,23 @@ namespace CTB3
             // or 38 leaves the list empty.
             dynamic selectElements = AC30.Elements["AC30_Voltage_Rating"];
             selectElements.Init();
-            if (((dynamic)AC30.Elements["AC30_IPrating"]).selectedKey == "31" || ((dynamic)AC30.Elements["AC30_IPrating"]).selectedKey == "71")
+            if (AC30.Elements["AC30_IPrating"].selectedKey == "31" || AC30.Elements["AC30_IPrating"].selectedKey == "71")
             {
-                ((dynamic)AC30.Elements["AC30_Voltage_Rating"]).AddKey("4AC", "Select");
+                AC30.Elements["AC30_Voltage_Rating"].AddKey("4AC", "Select");
             }
-            if (((dynamic)AC30.Elements["AC30_IPrating"]).selectedKey == "34" || ((dynamic)AC30.Elements["AC30_IPrating"]).selectedKey == "74")
+            if (AC30.Elements["AC30_IPrating"].selectedKey == "34" || AC30.Elements["AC30_IPrating"].selectedKey == "74")
             {
-                ((dynamic)AC30.Elements["AC30_Voltage_Rating"]).AddKey("4DC", "Select");
+                AC30.Elements["AC30_Voltage_Rating"].AddKey("4DC", "Select");
             }
-            if (((dynamic)AC30.Elements["AC30_IPrating"]).selectedKey == "38")
+            if (AC30.Elements["AC30_IPrating"].selectedKey == "38")
             {
-                ((dynamic)AC30.Elements["AC30_Voltage_Rating"]).AddKey("5AC", "Select");
+                AC30.Elements["AC30_Voltage_Rating"].AddKey("5AC", "Select");
             }
             // Runs after the enclosure checks, so family "C" replaces whatever voltage choice they
             // added with an empty, disabled one.
-            if (((dynamic)AC30.Elements["AC30_Family"]).selectedKey == "C")
+            if (AC30.Elements["AC30_Family"].selectedKey == "C")
             {
-                ((dynamic)AC30.Elements["AC30_Voltage_Rating"]).Init("", "Disabled");
+                AC30.Elements["AC30_Voltage_Rating"].Init("", "Disabled");
             }
         }
 

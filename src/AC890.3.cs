@@ -29,7 +29,7 @@ namespace CTB3
         /// </summary>
         public static void Reset_Accessories()
         {
-            ((dynamic)Accessories["AC890_Accessories"]).Reset();
+            Accessories["AC890_Accessories"].Reset();
         }
     }
 }

@@ -28,7 +28,7 @@ namespace CTB3
 
         public static void Reset_Accessories()
         {
-            ((dynamic)Accessories["C3_Accessories"]).Reset();
+            Accessories["C3_Accessories"].Reset();
         }
 
     }

@@ -463,7 +463,7 @@ namespace CTB3
             {
                 // Product_Ref holds the product class name as a string. Type.GetType needs it
                 // namespace-qualified, for example "CTB3.Name".
-                if (methodClass == "") methodClass = (string)(dynamic)Product_Ref;
+                if (methodClass == "") methodClass = Product_Ref;
                 Type _type = Type.GetType(methodClass);
                 System.Reflection.FieldInfo _field = _type.GetField(attrName);
                 // The field must be public, and static because the instance argument is only the

@@ -208,9 +208,9 @@ namespace CTB3
             CheckUndoStates();
             CTB.Run(ParentClass, "Reset_Tool", myIndex);
             CTB.Run(ParentClass, "Reset_Accessories");
-            ((dynamic)CTB.Form_Ref).Display_Part_Number(false);
-            ((dynamic)CTB.Form_Ref).Display_List_Price(false);
-            ((dynamic)CTB.Form_Ref).Display_EIC_IPG(false);
+            CTB.Form_Ref.Display_Part_Number(false);
+            CTB.Form_Ref.Display_List_Price(false);
+            CTB.Form_Ref.Display_EIC_IPG(false);
             // Re-run the previous element's change handler so the earlier selection is applied
             // again. The first element has no predecessor.
             if (myIndex > 0)
@@ -228,7 +228,7 @@ namespace CTB3
              undoStates.Clear();
              foreach (string element in CTB.Active_Elements.Keys)
              {
-                 undoStates.Add(((dynamic)CTB.Active_Elements[element]).Undo_Available);
+                 undoStates.Add(CTB.Active_Elements[element].Undo_Available);
              }
         }
 

@@ -26,7 +26,7 @@ namespace CTB3
                 // available.
                 CTB.EUR_ListPrice = 0;
                 CTB.GBP_ListPrice = 0;
-                ((dynamic)CTB.Form_Ref).Display_List_Price(false);
+                CTB.Form_Ref.Display_List_Price(false);
             }
         }
 
@@ -64,8 +64,8 @@ namespace CTB3
 
             Reset_Accessories();
 
-            ((dynamic)Accessories["DC590_CommsOptionAccs"]).Update_UI_Status("Disabled");
-            ((dynamic)Accessories["DC590_FeedbackOptionAccs"]).Update_UI_Status("Disabled");
+            Accessories["DC590_CommsOptionAccs"].Update_UI_Status("Disabled");
+            Accessories["DC590_FeedbackOptionAccs"].Update_UI_Status("Disabled");
 
         }
 
@@ -81,7 +81,7 @@ namespace CTB3
                 // reset. Index 0 resets all of them.
                 if (index <= count)
                 {
-                    ((dynamic)Elements[key]).Init("?1", "Disabled");
+                    Elements[key].Init("?1", "Disabled");
                 }
                 count++;
             }
@@ -89,8 +89,8 @@ namespace CTB3
             // A full reset also refills the family list so the user can start choosing again.
             if (index == 0)
             {
-                ((dynamic)Elements["DC590_Family"]).Init();
-                ((dynamic)Elements["DC590_Family"]).AddAllKeys();
+                Elements["DC590_Family"].Init();
+                Elements["DC590_Family"].AddAllKeys();
             }
         }
 
@@ -101,14 +101,14 @@ namespace CTB3
 
         public static void DC590_Family_CH()           // 'dc590_family datastructure'
         {
-            ((dynamic)Elements["DC590_Voltage_Rating"]).Init();
+            Elements["DC590_Voltage_Rating"].Init();
 
             // 'initializing the datastructure with keys/abbreviations'
 
-            ((dynamic)Elements["DC590_Voltage_Rating"]).AddKey("23");
-            ((dynamic)Elements["DC590_Voltage_Rating"]).AddKey("53");
-            ((dynamic)Elements["DC590_Voltage_Rating"]).AddKey("63");
-            ((dynamic)Elements["DC590_Voltage_Rating"]).AddKey("73");
+            Elements["DC590_Voltage_Rating"].AddKey("23");
+            Elements["DC590_Voltage_Rating"].AddKey("53");
+            Elements["DC590_Voltage_Rating"].AddKey("63");
+            Elements["DC590_Voltage_Rating"].AddKey("73");
             
         }
     }

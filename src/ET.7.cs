@@ -8,17 +8,17 @@ namespace CTB3
 
         public static void ET_Cylinder_Mounting_CH()
         {
-            ((dynamic)Elements["ET_Rod_End"]).Init();
-            ((dynamic)Elements["ET_Rod_End"]).AddKey("M");
-            ((dynamic)Elements["ET_Rod_End"]).AddKey("F");
-            ((dynamic)Elements["ET_Rod_End"]).AddKey("C");
-            ((dynamic)Elements["ET_Rod_End"]).AddKey("S");
+            Elements["ET_Rod_End"].Init();
+            Elements["ET_Rod_End"].AddKey("M");
+            Elements["ET_Rod_End"].AddKey("F");
+            Elements["ET_Rod_End"].AddKey("C");
+            Elements["ET_Rod_End"].AddKey("S");
 
             // Rod end "R" is added only when the mounting is not B, G, J or N. It is added after
             // the standard four keys, so it always comes last in the list.
-            if (((dynamic)Elements["ET_Cylinder_Mounting"]).selectedKey != "B" && ((dynamic)Elements["ET_Cylinder_Mounting"]).selectedKey != "G" && ((dynamic)Elements["ET_Cylinder_Mounting"]).selectedKey != "J" && ((dynamic)Elements["ET_Cylinder_Mounting"]).selectedKey != "N")
+            if (Elements["ET_Cylinder_Mounting"].selectedKey != "B" && Elements["ET_Cylinder_Mounting"].selectedKey != "G" && Elements["ET_Cylinder_Mounting"].selectedKey != "J" && Elements["ET_Cylinder_Mounting"].selectedKey != "N")
             {
-                ((dynamic)Elements["ET_Rod_End"]).AddKey("R");
+                Elements["ET_Rod_End"].AddKey("R");
             }
         }
     }

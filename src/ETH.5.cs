@@ -10,39 +10,39 @@ namespace CTB3
         /// </summary>
         public static void ETH_Frame_Size_CH()
         {
-            ((dynamic)Elements["ETH_Screw_Type"]).Init();
+            Elements["ETH_Screw_Type"].Init();
 
-            string frameSize = ((dynamic)Elements["ETH_Frame_Size"]).selectedKey as string;
+            string frameSize = Elements["ETH_Frame_Size"].selectedKey as string;
 
             switch (frameSize)
             {
                 case "032":
-                    ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M05");
-                    ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M10");
+                    Elements["ETH_Screw_Type"].AddKey("M05");
+                    Elements["ETH_Screw_Type"].AddKey("M10");
                     // With dynamic, == on selectedKey binds at run time, so it is a string
                     // comparison only if selectedKey holds a string.
-                    if (((dynamic)Elements["ETH_Series"]).selectedKey == "ETH_R" || ((dynamic)Elements["ETH_Series"]).selectedKey == "ETH_N")
-                        ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M16");
+                    if (Elements["ETH_Series"].selectedKey == "ETH_R" || Elements["ETH_Series"].selectedKey == "ETH_N")
+                        Elements["ETH_Screw_Type"].AddKey("M16");
                     break;
 
                 case "050":
-                    ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M05");
-                    ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M10");
+                    Elements["ETH_Screw_Type"].AddKey("M05");
+                    Elements["ETH_Screw_Type"].AddKey("M10");
                     // Size 050 offers M20 only for ETH_N, where 032 offers M16 for ETH_R or ETH_N.
-                    if (((dynamic)Elements["ETH_Series"]).selectedKey == "ETH_N")
-                        ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M20");
+                    if (Elements["ETH_Series"].selectedKey == "ETH_N")
+                        Elements["ETH_Screw_Type"].AddKey("M20");
                     break;
 
                 case "080":
-                    ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M05");
-                    ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M10");
+                    Elements["ETH_Screw_Type"].AddKey("M05");
+                    Elements["ETH_Screw_Type"].AddKey("M10");
                     break;
 
                 // Sizes 100 and 125 share one list and skip M05.
                 case "100":
                 case "125":
-                    ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M10");
-                    ((dynamic)Elements["ETH_Screw_Type"]).AddKey("M20");
+                    Elements["ETH_Screw_Type"].AddKey("M10");
+                    Elements["ETH_Screw_Type"].AddKey("M20");
                     break;
             }
         }

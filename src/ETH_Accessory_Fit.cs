@@ -46,15 +46,15 @@ namespace CTB3
 
         public static void Reset_Accessories()
         {
-            ((dynamic)Accessories["ETH_Accessories"]).Reset();
+            Accessories["ETH_Accessories"].Reset();
         }
 
         public static void Load_Accessories()
         {
-            ((dynamic)Accessories["ETH_Accessories"]).ListboxEnabled(true);
-            ((dynamic)Accessories["ETH_Accessories"]).RemoveAllKeys();
+            Accessories["ETH_Accessories"].ListboxEnabled(true);
+            Accessories["ETH_Accessories"].RemoveAllKeys();
             foreach (string key in ETH_Accessories_Data.Keys)
-                if (!key.EndsWith("_Desc")) ((dynamic)Accessories["ETH_Accessories"]).AddKey(key);
+                if (!key.EndsWith("_Desc")) Accessories["ETH_Accessories"].AddKey(key);
         }
 
     }

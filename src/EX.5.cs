@@ -8,9 +8,9 @@ namespace CTB3
         /// </summary>
         public static void EX_Torque_CH()
         {
-            ((dynamic)Elements["EX_Torque"]).AddKey(((dynamic)Elements["EX_Torque"]).selectedKey.Substring(0, 3) + "E", "Select_NoEvent");
-            ((dynamic)Elements["EX_WindingCfg"]).Init();
-            ((dynamic)Elements["EX_WindingCfg"]).AddKey("E", "Select");
+            Elements["EX_Torque"].AddKey(Elements["EX_Torque"].selectedKey.Substring(0, 3) + "E", "Select_NoEvent");
+            Elements["EX_WindingCfg"].Init();
+            Elements["EX_WindingCfg"].AddKey("E", "Select");
         }
     }
 }

@@ -13,16 +13,16 @@ namespace CTB3
     {
         public static void EX_BrakeSensor_CH()
         {
-            ((dynamic)EX.Elements["EX_IPRating"]).Init();
-            ((dynamic)EX.Elements["EX_IPRating"]).AddKey("1" , "Select");
-            ((dynamic)EX.Elements["EX_IPRating"]).SkipTest();
+            EX.Elements["EX_IPRating"].Init();
+            EX.Elements["EX_IPRating"].AddKey("1" , "Select");
+            EX.Elements["EX_IPRating"].SkipTest();
         }
 
         public static void EX_IPRating_CH()
         {
-            ((dynamic)EX.Elements["EX_Keyway"]).Init();
-            ((dynamic)EX.Elements["EX_Keyway"]).AddKey  ("0");
-            ((dynamic)EX.Elements["EX_Keyway"]).AddKey  ("1");
+            EX.Elements["EX_Keyway"].Init();
+            EX.Elements["EX_Keyway"].AddKey  ("0");
+            EX.Elements["EX_Keyway"].AddKey  ("1");
         }
 
 
@@ -32,15 +32,15 @@ namespace CTB3
         {
             // Winding configuration "E" rebuilds the nameplate list with "omit" and "C"; otherwise
             // "omit" is added without an Init call.
-            if (((dynamic)EX.Elements["EX_WindingCfg"]).selectedKey == "E")
+            if (EX.Elements["EX_WindingCfg"].selectedKey == "E")
             {
-                ((dynamic)EX.Elements["EX_Nameplate"]).Init();
-                ((dynamic)EX.Elements["EX_Nameplate"]).AddKey("omit");
-                ((dynamic)EX.Elements["EX_Nameplate"]).AddKey("C");
+                EX.Elements["EX_Nameplate"].Init();
+                EX.Elements["EX_Nameplate"].AddKey("omit");
+                EX.Elements["EX_Nameplate"].AddKey("C");
             }
             else
             {
-                ((dynamic)EX.Elements["EX_Nameplate"]).AddKey("omit", "Select");
+                EX.Elements["EX_Nameplate"].AddKey("omit", "Select");
             }
         }
 

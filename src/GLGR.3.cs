@@ -29,49 +29,49 @@ namespace CTB3
 				// order of Elements.
 				if (index <= num)
 				{
-					((dynamic)GLGR.Elements[text]).Init("?1", "Disabled");
+					GLGR.Elements[text].Init("?1", "Disabled");
 				}
 				num++;
 			}
 			// Only a full reset refills GLGR_Type; partial resets leave the type list as it is.
 			if (index == 0)
 			{
-				((dynamic)GLGR.Elements["GLGR_Type"]).Init();
-				((dynamic)GLGR.Elements["GLGR_Type"]).AddAllKeys();
+				GLGR.Elements["GLGR_Type"].Init();
+				GLGR.Elements["GLGR_Type"].AddAllKeys();
 			}
 		}
 
 		// Token: 0x060000B7 RID: 183 RVA: 0x0000789C File Offset: 0x00005A9C
 		public static void GLGR_Type_CH()
 		{
-			((dynamic)GLGR.Elements["GLGR_Construction"]).Init();
-			if (((dynamic)GLGR.Elements["GLGR_Type"]).selectedKey == "GL")
+			GLGR.Elements["GLGR_Construction"].Init();
+			if (GLGR.Elements["GLGR_Type"].selectedKey == "GL")
 			{
-				((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GL02i");
-				((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GL03i");
-				((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GL04i");
-				((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GL05i");
+				GLGR.Elements["GLGR_Construction"].AddKey("GL02i");
+				GLGR.Elements["GLGR_Construction"].AddKey("GL03i");
+				GLGR.Elements["GLGR_Construction"].AddKey("GL04i");
+				GLGR.Elements["GLGR_Construction"].AddKey("GL05i");
 				return;
 			}
-			((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GR02i");
-			((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GR03i");
-			((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GR06i");
-			((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GR08i");
-			((dynamic)GLGR.Elements["GLGR_Construction"]).AddKey("GR10i");
+			GLGR.Elements["GLGR_Construction"].AddKey("GR02i");
+			GLGR.Elements["GLGR_Construction"].AddKey("GR03i");
+			GLGR.Elements["GLGR_Construction"].AddKey("GR06i");
+			GLGR.Elements["GLGR_Construction"].AddKey("GR08i");
+			GLGR.Elements["GLGR_Construction"].AddKey("GR10i");
 		}
 
 		// Token: 0x060000B8 RID: 184 RVA: 0x00007D3C File Offset: 0x00005F3C
 		public static void GLGR_Construction_CH()
 		{
-			((dynamic)GLGR.Elements["GLGR_Steel_Strip_Option"]).Init();
-			((dynamic)GLGR.Elements["GLGR_Steel_Strip_Option"]).AddKey("N");
+			GLGR.Elements["GLGR_Steel_Strip_Option"].Init();
+			GLGR.Elements["GLGR_Steel_Strip_Option"].AddKey("N");
 			// Every type gets "N"; any type other than "GL" gets "C_GR", not only "GR".
-			if (((dynamic)GLGR.Elements["GLGR_Type"]).selectedKey == "GL")
+			if (GLGR.Elements["GLGR_Type"].selectedKey == "GL")
 			{
-				((dynamic)GLGR.Elements["GLGR_Steel_Strip_Option"]).AddKey("C_GL");
+				GLGR.Elements["GLGR_Steel_Strip_Option"].AddKey("C_GL");
 				return;
 			}
-			((dynamic)GLGR.Elements["GLGR_Steel_Strip_Option"]).AddKey("C_GR");
+			GLGR.Elements["GLGR_Steel_Strip_Option"].AddKey("C_GR");
 		}
 	}
 }

@@ -20,15 +20,15 @@ namespace CTB3
         {
             //GVM connection
 
-            if (((dynamic)Elements["GVM_Frame_Size"]).selectedKey != "310")
+            if (Elements["GVM_Frame_Size"].selectedKey != "310")
             {
 
 
-                ((dynamic)Elements["GVM_Connection_Option"]).Init("?1");
+                Elements["GVM_Connection_Option"].Init("?1");
                 // A motor type other than GVM or GVK adds no key here, so the selector stays
                 // initialised but empty.
-                if (((dynamic)Elements["GVM_Motor_Type"]).selectedKey == "GVM") { ((dynamic)Elements["GVM_Connection_Option"]).AddKey("1"); }
-                if (((dynamic)Elements["GVM_Motor_Type"]).selectedKey == "GVK") { ((dynamic)Elements["GVM_Connection_Option"]).AddKey("2"); }
+                if (Elements["GVM_Motor_Type"].selectedKey == "GVM") { Elements["GVM_Connection_Option"].AddKey("1"); }
+                if (Elements["GVM_Motor_Type"].selectedKey == "GVK") { Elements["GVM_Connection_Option"].AddKey("2"); }
 
             }
 
@@ -38,19 +38,19 @@ namespace CTB3
 
                 // At frame size 310 only a GVM motor has options; any other motor type leaves the
                 // selector empty and locked.
-                if (((dynamic)Elements["GVM_Motor_Type"]).selectedKey == "GVM")
+                if (Elements["GVM_Motor_Type"].selectedKey == "GVM")
                 {
-                    ((dynamic)Elements["GVM_Connection_Option"]).Init("?2"); ((dynamic)Elements["GVM_Connection_Option"]).AddKey("PC"); ((dynamic)Elements["GVM_Connection_Option"]).AddKey("PD"); ((dynamic)Elements["GVM_Connection_Option"]).AddKey("TB");
+                    Elements["GVM_Connection_Option"].Init("?2"); Elements["GVM_Connection_Option"].AddKey("PC"); Elements["GVM_Connection_Option"].AddKey("PD"); Elements["GVM_Connection_Option"].AddKey("TB");
                 }
                 else
                 {
-                    ((dynamic)Elements["GVM_Connection_Option"]).Init("", "Locked");
+                    Elements["GVM_Connection_Option"].Init("", "Locked");
                 }
 
 
             }
 
-            ((dynamic)Elements["GVM_Connection_Option"]).SkipTest();
+            Elements["GVM_Connection_Option"].SkipTest();
         }
     }
 }

@@ -20,7 +20,7 @@ namespace CTB3
 				// Any lookup failure leaves both prices at zero and hides the list price display.
 				CTB.EUR_ListPrice = 0m;
 				CTB.GBP_ListPrice = 0m;
-				((dynamic)CTB.Form_Ref).Display_List_Price(false);
+				CTB.Form_Ref.Display_List_Price(false);
 			}
 		}
 
@@ -42,24 +42,24 @@ namespace CTB3
 				// survive.
 				if (index <= num)
 				{
-					((dynamic)GVM.Elements[current]).Init("?1", "Disabled");
+					GVM.Elements[current].Init("?1", "Disabled");
 				}
 				num++;
 			}
 			// A full reset refills the motor type list so a new selection can begin.
 			if (index == 0)
 			{
-				((dynamic)GVM.Elements["GVM_Motor_Type"]).Init();
-				((dynamic)GVM.Elements["GVM_Motor_Type"]).AddAllKeys();
+				GVM.Elements["GVM_Motor_Type"].Init();
+				GVM.Elements["GVM_Motor_Type"].AddAllKeys();
 			}
 		}
 
 		public static void GVM_Motor_Type_CH()
 		{
-			((dynamic)GVM.Elements["GVM_Frame_Size"]).Init();
-			((dynamic)GVM.Elements["GVM_Frame_Size"]).AddKey("142");
-			((dynamic)GVM.Elements["GVM_Frame_Size"]).AddKey("210");
-			((dynamic)GVM.Elements["GVM_Frame_Size"]).AddKey("310");
+			GVM.Elements["GVM_Frame_Size"].Init();
+			GVM.Elements["GVM_Frame_Size"].AddKey("142");
+			GVM.Elements["GVM_Frame_Size"].AddKey("210");
+			GVM.Elements["GVM_Frame_Size"].AddKey("310");
 		}
 	}
 }

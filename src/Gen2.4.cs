@@ -14,8 +14,8 @@ namespace CTB3
 
                 // The lookup key is the four order codes joined in order series, frame, ratio,
                 // backlash; a missing key or missing selection throws and lands in the catch.
-                CTB.EUR_ListPrice = Convert.ToDecimal(CTB.Active_Pricing["GEN2_Pricing"][((dynamic)Elements["GEN2_Series"]).orderCode + ((dynamic)Elements["GEN2_Frame"]).orderCode + ((dynamic)Elements["GEN2_Ratio"]).orderCode + ((dynamic)Elements["GEN2_Backlash"]).orderCode]["EUR"]);
-                CTB.GBP_ListPrice = Convert.ToDecimal(CTB.Active_Pricing["GEN2_Pricing"][((dynamic)Elements["GEN2_Series"]).orderCode + ((dynamic)Elements["GEN2_Frame"]).orderCode + ((dynamic)Elements["GEN2_Ratio"]).orderCode + ((dynamic)Elements["GEN2_Backlash"]).orderCode]["GBP"]);
+                CTB.EUR_ListPrice = Convert.ToDecimal(CTB.Active_Pricing["GEN2_Pricing"][Elements["GEN2_Series"].orderCode + Elements["GEN2_Frame"].orderCode + Elements["GEN2_Ratio"].orderCode + Elements["GEN2_Backlash"].orderCode]["EUR"]);
+                CTB.GBP_ListPrice = Convert.ToDecimal(CTB.Active_Pricing["GEN2_Pricing"][Elements["GEN2_Series"].orderCode + Elements["GEN2_Frame"].orderCode + Elements["GEN2_Ratio"].orderCode + Elements["GEN2_Backlash"].orderCode]["GBP"]);
               
             }
             catch

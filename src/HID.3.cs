@@ -36,7 +36,7 @@ namespace CTB3
                 if (index <= counter)
                 {
                     // disable all elements
-                    ((dynamic)Elements[myKey]).Init("?1", "Disabled");
+                    Elements[myKey].Init("?1", "Disabled");
                 }
                 counter = counter + 1;
             }
@@ -45,7 +45,7 @@ namespace CTB3
             // partial resets leave it as it is.
             if (index == 0)
             {
-                ((dynamic)Elements["HID_Family"]).Init("HID", "Select");
+                Elements["HID_Family"].Init("HID", "Select");
             }
         }
 
@@ -53,46 +53,46 @@ namespace CTB3
 
         public static void HID_Family_CH()
         {
-            ((dynamic)Elements["HID_Version"]).Init();
-            ((dynamic)Elements["HID_Version"]).AddAllKeys();
+            Elements["HID_Version"].Init();
+            Elements["HID_Version"].AddAllKeys();
         }
 
 
 
         public static void HID_Version_CH()
         {
-            ((dynamic)Elements["HID_Current"]).Init();
-            ((dynamic)Elements["HID_Current"]).AddAllKeys();
+            Elements["HID_Current"].Init();
+            Elements["HID_Current"].AddAllKeys();
         }
 
         public static void HID_Current_CH()
         {
-            ((dynamic)Elements["HID_Protocol"]).Init();
-            ((dynamic)Elements["HID_Protocol"]).AddAllKeys();
+            Elements["HID_Protocol"].Init();
+            Elements["HID_Protocol"].AddAllKeys();
         } 
 
         public static void HID_Protocol_CH()
         {
-            ((dynamic)Elements["HID_Second_Encoder"]).Init();
-            ((dynamic)Elements["HID_Second_Encoder"]).AddAllKeys();
+            Elements["HID_Second_Encoder"].Init();
+            Elements["HID_Second_Encoder"].AddAllKeys();
         }
 
 
         public static void HID_Second_Encoder_CH()
         {
             // Slot 1
-            ((dynamic)Elements["HID_Slot1_Option"]).Init();
-            ((dynamic)Elements["HID_Slot1_Option"]).AddKey("omit");
-            ((dynamic)Elements["HID_Slot1_Option"]).AddKey("I");
+            Elements["HID_Slot1_Option"].Init();
+            Elements["HID_Slot1_Option"].AddKey("omit");
+            Elements["HID_Slot1_Option"].AddKey("I");
 
 
             // Slot 1 always offers "omit" and "I"; the C1 to C3 options are added only when
             // protocol "D" is selected.
-            if (((dynamic)Elements["HID_Protocol"]).selectedKey == "D")
+            if (Elements["HID_Protocol"].selectedKey == "D")
             {
-                ((dynamic)Elements["HID_Slot1_Option"]).AddKey("C1");
-                ((dynamic)Elements["HID_Slot1_Option"]).AddKey("C2");
-                ((dynamic)Elements["HID_Slot1_Option"]).AddKey("C3");
+                Elements["HID_Slot1_Option"].AddKey("C1");
+                Elements["HID_Slot1_Option"].AddKey("C2");
+                Elements["HID_Slot1_Option"].AddKey("C3");
             }
         }
     }

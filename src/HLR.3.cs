@@ -24,7 +24,7 @@ namespace CTB3
         }
         public static void Reset_Accessories()
         {
-            ((dynamic)Accessories["HLR_Accessories"]).Reset();
+            Accessories["HLR_Accessories"].Reset();
         }
     }
 }

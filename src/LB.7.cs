@@ -12,17 +12,17 @@ namespace CTB3
         public static void LB_Flange_Type_CH()
         {
 
-            ((dynamic)LB.Elements["LB_SingleDual_Option"]).Init();
+            LB.Elements["LB_SingleDual_Option"].Init();
 
-            if (((dynamic)LB.Elements["LB_Series"]).selectedKey == "LBB")
+            if (LB.Elements["LB_Series"].selectedKey == "LBB")
             {
                 // The "as string" cast turns a null or non-string key into null, which falls to
                 // the default placeholder branch instead of throwing.
-                switch (((dynamic)LB.Elements["LB_Drive_Options"]).selectedKey as string)
+                switch (LB.Elements["LB_Drive_Options"].selectedKey as string)
                 {
                     case "NL":
                     case "NR":
-                        switch (((dynamic)LB.Elements["LB_Flange_Type"]).selectedKey as string)
+                        switch (LB.Elements["LB_Flange_Type"].selectedKey as string)
                         {
                             // Only these flange types, on LBB with NL or NR drive, offer a real
                             // single/dual choice.
@@ -35,22 +35,22 @@ namespace CTB3
                             case "P":
                             case "Q":
                             case "R":
-                                ((dynamic)LB.Elements["LB_SingleDual_Option"]).AddKey("Single");
-                                ((dynamic)LB.Elements["LB_SingleDual_Option"]).AddKey("Dual");
+                                LB.Elements["LB_SingleDual_Option"].AddKey("Single");
+                                LB.Elements["LB_SingleDual_Option"].AddKey("Dual");
                                 break;
                             default:
-                                ((dynamic)LB.Elements["LB_SingleDual_Option"]).AddKey("Single_Summary", "Select");
+                                LB.Elements["LB_SingleDual_Option"].AddKey("Single_Summary", "Select");
                                 break;
                         }
                         break;
                     default:
-                        ((dynamic)LB.Elements["LB_SingleDual_Option"]).AddKey("Single_Summary", "Select");
+                        LB.Elements["LB_SingleDual_Option"].AddKey("Single_Summary", "Select");
                         break;
                 }
             }
             else
             {
-                ((dynamic)LB.Elements["LB_SingleDual_Option"]).AddKey("Single_Summary", "Select");
+                LB.Elements["LB_SingleDual_Option"].AddKey("Single_Summary", "Select");
             }
         }
     }

@@ -10,7 +10,7 @@ namespace CTB3
 			steelStripOption.AddKey("N");
 			// The switch uses the flange key as a string, so when the flange has no string key it
 			// takes the default branch and the carriage type alone decides whether "C" is offered.
-			object flangeType = ((dynamic)Elements["LB_Flange_Type"]).selectedKey;
+			object flangeType = Elements["LB_Flange_Type"].selectedKey;
 			switch (flangeType as string)
 			{
 				// Flange types E, F, G, H and J get only "N".
@@ -21,7 +21,7 @@ namespace CTB3
 				case "J":
 					break;
 				default:
-					if (((dynamic)Elements["LB_Carriage_Type"]).selectedKey == "S" || ((dynamic)Elements["LB_Carriage_Type"]).selectedKey == "E")
+					if (Elements["LB_Carriage_Type"].selectedKey == "S" || Elements["LB_Carriage_Type"].selectedKey == "E")
 					{
 						steelStripOption.AddKey("C");
 					}
@@ -35,7 +35,7 @@ namespace CTB3
 			dynamic materialOption = Elements["LB_Material_Option"];
 			materialOption.Init();
 			materialOption.AddKey("N");
-			if (((dynamic)Elements["LB_Guide_System"]).selectedKey == "P")
+			if (Elements["LB_Guide_System"].selectedKey == "P")
 			{
 				materialOption.AddKey("V");
 			}
@@ -44,7 +44,7 @@ namespace CTB3
 
 		public static void LB_Material_Option_CH()
 		{
-			((dynamic)Elements["LB_Encoder_Option"]).AddKey("N", "Select");
+			Elements["LB_Encoder_Option"].AddKey("N", "Select");
 		}
 	}
 }

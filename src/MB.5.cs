@@ -9,8 +9,8 @@ namespace CTB3
         /// </summary>
         public static void MB_Torque_Option_CH()
         {
-            ((dynamic)Elements["MB_Flange_Option"]).Init();
-            object selectedKey = ((dynamic)Elements["MB_Motor_Frame"]).selectedKey;
+            Elements["MB_Flange_Option"].Init();
+            object selectedKey = Elements["MB_Motor_Frame"].selectedKey;
             // A selectedKey that is null or not a string adds no keys, leaving the list empty but
             // still running SkipTest.
             string text = selectedKey as string;
@@ -20,32 +20,32 @@ namespace CTB3
                 {
                     case "70":
                         {
-                            ((dynamic)Elements["MB_Flange_Option"]).AddKey("70_5");
+                            Elements["MB_Flange_Option"].AddKey("70_5");
                             break;
                         }
                     case "205":
                         {
-                            ((dynamic)Elements["MB_Flange_Option"]).AddKey("205_5");
+                            Elements["MB_Flange_Option"].AddKey("205_5");
                             break;
                         }
                     case "265":
                         {
-                            ((dynamic)Elements["MB_Flange_Option"]).AddKey("265_5");
+                            Elements["MB_Flange_Option"].AddKey("265_5");
                             break;
                         }
                     // Frame 105 offers three flange keys, each prefixed with the frame, for
                     // example "105_6".
                     case "105":
                         {
-                            ((dynamic)Elements["MB_Flange_Option"]).AddKey("105_5");
-                            ((dynamic)Elements["MB_Flange_Option"]).AddKey("105_6");
-                            ((dynamic)Elements["MB_Flange_Option"]).AddKey("105_9");
+                            Elements["MB_Flange_Option"].AddKey("105_5");
+                            Elements["MB_Flange_Option"].AddKey("105_6");
+                            Elements["MB_Flange_Option"].AddKey("105_9");
                             break;
                         }
                     case "145":
                         {
-                            ((dynamic)Elements["MB_Flange_Option"]).AddKey("145_4");
-                            ((dynamic)Elements["MB_Flange_Option"]).AddKey("145_5");
+                            Elements["MB_Flange_Option"].AddKey("145_4");
+                            Elements["MB_Flange_Option"].AddKey("145_5");
                             break;
                         }
                     // Unlisted frames, such as an empty selection, fall through with no keys
@@ -56,7 +56,7 @@ namespace CTB3
                         }
                 }
             }
-            ((dynamic)Elements["MB_Flange_Option"]).SkipTest();
+            Elements["MB_Flange_Option"].SkipTest();
         }
 
         /// <summary>
@@ -66,8 +66,8 @@ namespace CTB3
         /// </summary>
         public static void MB_Flange_Option_CH()
         {
-            ((dynamic)Elements["MB_Shaft_Option"]).Init();
-            object selectedKey = ((dynamic)Elements["MB_Motor_Frame"]).selectedKey;
+            Elements["MB_Shaft_Option"].Init();
+            object selectedKey = Elements["MB_Motor_Frame"].selectedKey;
             string text = selectedKey as string;
             if (text != null)
             {
@@ -75,34 +75,34 @@ namespace CTB3
                 {
                     case "70":
                         {
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("11");
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("14");
+                            Elements["MB_Shaft_Option"].AddKey("11");
+                            Elements["MB_Shaft_Option"].AddKey("14");
                             break;
                         }
                     case "105":
                         {
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("19");
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("24");
+                            Elements["MB_Shaft_Option"].AddKey("19");
+                            Elements["MB_Shaft_Option"].AddKey("24");
                             break;
                         }
                     // Frame 145 offers three shaft keys, one more than 105, sharing "19" and "24".
                     case "145":
                         {
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("19");
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("24");
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("28");
+                            Elements["MB_Shaft_Option"].AddKey("19");
+                            Elements["MB_Shaft_Option"].AddKey("24");
+                            Elements["MB_Shaft_Option"].AddKey("28");
                             break;
                         }
                     case "205":
                         {
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("38");
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("42");
+                            Elements["MB_Shaft_Option"].AddKey("38");
+                            Elements["MB_Shaft_Option"].AddKey("42");
                             break;
                         }
                     // Frame 265 has a single shaft key.
                     case "265":
                         {
-                            ((dynamic)Elements["MB_Shaft_Option"]).AddKey("48");
+                            Elements["MB_Shaft_Option"].AddKey("48");
                             break;
                         }
                     default:
@@ -111,7 +111,7 @@ namespace CTB3
                         }
                 }
             }
-            ((dynamic)Elements["MB_Shaft_Option"]).SkipTest();
+            Elements["MB_Shaft_Option"].SkipTest();
         }
     }
 }

@@ -11,9 +11,9 @@ namespace CTB3
         public static void MB_Shaft_Option_CH()
         {
             {
-                ((dynamic)Elements["MB_Keyway_Option"]).Init();
-                ((dynamic)Elements["MB_Keyway_Option"]).AddKey("omit");
-                ((dynamic)Elements["MB_Keyway_Option"]).AddKey("S");
+                Elements["MB_Keyway_Option"].Init();
+                Elements["MB_Keyway_Option"].AddKey("omit");
+                Elements["MB_Keyway_Option"].AddKey("S");
 
             }
         }

@@ -9,24 +9,24 @@ namespace CTB3
         public static void MDC_Inertia_Option_CH()
         {
             // Only the MDC family gets concrete codes, added after Init resets the list.
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "MDC")
+            if (Elements["MDC_Family"].selectedKey == "MDC")
             {
-                ((dynamic)Elements["MDC_Safety_Option"]).Init("?1");
-                ((dynamic)Elements["MDC_Safety_Option"]).AddKey("omit");
-                ((dynamic)Elements["MDC_Safety_Option"]).AddKey("R");
+                Elements["MDC_Safety_Option"].Init("?1");
+                Elements["MDC_Safety_Option"].AddKey("omit");
+                Elements["MDC_Safety_Option"].AddKey("R");
             }
             // PSUP, PSI and HYBCA all reset to an empty "Select" entry.
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "PSUP")
+            if (Elements["MDC_Family"].selectedKey == "PSUP")
             {
-                ((dynamic)Elements["MDC_Safety_Option"]).Init("", "Select");
+                Elements["MDC_Safety_Option"].Init("", "Select");
             }
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "PSI")
+            if (Elements["MDC_Family"].selectedKey == "PSI")
             {
-                ((dynamic)Elements["MDC_Safety_Option"]).Init("", "Select");
+                Elements["MDC_Safety_Option"].Init("", "Select");
             }
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "HYBCA")
+            if (Elements["MDC_Family"].selectedKey == "HYBCA")
             {
-                ((dynamic)Elements["MDC_Safety_Option"]).Init("", "Select");
+                Elements["MDC_Safety_Option"].Init("", "Select");
             }
         }
     }

@@ -9,23 +9,23 @@ namespace CTB3
         public static void MDC_Safety_Option_CH()
         {
             // Init replaces the list before E and D are added, so the order matters.
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "MDC") {
-                ((dynamic)Elements["MDC_Comms_Option"]).Init("?1");
-                ((dynamic)Elements["MDC_Comms_Option"]).AddKey("E");
-                ((dynamic)Elements["MDC_Comms_Option"]).AddKey("D");
+            if (Elements["MDC_Family"].selectedKey == "MDC") {
+                Elements["MDC_Comms_Option"].Init("?1");
+                Elements["MDC_Comms_Option"].AddKey("E");
+                Elements["MDC_Comms_Option"].AddKey("D");
             }
 
             // The other families reset to an empty "Select" entry.
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "PSUP") {
-                ((dynamic)Elements["MDC_Comms_Option"]).Init("", "Select");
+            if (Elements["MDC_Family"].selectedKey == "PSUP") {
+                Elements["MDC_Comms_Option"].Init("", "Select");
             }
 
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "PSI") {
-                ((dynamic)Elements["MDC_Comms_Option"]).Init("", "Select");
+            if (Elements["MDC_Family"].selectedKey == "PSI") {
+                Elements["MDC_Comms_Option"].Init("", "Select");
             }
 
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "HYBCA") {
-                ((dynamic)Elements["MDC_Comms_Option"]).Init("", "Select");
+            if (Elements["MDC_Family"].selectedKey == "HYBCA") {
+                Elements["MDC_Comms_Option"].Init("", "Select");
             }
         }
     }

@@ -8,26 +8,26 @@ namespace CTB3
         {
             // Only the MDC family filters voltages by the last character of the winding option's
             // selected key. An empty key makes Length - 1 negative, so Substring throws.
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "MDC")
+            if (Elements["MDC_Family"].selectedKey == "MDC")
             {
-                ((dynamic)Elements["MDC_Voltage"]).Init(((dynamic)Elements["MDC_Winding_Option"]).selectedKey.Substring(((dynamic)Elements["MDC_Winding_Option"]).selectedKey.Length - 1, 1), "Select");
+                Elements["MDC_Voltage"].Init(Elements["MDC_Winding_Option"].selectedKey.Substring(Elements["MDC_Winding_Option"].selectedKey.Length - 1, 1), "Select");
             }
 
             // PSUP, PSI and HYBCA reset voltage choices with an empty filter; other families leave
             // the list unchanged.
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "PSUP")
+            if (Elements["MDC_Family"].selectedKey == "PSUP")
             {
-                ((dynamic)Elements["MDC_Voltage"]).Init("", "Select");
+                Elements["MDC_Voltage"].Init("", "Select");
             }
 
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "PSI")
+            if (Elements["MDC_Family"].selectedKey == "PSI")
             {
-                ((dynamic)Elements["MDC_Voltage"]).Init("", "Select");
+                Elements["MDC_Voltage"].Init("", "Select");
             }
 
-            if (((dynamic)Elements["MDC_Family"]).selectedKey == "HYBCA")
+            if (Elements["MDC_Family"].selectedKey == "HYBCA")
             {
-                ((dynamic)Elements["MDC_Voltage"]).Init("", "Select");
+                Elements["MDC_Voltage"].Init("", "Select");
             }
         }
 

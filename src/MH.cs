@@ -28,14 +28,14 @@ namespace CTB3
             {
                 if (index <= c)
                 {
-                    Init((dynamic)(Elements[el]), "?1", "Disabled");
+                    Init(Elements[el], "?1", "Disabled");
                 } c++;
             }
             if (index == 0)
             {
                 // Runs after the loop so the motor type field, disabled along with the rest,
                 // becomes the only selectable entry point.
-                Init((dynamic)(Elements["MH_Motor_Type"]), "MH", "Select");                
+                Init(Elements["MH_Motor_Type"], "MH", "Select");                
             }
         }
         //-----CH------
@@ -44,20 +44,20 @@ namespace CTB3
         {
             // Clears the brake field before adding keys so a repeated motor type change does not
             // add the options twice.
-            Init((dynamic)Elements["MH_Brake_Option"]);
+            Init(Elements["MH_Brake_Option"]);
             //omit/A/B
-            AddKey((dynamic)(Elements["MH_Brake_Option"]), "omit");
-            AddKey((dynamic)(Elements["MH_Brake_Option"]), "A");
-            AddKey((dynamic)(Elements["MH_Brake_Option"]), "B");
+            AddKey(Elements["MH_Brake_Option"], "omit");
+            AddKey(Elements["MH_Brake_Option"], "A");
+            AddKey(Elements["MH_Brake_Option"], "B");
 
         }
         public static void MH_Brake_Option_CH()
         {
             //omit/V/SV
-            Init((dynamic)Elements["MH_Cooling_Option"]);
-            AddKey((dynamic)(Elements["MH_Cooling_Option"]), "omit");
-            AddKey((dynamic)(Elements["MH_Cooling_Option"]), "V");
-            AddKey((dynamic)(Elements["MH_Cooling_Option"]), "SV");
+            Init(Elements["MH_Cooling_Option"]);
+            AddKey(Elements["MH_Cooling_Option"], "omit");
+            AddKey(Elements["MH_Cooling_Option"], "V");
+            AddKey(Elements["MH_Cooling_Option"], "SV");
 
         }
         //------CH END---

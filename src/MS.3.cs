@@ -32,19 +32,19 @@ namespace CTB3
             foreach (var key in Elements.Keys)
             {
                 if (index <= c)
-                    ((dynamic)Elements[key]).Init("?1", "Disabled");
+                    Elements[key].Init("?1", "Disabled");
                 c++;
             }
 
             // On a full reset the family field is re-enabled after the loop disabled it, leaving
             // it as the only selectable input.
             if (index == 0)
-                ((dynamic)Elements["MS_Family"]).Init("MS-", "Select");
+                Elements["MS_Family"].Init("MS-", "Select");
         }
         public static void MS_Family_CH()
         {
-            ((dynamic)Elements["MS_IPRating_Voltage"]).Init();
-            ((dynamic)Elements["MS_IPRating_Voltage"]).AddAllKeys();
+            Elements["MS_IPRating_Voltage"].Init();
+            Elements["MS_IPRating_Voltage"].AddAllKeys();
 
         }
     }

@@ -8,18 +8,18 @@ namespace CTB3
         /// </summary>
         public static void MS_Brake_CH()
         {
-            ((dynamic)Elements["MS_Bearing"]).Init();
-            ((dynamic)Elements["MS_Bearing"]).AddKey("R0");
+            Elements["MS_Bearing"].Init();
+            Elements["MS_Bearing"].AddKey("R0");
             // Substring(0,3) throws when the selected frame key is shorter than three characters.
-            if(((dynamic)Elements["MS_Frame"]).selectedKey.Substring(0,3) == "280")
+            if(Elements["MS_Frame"].selectedKey.Substring(0,3) == "280")
             {
-                ((dynamic)Elements["MS_Bearing"]).AddKey("RI");
+                Elements["MS_Bearing"].AddKey("RI");
             }
-            if (((dynamic)Elements["MS_Frame"]).selectedKey.Substring(0, 3) == "225" || ((dynamic)Elements["MS_Frame"]).selectedKey.Substring(0, 3) == "280")
+            if (Elements["MS_Frame"].selectedKey.Substring(0, 3) == "225" || Elements["MS_Frame"].selectedKey.Substring(0, 3) == "280")
             {
-                ((dynamic)Elements["MS_Bearing"]).AddKey("BI");
+                Elements["MS_Bearing"].AddKey("BI");
             }
-            ((dynamic)Elements["MS_Bearing"]).SkipTest();
+            Elements["MS_Bearing"].SkipTest();
         }
 
         /// <summary>
@@ -27,9 +27,9 @@ namespace CTB3
         /// </summary>
         public static void MS_Bearing_CH()
         {
-            ((dynamic)Elements["MS_Keyway"]).Init();
-            ((dynamic)Elements["MS_Keyway"]).AddKey("0");
-            ((dynamic)Elements["MS_Keyway"]).AddKey("1");
+            Elements["MS_Keyway"].Init();
+            Elements["MS_Keyway"].AddKey("0");
+            Elements["MS_Keyway"].AddKey("1");
         }
 
     }

@@ -221,13 +221,13 @@ public static bool thisCoreProduct_Flag = false;
 
 public static void MX80M_Additional_Options_CH(){
 
-		((dynamic)Elements["MX80M_Orthogonality"]).Init();
-		((dynamic)Elements["MX80M_Orthogonality"]).AddKey("S1");
-		((dynamic)Elements["MX80M_Orthogonality"]).AddKey("S2");
-		((dynamic)Elements["MX80M_Orthogonality"]).AddKey("S3");
-		((dynamic)Elements["MX80M_Orthogonality"]).AddKey("S4");
-		((dynamic)Elements["MX80M_Orthogonality"]).AddKey("S5");
-		((dynamic)Elements["MX80M_Orthogonality"]).AddKey("S6");
+		Elements["MX80M_Orthogonality"].Init();
+		Elements["MX80M_Orthogonality"].AddKey("S1");
+		Elements["MX80M_Orthogonality"].AddKey("S2");
+		Elements["MX80M_Orthogonality"].AddKey("S3");
+		Elements["MX80M_Orthogonality"].AddKey("S4");
+		Elements["MX80M_Orthogonality"].AddKey("S5");
+		Elements["MX80M_Orthogonality"].AddKey("S6");
 	
 }
 /// <summary>

@@ -23,31 +23,31 @@ namespace CTB3
             int c = 0;
             foreach (string x in Elements.Keys)
             {
-                if (index <= c){((dynamic)Elements[x]).Init("?1", "Disabled");}                
+                if (index <= c){Elements[x].Init("?1", "Disabled");}                
                 c++;
             }
-            if (index == 0) { ((dynamic)Elements["MX80S_Series"]).Init("MX80S", "Locked"); }
+            if (index == 0) { Elements["MX80S_Series"].Init("MX80S", "Locked"); }
         }
 
         public static void MX80S_Series_CH()
         {
-            ((dynamic)Elements["MX80S_Travel"]).Init();
-            ((dynamic)Elements["MX80S_Travel"]).AddKey("T01");
-            ((dynamic)Elements["MX80S_Travel"]).AddKey("T02");
-            ((dynamic)Elements["MX80S_Travel"]).AddKey("T03");
-            ((dynamic)Elements["MX80S_Travel"]).AddKey("T04");
+            Elements["MX80S_Travel"].Init();
+            Elements["MX80S_Travel"].AddKey("T01");
+            Elements["MX80S_Travel"].AddKey("T02");
+            Elements["MX80S_Travel"].AddKey("T03");
+            Elements["MX80S_Travel"].AddKey("T04");
         }
 
         public static void MX80S_Travel_CH()
         {
-            ((dynamic)Elements["MX80S_Grade"]).Init();
-            ((dynamic)Elements["MX80S_Grade"]).AddKey("MS");
-            ((dynamic)Elements["MX80S_Grade"]).AddKey("MP");
+            Elements["MX80S_Grade"].Init();
+            Elements["MX80S_Grade"].AddKey("MS");
+            Elements["MX80S_Grade"].AddKey("MP");
         }
 
         public static void MX80S_Grade_CH()
         {
-            ((dynamic)Elements["MX80S_Bearing_Type"]).Init("K", "Locked");
+            Elements["MX80S_Bearing_Type"].Init("K", "Locked");
         }
 
         /// <summary>
@@ -56,16 +56,16 @@ namespace CTB3
         /// </summary>
         public static void MX80S_Bearing_Type_CH()
         {
-            ((dynamic)Elements["MX80S_Drive_Type"]).Init();
-            if (((dynamic)Elements["MX80S_Grade"]).selectedKey == "MS")
+            Elements["MX80S_Drive_Type"].Init();
+            if (Elements["MX80S_Grade"].selectedKey == "MS")
             {
-                ((dynamic)Elements["MX80S_Drive_Type"]).AddKey("D1");
-                ((dynamic)Elements["MX80S_Drive_Type"]).AddKey("D2");
-                ((dynamic)Elements["MX80S_Drive_Type"]).AddKey("D3");
+                Elements["MX80S_Drive_Type"].AddKey("D1");
+                Elements["MX80S_Drive_Type"].AddKey("D2");
+                Elements["MX80S_Drive_Type"].AddKey("D3");
             }
             else
             {
-                ((dynamic)Elements["MX80S_Drive_Type"]).AddKey("D6", "Select");
+                Elements["MX80S_Drive_Type"].AddKey("D6", "Select");
             }
         }
 

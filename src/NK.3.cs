@@ -18,7 +18,7 @@ namespace CTB3
 
             // Only the fourth character of the torque key decides the extra winding option; keys
             // shorter than four characters throw.
-            if (((dynamic)Elements["NK_Torque"]).selectedKey.Substring(3, 1) == "E")
+            if (Elements["NK_Torque"].selectedKey.Substring(3, 1) == "E")
             {
                 windingCfg.AddKey("E");
             }

@@ -10,42 +10,42 @@ namespace CTB3
         /// </summary>
         public static void NV_Feedback_CH()
         {
-            ((dynamic)Elements["NV_Winding"]).Init();
+            Elements["NV_Winding"].Init();
             // A non-string or missing selection becomes null here, matches no case, and leaves
             // NV_Winding with no keys after Init.
-            string selectedKeyC = ((dynamic)Elements["NV_Torque"]).selectedKey as string;
+            string selectedKeyC = Elements["NV_Torque"].selectedKey as string;
             switch (selectedKeyC)
             {
                 case ("310E"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("310E_W");
+                    Elements["NV_Winding"].AddKey("310E_W");
                     break;
                 case ("420E"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("420E_I");
+                    Elements["NV_Winding"].AddKey("420E_I");
                     break;
                 case ("430E"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("430E_H");
+                    Elements["NV_Winding"].AddKey("430E_H");
                     break;
                 case ("620E"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("620E_J");
+                    Elements["NV_Winding"].AddKey("620E_J");
                     break;
                 case ("630E"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("630E_I");
+                    Elements["NV_Winding"].AddKey("630E_I");
                     break;
                 case ("820E"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("820E_N");
+                    Elements["NV_Winding"].AddKey("820E_N");
                     break;
                 case ("840E"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("840E_J");
+                    Elements["NV_Winding"].AddKey("840E_J");
                     break;
                 case ("860E"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("860E_E");
+                    Elements["NV_Winding"].AddKey("860E_E");
                     break;
                 case ("860V"):
-                    ((dynamic)Elements["NV_Winding"]).AddKey("860V_C");
+                    Elements["NV_Winding"].AddKey("860V_C");
                     break;
 
             }
-            ((dynamic)Elements["NV_Winding"]).SkipTest();
+            Elements["NV_Winding"].SkipTest();
         }
 
         /// <summary>
@@ -53,16 +53,16 @@ namespace CTB3
         /// </summary>
         public static void NV_Winding_CH()
         {
-            ((dynamic)Elements["NV_Design"]).Init();
-            ((dynamic)Elements["NV_Design"]).AddKey("R");
-            ((dynamic)Elements["NV_Design"]).AddKey("B");
+            Elements["NV_Design"].Init();
+            Elements["NV_Design"].AddKey("R");
+            Elements["NV_Design"].AddKey("B");
         }
         public static void NV_Design_CH()
         {
-            ((dynamic)Elements["NV_Connection"]).Init();
+            Elements["NV_Connection"].Init();
             // The connection codes depend on the torque model, not on the chosen design, so this
             // re-reads NV_Torque rather than NV_Design.
-            string selectedKeyC = ((dynamic)Elements["NV_Torque"]).selectedKey as string;
+            string selectedKeyC = Elements["NV_Torque"].selectedKey as string;
             switch (selectedKeyC)
             {
                 // Torque models up to 630E allow connections 1 and 7, 820E to 860E allow 7 and 9,
@@ -72,21 +72,21 @@ namespace CTB3
                 case ("430E"):
                 case ("620E"):
                 case ("630E"):
-                    ((dynamic)Elements["NV_Connection"]).AddKey("1");
-                    ((dynamic)Elements["NV_Connection"]).AddKey("7");
+                    Elements["NV_Connection"].AddKey("1");
+                    Elements["NV_Connection"].AddKey("7");
                     break;
                 case ("820E"):
                 case ("840E"):
                 case ("860E"):
-                    ((dynamic)Elements["NV_Connection"]).AddKey("7");
-                    ((dynamic)Elements["NV_Connection"]).AddKey("9");
+                    Elements["NV_Connection"].AddKey("7");
+                    Elements["NV_Connection"].AddKey("9");
                     break;
                 case ("860V"):
-                    ((dynamic)Elements["NV_Connection"]).AddKey("9");
+                    Elements["NV_Connection"].AddKey("9");
                     break;
             }
 
-            ((dynamic)Elements["NV_Connection"]).SkipTest();
+            Elements["NV_Connection"].SkipTest();
         }
     }
 }

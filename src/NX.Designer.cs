@@ -16,16 +16,16 @@ namespace CTB3
 		public static void Reset_Tool (int index=0)
 		{
 			int c = 0;
-			foreach(var key in Elements.Keys){if(index<=c){((dynamic)Elements[key]).Init("?1", "Disabled");} c++;}
-			if(index==0){((dynamic)Elements["NX_Family"]).Init("NX", "Select"); }
+			foreach(var key in Elements.Keys){if(index<=c){Elements[key].Init("?1", "Disabled");} c++;}
+			if(index==0){Elements["NX_Family"].Init("NX", "Select"); }
 		}
         public static void NX_Family_CH()
         {
-            ((dynamic)Elements["NX_Frame"]).Init();
-            ((dynamic)Elements["NX_Frame"]).AddKey("3pre");
-            ((dynamic)Elements["NX_Frame"]).AddKey("4pre");
-            ((dynamic)Elements["NX_Frame"]).AddKey("6pre");
-            ((dynamic)Elements["NX_Frame"]).AddKey("8pre");
+            Elements["NX_Frame"].Init();
+            Elements["NX_Frame"].AddKey("3pre");
+            Elements["NX_Frame"].AddKey("4pre");
+            Elements["NX_Frame"].AddKey("6pre");
+            Elements["NX_Frame"].AddKey("8pre");
         }
     }
 

@@ -47,29 +47,29 @@ namespace CTB3
                     default:
                         // Only the fourth character of the torque selection is tested, and the
                         // three letters are exclusive, so at most one uplift applies per call.
-                        if (((dynamic)Elements["NXSSL_Torque"]).selectedKey.Substring(3, 1) == "E")
+                        if (Elements["NXSSL_Torque"].selectedKey.Substring(3, 1) == "E")
                         {
                             CTB.EUR_ListPrice *= 1.1M;
                             CTB.GBP_ListPrice *= 1.1M;
                         }
-                        if (((dynamic)Elements["NXSSL_Torque"]).selectedKey.Substring(3, 1) == "W")
+                        if (Elements["NXSSL_Torque"].selectedKey.Substring(3, 1) == "W")
                         {
                             CTB.EUR_ListPrice *= 1.07407M;
                             CTB.GBP_ListPrice *= 1.07407M;
                         }
-                        if (((dynamic)Elements["NXSSL_Torque"]).selectedKey.Substring(3, 1) == "V")
+                        if (Elements["NXSSL_Torque"].selectedKey.Substring(3, 1) == "V")
                         {
                             CTB.EUR_ListPrice *= 1.08M;
                             CTB.GBP_ListPrice *= 1.08M;
                         }
                         break;
                 }
-                if (((dynamic)Elements["NXSSL_IPRating"]).orderCode == "1")
+                if (Elements["NXSSL_IPRating"].orderCode == "1")
                 {
                     CTB.EUR_ListPrice += Convert.ToDecimal(((Dictionary<string, Dictionary<string, string>>)CTB.Active_Pricing["NXSSL_Options_Pricing"])["NX_IPrating_1"]["EUR"]);
                     CTB.GBP_ListPrice += Convert.ToDecimal(((Dictionary<string, Dictionary<string, string>>)CTB.Active_Pricing["NXSSL_Options_Pricing"])["NX_IPrating_1"]["GBP"]);
                 }
-                if (((dynamic)Elements["NXSSL_Keyway"]).orderCode == "1")
+                if (Elements["NXSSL_Keyway"].orderCode == "1")
                 {
                     // The shaft surcharge is keyed by the first three order-code characters, so
                     // one price serves every model sharing that prefix.
@@ -83,7 +83,7 @@ namespace CTB3
                 // prices rather than leaving a partly computed value.
                 CTB.EUR_ListPrice = 0M;
                 CTB.GBP_ListPrice = 0M;
-                ((dynamic)CTB.Form_Ref).Display_List_Price(false);
+                CTB.Form_Ref.Display_List_Price(false);
             }
         }
 

@@ -7,13 +7,13 @@ namespace CTB3
         // NXSSL Torque has changed: add the 'E' option to the winding config selector.
         public static void NXSSL_Torque_CH()
         {
-            ((dynamic)Elements["NXSSL_WindingCfg"]).AddKey("E", "Select");
+            Elements["NXSSL_WindingCfg"].AddKey("E", "Select");
         }
 
         // NXSSL Winding Cfg changed: add the 'Y' option to the feedback selector.
         public static void NXSSL_WindingCfg_CH()
         {
-            ((dynamic)Elements["NXSSL_Feedback"]).AddKey("Y", "Select");
+            Elements["NXSSL_Feedback"].AddKey("Y", "Select");
         }
     }
 }

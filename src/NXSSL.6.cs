@@ -8,26 +8,26 @@ namespace CTB3
         /// </summary>
         public static void NXSSL_Design_CH()
         {
-            ((dynamic)Elements["NXSSL_Connection"]).AddKey("6", "Select");
+            Elements["NXSSL_Connection"].AddKey("6", "Select");
         }
 
         public static void NXSSL_Connection_CH()
         {
-            ((dynamic)Elements["NXSSL_BrakeSensor"]).AddKey("0", "Select");
+            Elements["NXSSL_BrakeSensor"].AddKey("0", "Select");
         }
 
         public static void NXSSL_BrakeSensor_CH()
         {
-            ((dynamic)Elements["NXSSL_IPRating"]).Init();
-            ((dynamic)Elements["NXSSL_IPRating"]).AddKey("0");
-            ((dynamic)Elements["NXSSL_IPRating"]).AddKey("1");
+            Elements["NXSSL_IPRating"].Init();
+            Elements["NXSSL_IPRating"].AddKey("0");
+            Elements["NXSSL_IPRating"].AddKey("1");
         }
 
         public static void NXSSL_IPRating_CH()
         {
-            ((dynamic)Elements["NXSSL_Keyway"]).Init();
-            ((dynamic)Elements["NXSSL_Keyway"]).AddKey("0");
-            ((dynamic)Elements["NXSSL_Keyway"]).AddKey("1");
+            Elements["NXSSL_Keyway"].Init();
+            Elements["NXSSL_Keyway"].AddKey("0");
+            Elements["NXSSL_Keyway"].AddKey("1");
         }
 
         public static void NXSSL_Keyway_CH()

@@ -8,8 +8,8 @@ namespace CTB3
         /// </summary>
         public static void OSPE_Profile_Mounting_CH()
         {
-            ((dynamic)Elements["OSPE_Magnetic_Sensors"]).Init();
-            ((dynamic)Elements["OSPE_Magnetic_Sensors"]).AddAllKeys();
+            Elements["OSPE_Magnetic_Sensors"].Init();
+            Elements["OSPE_Magnetic_Sensors"].AddAllKeys();
         }
         public static void OSPE_Magnetic_Sensors_CH()
         {

@@ -32,15 +32,15 @@ namespace CTB3
                 // refilled below.
                 if (index <= c)
                 {
-                    ((dynamic)Elements[key]).Init("?1", "Disabled");
+                    Elements[key].Init("?1", "Disabled");
                 }
                 c++;
             }
             // Reset If 0  
             if (index == 0)
             {
-                ((dynamic)Elements["PAC_Family"]).Init();
-                ((dynamic)Elements["PAC_Family"]).AddAllKeys();
+                Elements["PAC_Family"].Init();
+                Elements["PAC_Family"].AddAllKeys();
             }
         }
 

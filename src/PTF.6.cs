@@ -11,8 +11,8 @@ namespace CTB3
         /// </summary>
         public static void PTF_Design_CH()
         {
-            ((dynamic)Elements["PTF_Custom_Options"]).Init();
-            ((dynamic)Elements["PTF_Custom_Options"]).AddKey("000", "Select");
+            Elements["PTF_Custom_Options"].Init();
+            Elements["PTF_Custom_Options"].AddKey("000", "Select");
         }
 
         /// <summary>

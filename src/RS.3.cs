@@ -10,12 +10,12 @@ namespace CTB3
         /// </summary>
         public static void RS_Family_CH()
         {
-            ((dynamic)Elements["RS_Frame"]).Init();
-            ((dynamic)Elements["RS_Frame"]).AddKey("2pre");
-            ((dynamic)Elements["RS_Frame"]).AddKey("3pre");
-            ((dynamic)Elements["RS_Frame"]).AddKey("4pre");
-            ((dynamic)Elements["RS_Frame"]).AddKey("5pre");
-            ((dynamic)Elements["RS_Frame"]).AddKey("6pre");
+            Elements["RS_Frame"].Init();
+            Elements["RS_Frame"].AddKey("2pre");
+            Elements["RS_Frame"].AddKey("3pre");
+            Elements["RS_Frame"].AddKey("4pre");
+            Elements["RS_Frame"].AddKey("5pre");
+            Elements["RS_Frame"].AddKey("6pre");
         }
     }
 }

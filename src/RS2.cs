@@ -8,7 +8,7 @@ namespace CTB3
         public static void RS_WindingChar_CH()
         {
             // Call the AddKey method dynamically on the Elements["RS_Connection"]
-            ((dynamic)Elements["RS_Connection"]).AddKey("R1", "Select");
+            Elements["RS_Connection"].AddKey("R1", "Select");
         }
     }
 }

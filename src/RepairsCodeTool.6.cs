@@ -18,7 +18,7 @@ namespace CTB3
 	
 			//Check the repairs service package
 			bool continue_repair = true;		//Flag to determine if service on Repair applied to pricing
-			if (((dynamic)Elements["Repairs_RepairService"]).selectedKey == "EM")
+			if (Elements["Repairs_RepairService"].selectedKey == "EM")
 			{
 				DialogResult fixExtDamage = MessageBox.Show(Repairs_Text_Data["Alert"][CTB.LanguageID], Repairs_RepairService_Data["EM"][CTB.LanguageID], MessageBoxButtons.YesNo);
 				if (fixExtDamage == System.Windows.Forms.DialogResult.Yes)
@@ -75,7 +75,7 @@ namespace CTB3
 				}
 
 				//Repairs Service Level Pricing -- EM
-				if(((dynamic)Elements["Repairs_RepairService"]).selectedKey == "EM")
+				if(Elements["Repairs_RepairService"].selectedKey == "EM")
 				{
 					// The service part key is only set when the user answers Yes. If the prompt
 					// was dismissed another way, the key stays empty, the lookup throws, and the

@@ -301,22 +301,22 @@ namespace CTB3
                 // choices stay as they are.
                 if (index <= c)
                 {
-                    ((dynamic)Elements[m]).Init("?1", "Disabled");
+                    Elements[m].Init("?1", "Disabled");
                 }
                 c += 1;
             }
 
 
-            ((dynamic)CTB.Form_Ref).Display_Notes("", false);
-            ((dynamic)CTB.Form_Ref).Display_RepairConditions_Button(false);
-            ((dynamic)CTB.Form_Ref).Display_Summary(false);
-            ((dynamic)CTB.Form_Ref).Display_Repair_Location(false);
-            ((dynamic)CTB.Form_Ref).Display_DeliveryDateAndWarranty(false);
+            CTB.Form_Ref.Display_Notes("", false);
+            CTB.Form_Ref.Display_RepairConditions_Button(false);
+            CTB.Form_Ref.Display_Summary(false);
+            CTB.Form_Ref.Display_Repair_Location(false);
+            CTB.Form_Ref.Display_DeliveryDateAndWarranty(false);
             // Search is enabled again only when the reset starts before repair type, for index 0,
             // 1 or 2.
             if (index < 3)
             {
-                ((dynamic)CTB.Form_Ref).Enable_Repairs_Search();
+                CTB.Form_Ref.Enable_Repairs_Search();
             }
             // A full reset also fills type and range again with every key, so both are ready to
             // choose from without a prior selection.
@@ -325,15 +325,15 @@ namespace CTB3
 
 
 
-                ((dynamic)Elements["Repairs_ProductType"]).Init();
-                ((dynamic)Elements["Repairs_ProductType"]).AddAllKeys();
+                Elements["Repairs_ProductType"].Init();
+                Elements["Repairs_ProductType"].AddAllKeys();
 
 
-                ((dynamic)Elements["Repairs_ProductRange"]).Init();
-                ((dynamic)Elements["Repairs_ProductRange"]).AddAllKeys();
+                Elements["Repairs_ProductRange"].Init();
+                Elements["Repairs_ProductRange"].AddAllKeys();
 
 
-                ((dynamic)CTB.Form_Ref).ClearSearch();
+                CTB.Form_Ref.ClearSearch();
             }
         }
 

@@ -25,7 +25,7 @@ namespace CTB3
 
         public static void Reset_Accessories()
         {
-            ((dynamic)Accessories["SLVDN_Accessories"]).Reset();
+            Accessories["SLVDN_Accessories"].Reset();
         }
     }
 }

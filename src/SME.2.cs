@@ -31,7 +31,7 @@ internal partial class SME
         {
             if (index <= num)
             {
-                ((dynamic)Elements[item]).Init("?1", "Disabled");
+                Elements[item].Init("?1", "Disabled");
             }
 
             num++;
@@ -39,7 +39,7 @@ internal partial class SME
 
         if (index == 0)
         {
-            ((dynamic)Elements["SME_Motor_Type"]).Init("SME", "Select");
+            Elements["SME_Motor_Type"].Init("SME", "Select");
         }
     }
 
@@ -48,15 +48,15 @@ internal partial class SME
     /// </summary>
     public static void SME_Motor_Type_CH()
     {
-        ((dynamic)Elements["SME_Brake_Option"]).Init();
-        ((dynamic)Elements["SME_Brake_Option"]).AddKey("omit");
-        ((dynamic)Elements["SME_Brake_Option"]).AddKey("A");
-        Selected_Motor_Type = ((dynamic)Elements["SME_Motor_Type"]).selectedKey;
+        Elements["SME_Brake_Option"].Init();
+        Elements["SME_Brake_Option"].AddKey("omit");
+        Elements["SME_Brake_Option"].AddKey("A");
+        Selected_Motor_Type = Elements["SME_Motor_Type"].selectedKey;
     }
 
     public static void SME_Brake_Option_CH()
     {
-        ((dynamic)Elements["SME_Cooling_Option"]).Init("omit", "Select");
+        Elements["SME_Cooling_Option"].Init("omit", "Select");
     }
 
     /// <summary>
@@ -64,12 +64,12 @@ internal partial class SME
     /// </summary>
     public static void SME_Cooling_Option_CH()
     {
-        ((dynamic)Elements["SME_Motor_Frame"]).Init();
-        ((dynamic)Elements["SME_Motor_Frame"]).AddKey("60");
-        ((dynamic)Elements["SME_Motor_Frame"]).AddKey("82");
-        ((dynamic)Elements["SME_Motor_Frame"]).AddKey("100");
-        ((dynamic)Elements["SME_Motor_Frame"]).AddKey("115");
-        ((dynamic)Elements["SME_Motor_Frame"]).AddKey("142");
-        ((dynamic)Elements["SME_Motor_Frame"]).AddKey("170");
+        Elements["SME_Motor_Frame"].Init();
+        Elements["SME_Motor_Frame"].AddKey("60");
+        Elements["SME_Motor_Frame"].AddKey("82");
+        Elements["SME_Motor_Frame"].AddKey("100");
+        Elements["SME_Motor_Frame"].AddKey("115");
+        Elements["SME_Motor_Frame"].AddKey("142");
+        Elements["SME_Motor_Frame"].AddKey("170");
     }
 }

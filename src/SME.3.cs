@@ -14,7 +14,7 @@ namespace CTB3
             winding.Init();
             // The cast to string in the switch yields null for a non-string key, which matches no
             // case.
-            object selectedFrame = ((dynamic)Elements["SME_Motor_Frame"]).selectedKey;
+            object selectedFrame = Elements["SME_Motor_Frame"].selectedKey;
             // A frame key with no case here, or no selection, leaves the winding list empty after
             // Init.
             switch (selectedFrame as string)

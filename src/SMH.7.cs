@@ -17,7 +17,7 @@ namespace CTB3
 			dynamic connectorOption = Elements["SMH_Connector_Option"];
 			connectorOption.Init();
 
-			object motorFrame = ((dynamic)Elements["SMH_Motor_Frame"]).selectedKey;
+			object motorFrame = Elements["SMH_Motor_Frame"].selectedKey;
 			// A non-string or null selectedKey becomes null through "as" and matches no case.
 			switch (motorFrame as string) {
 				case "40":

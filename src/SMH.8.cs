@@ -15,7 +15,7 @@ namespace CTB3
         /// </summary>
         public static void SMH_Connector_Option_CH()
         {
-            ((dynamic)Elements["SMH_Form_Option"]).Init("", "Select");
+            Elements["SMH_Form_Option"].Init("", "Select");
         }
         #endregion
 
@@ -23,21 +23,21 @@ namespace CTB3
         #region SMH_Form_Option_CH
         public static void SMH_Form_Option_CH() 
         {
-            ((dynamic)Elements["SMH_IP_Option"]).Init();
-            if (((dynamic)Elements["SMH_Motor_Frame"]).selectedKey != "170")
+            Elements["SMH_IP_Option"].Init();
+            if (Elements["SMH_Motor_Frame"].selectedKey != "170")
             {
-                ((dynamic)Elements["SMH_IP_Option"]).AddKey("64");
+                Elements["SMH_IP_Option"].AddKey("64");
             }
 
-            ((dynamic)Elements["SMH_IP_Option"]).AddKey("65");
+            Elements["SMH_IP_Option"].AddKey("65");
 
             // Order of AddKey calls fixes list order: frame 170 gets 65 then 67, other frames get
             // 64 then 65.
-            if (((dynamic)Elements["SMH_Motor_Frame"]).selectedKey == "170")
+            if (Elements["SMH_Motor_Frame"].selectedKey == "170")
             {
-                ((dynamic)Elements["SMH_IP_Option"]).AddKey("67");
+                Elements["SMH_IP_Option"].AddKey("67");
             }
-            ((dynamic)Elements["SMH_IP_Option"]).SkipTest();
+            Elements["SMH_IP_Option"].SkipTest();
 
         }
         #endregion

@@ -15,7 +15,7 @@ namespace CTB3
             feedbackTarget.Init();
 
             // 获取系列号
-            object currentSeries = ((dynamic)Elements["XR_Series"]).selectedKey;
+            object currentSeries = Elements["XR_Series"].selectedKey;
 
             // A non-string or unlisted series key matches no case, so no feedback option is
             // offered.
@@ -24,7 +24,7 @@ namespace CTB3
                 // 处理标准系列 (401, 402)
                 case "401":
                 case "402":
-                    if (((dynamic)Elements["XR_Grade"]).selectedKey == "MS")
+                    if (Elements["XR_Grade"].selectedKey == "MS")
                     {
                         feedbackTarget.AddKey("E1");
                         feedbackTarget.AddKey("E2");

@@ -13,7 +13,7 @@ namespace CTB3
 			// Series keys 401 and 402 disable pinning; 404 builds its key list from the chosen
 			// travel; 406 and 412 offer P1 to P3. Any other series leaves pinning empty after
 			// Init.
-			string text = ((dynamic)XR.Elements["XR_Series"]).selectedKey as string;
+			string text = XR.Elements["XR_Series"].selectedKey as string;
 			switch (text)
 			{
 				case "401":
@@ -25,12 +25,12 @@ namespace CTB3
 					pinning.AddKey("P2");
 					// With travel 050XR, series 404 offers only P1, P2 and P5; P3 and P6 are added
 					// for every other travel.
-					if (((dynamic)XR.Elements["XR_Travel"]).selectedKey != "050XR")
+					if (XR.Elements["XR_Travel"].selectedKey != "050XR")
 					{
 						pinning.AddKey("P3");
 					}
 					pinning.AddKey("P5");
-					if (((dynamic)XR.Elements["XR_Travel"]).selectedKey != "050XR")
+					if (XR.Elements["XR_Travel"].selectedKey != "050XR")
 					{
 						pinning.AddKey("P6");
 					}

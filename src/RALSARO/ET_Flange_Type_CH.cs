@@ -10,25 +10,25 @@ namespace CTB3
         public static void ET_Flange_Type_CH()
         {
             //Cylinder
-            ((dynamic)Elements["ET_Cylinder_Mounting"]).Init();
-            ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("F");
+            Elements["ET_Cylinder_Mounting"].Init();
+            Elements["ET_Cylinder_Mounting"].AddKey("F");
 
             // Keys are added in display order, so the "L" check is repeated at each point rather
             // than grouped.
-            if (((dynamic)Elements["ET_Motor_Mounting"]).selectedKey != "L")
+            if (Elements["ET_Motor_Mounting"].selectedKey != "L")
             {
-                ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("B");
-                ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("C");
+                Elements["ET_Cylinder_Mounting"].AddKey("B");
+                Elements["ET_Cylinder_Mounting"].AddKey("C");
             }
-            ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("D");
-            if (((dynamic)Elements["ET_Motor_Mounting"]).selectedKey != "L")
-                ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("E");
-            ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("G");
-            if (((dynamic)Elements["ET_Motor_Mounting"]).selectedKey != "L")
-                ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("H");
-            ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("J");
-            if (((dynamic)Elements["ET_Motor_Mounting"]).selectedKey != "L")
-                ((dynamic)Elements["ET_Cylinder_Mounting"]).AddKey("N");
+            Elements["ET_Cylinder_Mounting"].AddKey("D");
+            if (Elements["ET_Motor_Mounting"].selectedKey != "L")
+                Elements["ET_Cylinder_Mounting"].AddKey("E");
+            Elements["ET_Cylinder_Mounting"].AddKey("G");
+            if (Elements["ET_Motor_Mounting"].selectedKey != "L")
+                Elements["ET_Cylinder_Mounting"].AddKey("H");
+            Elements["ET_Cylinder_Mounting"].AddKey("J");
+            if (Elements["ET_Motor_Mounting"].selectedKey != "L")
+                Elements["ET_Cylinder_Mounting"].AddKey("N");
 
         }
     }

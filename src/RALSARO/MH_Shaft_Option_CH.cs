@@ -11,9 +11,9 @@ namespace CTB3
         public static void MH_Shaft_Option_CH() 
         {
             // MH Shaft Option Section
-            ((dynamic)Elements["MH_Keyway_Option"]).Init();
-            ((dynamic)Elements["MH_Keyway_Option"]).AddKey("omit");
-            ((dynamic)Elements["MH_Keyway_Option"]).AddKey("S");
+            Elements["MH_Keyway_Option"].Init();
+            Elements["MH_Keyway_Option"].AddKey("omit");
+            Elements["MH_Keyway_Option"].AddKey("S");
         }
     }
 }

@@ -13,17 +13,17 @@ namespace CTB3
         public static void PAC_FieldbusProtocol_CH()
         {
             // Key match is exact and case-sensitive, trailing hyphen included.
-            if (((dynamic)Elements["PAC_Family"]).selectedKey == "PAC120-")
+            if (Elements["PAC_Family"].selectedKey == "PAC120-")
             {
-                ((dynamic)Elements["PAC_Memory"]).AddKey("0", "Select");
+                Elements["PAC_Memory"].AddKey("0", "Select");
             }
-            else if (((dynamic)Elements["PAC_Family"]).selectedKey == "PAC340-")
+            else if (Elements["PAC_Family"].selectedKey == "PAC340-")
             {
-                ((dynamic)Elements["PAC_Memory"]).AddKey("1", "Select");
+                Elements["PAC_Memory"].AddKey("1", "Select");
             }
             else
             {
-                ((dynamic)Elements["PAC_Memory"]).Init("", "Disabled");
+                Elements["PAC_Memory"].Init("", "Disabled");
             }
         }
 
@@ -33,17 +33,17 @@ namespace CTB3
         /// </summary>
         public static void PAC_Memory_CH()
         {
-            if (((dynamic)Elements["PAC_Family"]).selectedKey == "PAC120-")
+            if (Elements["PAC_Family"].selectedKey == "PAC120-")
             {
-                ((dynamic)Elements["PAC_Processor"]).AddKey("120_1", "Select");
+                Elements["PAC_Processor"].AddKey("120_1", "Select");
             }
-            else if (((dynamic)Elements["PAC_Family"]).selectedKey == "PAC340-")
+            else if (Elements["PAC_Family"].selectedKey == "PAC340-")
             {
-                ((dynamic)Elements["PAC_Processor"]).AddKey("340_1", "Select");
+                Elements["PAC_Processor"].AddKey("340_1", "Select");
             }
             else
             {
-                ((dynamic)Elements["PAC_Processor"]).Init("", "Disabled");
+                Elements["PAC_Processor"].Init("", "Disabled");
             }
         }
     }
