@@ -16,7 +16,7 @@ namespace CTB3
             CTB.CheckCoreProductStatus();
             Init_Tool();
 
-            int fixedOrderCode, decodeCode_start = 0, elementCounter = -1, decodeText_start = 0, subLeteral_Track;
+            int fixedOrderCode, decodeCode_start = 0, elementCounter = -1, decodeText_start = 0, keyLength;
             string errorMessage = "?", endDecodeM = "";
             bool errorFlag_Tracker = true;
 
@@ -36,12 +36,12 @@ namespace CTB3
                     errorFlag_Tracker = false;
                 }
 
-                for (subLeteral_Track = key_Start; subLeteral_Track >= key_End; subLeteral_Track--)
+                for (keyLength = key_Start; keyLength >= key_End; keyLength--)
                 {
                     string Active_DecodeCode_SubString = "?";
-                    if (decodeCode_start + (subLeteral_Track) <= CTB.Active_DecodeCode.Length)
+                    if (decodeCode_start + (keyLength) <= CTB.Active_DecodeCode.Length)
                     {
-                        Active_DecodeCode_SubString = CTB.Active_DecodeCode.Substring(decodeCode_start, (subLeteral_Track));
+                        Active_DecodeCode_SubString = CTB.Active_DecodeCode.Substring(decodeCode_start, (keyLength));
                     }
                     else
                     {
@@ -54,11 +54,11 @@ namespace CTB3
                     {
                         // Shrinks the piece until it parses as a short. Pieces that fail to parse
                         // are skipped.
-                        for (int subLetar_Track_M = subLeteral_Track; subLetar_Track_M >= key_End; subLetar_Track_M--)
+                        for (int parseLength = keyLength; parseLength >= key_End; parseLength--)
                         {
                             try
                             {
-                                Active_DecodeCode_SubString = CTB.Active_DecodeCode.Substring(decodeCode_start, (subLetar_Track_M));
+                                Active_DecodeCode_SubString = CTB.Active_DecodeCode.Substring(decodeCode_start, (parseLength));
                                 fixedOrderCode = short.Parse(Active_DecodeCode_SubString);
                                 break;
                             }
@@ -69,7 +69,7 @@ namespace CTB3
 
                         // Keeps the consumed length equal to the accepted piece, so the advance at
                         // the end of the element is correct.
-                        subLeteral_Track = Active_DecodeCode_SubString.Length;
+                        keyLength = Active_DecodeCode_SubString.Length;
 
 
                         short parsedValue;
@@ -143,7 +143,7 @@ namespace CTB3
                     break;
                 }
                 // Advances past the characters this element consumed.
-                decodeCode_start = decodeCode_start + subLeteral_Track;
+                decodeCode_start = decodeCode_start + keyLength;
 
             }
 

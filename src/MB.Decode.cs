@@ -28,9 +28,9 @@ namespace CTB3
 
             // The last character of the code selects the suffixed key lookup applied to the fifth
             // element.
-            string cBite = CTB.Active_DecodeCode.Substring(CTB.Active_DecodeCode.Length - 1, 1); // used later to detect type 2 or 4 short keys
+            string voltageDigit = CTB.Active_DecodeCode.Substring(CTB.Active_DecodeCode.Length - 1, 1); // used later to detect type 2 or 4 short keys
 
-            bool Elements = true;  // flag to stop loop on extract complete
+            bool unmatched = true;  // flag to stop loop on extract complete
 
 
             // loop throgh each element (or Orderline element) in the file
@@ -39,7 +39,7 @@ namespace CTB3
                 k = CTB.Active_Elements[element_key].MaxKeyLength;       // test for the maximum key length that this element could hold
                 Min = CTB.Active_Elements[element_key].MinKeyLength;     // test for the minimum key length that this element could hold
                 m++;                // incriment pass coutn to generate correct revision codes
-                Elements = true;    // start matching a lot of characters trying to match
+                unmatched = true;    // start matching a lot of characters trying to match
 
 
                 // Exception handle for LDF mode on the tenth element
@@ -93,7 +93,7 @@ namespace CTB3
                 {
                     // Substring(5) drops the "CTB3." prefix of Product_Ref, passing "MB".
                     CTB.Run(CTB.Product_Ref.Substring(5), element_key + "_CH");
-                    Elements = false;
+                    unmatched = false;
                 }
 
 
@@ -111,19 +111,19 @@ namespace CTB3
                             if (CTB.Active_Elements[element_key].RefData[validKey]["OrderCode"] == E)
                             {
                                 // special case to handle type 2 and 4 short keys, which carry the last character as a suffix
-                                if (m == 4 && (cBite == "2" || cBite == "4"))
+                                if (m == 4 && (voltageDigit == "2" || voltageDigit == "4"))
                                 {
                                     // Only a key ending in a slash and the final character of the
                                     // code is accepted here; a plain match of E alone is not
                                     // enough for this element when the code ends in 2 or 4.
-                                    if (((string)validKey).EndsWith("/" + cBite))
+                                    if (((string)validKey).EndsWith("/" + voltageDigit))
                                     {
                                         CTB.Active_Elements[element_key].Set_Value(validKey);
                                         CTB.Active_DecodeText += "\t[" + CTB.Active_Elements[element_key].orderCode + "] \t: " + CTB.Active_Elements[element_key].RefData[CTB.Active_Elements[element_key].selectedKey][CTB.LanguageID] + "\n";
 
                                         CTB.Run(CTB.Product_Ref.Substring(5), element_key + "_CH");
 
-                                        Elements = false;
+                                        unmatched = false;
                                         break;
                                     }
                                 }
@@ -134,14 +134,14 @@ namespace CTB3
 
                                     CTB.Run(CTB.Product_Ref.Substring(5), element_key + "_CH");
 
-                                    Elements = false;
+                                    unmatched = false;
                                     break;
                                 }
                             }
                     }
                     // After a match key_i keeps the matched length, which is what advances i
                     // below.
-                    if (Elements == false) { break; }
+                    if (unmatched == false) { break; }
                 }
 
 
@@ -155,13 +155,13 @@ namespace CTB3
                     if (CTB.Active_OrderCode.Length < CTB.Active_DecodeCode.Length)
                     {
                         k += CTB.Active_DecodeCode.Length - CTB.Active_OrderCode.Length;
-                        Elements = true;
+                        unmatched = true;
                     }
                 }
 
 
                 // used to highlight text in window for coding exception
-                if (Elements && tmp == "?")
+                if (unmatched && tmp == "?")
                 {
                     // decodeEnd holds the length tried, not an end position, for highlighting from
                     // decodeStart.
@@ -192,7 +192,7 @@ namespace CTB3
 
             
             // Indicate successful completion and update visible results
-            CTB.decodeSuccess_Flag = (Elements == false);
+            CTB.decodeSuccess_Flag = (unmatched == false);
         }
     }
 }

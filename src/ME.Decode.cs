@@ -18,7 +18,7 @@ namespace CTB3
             string subString;
             string ldfkey = "";
             string clip = "?", elementKey = "";
-            string printerType = CTB.Active_DecodeCode.Substring(CTB.Active_DecodeCode.Length - 1, 1);
+            string voltageDigit = CTB.Active_DecodeCode.Substring(CTB.Active_DecodeCode.Length - 1, 1);
 
             // for each element ...
             foreach (string key in CTB.Active_Elements.Keys)
@@ -74,9 +74,9 @@ namespace CTB3
                         foreach (var val in CTB.Active_Elements[key].validKeys)
                             if (CTB.Active_Elements[key].RefData[val]["OrderCode"] == subString)
                             {
-                                if (i == 4 && (printerType == "2" || printerType == "4"))
+                                if (i == 4 && (voltageDigit == "2" || voltageDigit == "4"))
                                 {
-                                    if (val.EndsWith("/" + printerType))
+                                    if (val.EndsWith("/" + voltageDigit))
                                     {
                                         CTB.Active_Elements[key].Set_Value(val);
 
