@@ -12,7 +12,7 @@ namespace CTB3
     /// Static and created empty: one copy is shared by the whole program and stays empty until
     /// something fills it.
     /// </summary>
-    public static Dictionary<string, object> Accessories = new Dictionary<string, object>();
+    public static Dictionary<string, dynamic> Accessories = new Dictionary<string, dynamic>();
     public static Dictionary<string, Dictionary<string, string>> HLR070_Pricing = new Dictionary<string, Dictionary<string, string>>();
     public static Dictionary<string, Dictionary<string, string>> HLR080_Pricing = new Dictionary<string, Dictionary<string, string>>();
     public static Dictionary<string, Dictionary<string, string>> HLR_Acc_Pricing = new Dictionary<string, Dictionary<string, string>>();
@@ -36,10 +36,9 @@ namespace CTB3
     /// </summary>
     public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>();
     /// <summary>
-    /// Values are typed as object, so every read needs a cast, and a wrong type fails only at run
-    /// time.
+    /// Values are typed dynamic, so a wrong member fails only at run time.
     /// </summary>
-    public static Dictionary<string, object> Elements = new Dictionary<string, object>();
+    public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>();
 
     //Universal variables
     public static string thisToolTitle_EN = null;

@@ -67,7 +67,7 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
 
         // This holds the details of the option items
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
 
         // These are the tool title translations, FR, DE and IT match target audience
         public static string thisToolTitle_EN;

@@ -36,7 +36,7 @@ namespace CTB3
         /// Same shape as Pricing_Data, with a third level of string keys above each inner table.
         /// </summary>
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
         /// <summary>
         /// One title per language: English, French, German and Italian.
         /// </summary>

@@ -46,9 +46,9 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source = new Dictionary<string, Dictionary<string, Dictionary<string, string>>>();
 
         /// <summary>
-        /// Values are typed object, so each read needs a cast to the stored type.
+        /// Values are typed dynamic, so each read calls the stored element's members directly.
         /// </summary>
-        public static Dictionary<string, object> Elements = new Dictionary<string, object>();
+        public static Dictionary<string, dynamic> Elements = new Dictionary<string, dynamic>();
 
         /// <summary>
         /// All four language titles currently hold the same text; changing one leaves the others

@@ -39,9 +39,9 @@ namespace CTB3
         public static Dictionary<string, Dictionary<string, Dictionary<string, string>>> Data_Source;
 
         /// <summary>
-        /// Values are typed object, so every reader must cast to the expected element type.
+        /// Values are typed dynamic, so readers call the element members without a cast.
         /// </summary>
-        public static Dictionary<string, object> Elements;
+        public static Dictionary<string, dynamic> Elements;
         public static string thisToolTitle_EN;
         public static string thisToolTitle_FR;
         public static string thisToolTitle_DE;
